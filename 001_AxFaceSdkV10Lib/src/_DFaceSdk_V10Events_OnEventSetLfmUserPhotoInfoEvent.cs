@@ -1,0 +1,23 @@
+namespace AxFaceSdk_V10Lib
+{
+    /// <summary>
+    /// Result of setting one user's photo. Only the user ID is returned beside the common values.
+    /// </summary>
+    public class _DFaceSdk_V10Events_OnEventSetLfmUserPhotoInfoEvent
+    {
+        public int lDevHandle;
+        public int lOpCode;
+        public int lUserData;
+        public int lExtendParam;
+        public int lUserID;
+
+        public _DFaceSdk_V10Events_OnEventSetLfmUserPhotoInfoEvent(int lDevHandle, int lOpCode, int lUserData, int lExtendParam, int lUserID)
+        {
+            this.lDevHandle = lDevHandle;
+            this.lOpCode = lOpCode;
+            this.lUserData = lUserData;
+            this.lExtendParam = lExtendParam;
+            this.lUserID = lUserID;
+        }
+    }
+}

@@ -1,0 +1,449 @@
+/*
+ * Serializable employee record built from private fields behind plain get/set properties. The only
+ * property with logic is HorarioSemana, whose setter stores the schedule and then calls
+ * CalcularDescanso. The constructor sets nothing, so until a caller assigns them, references and
+ * lists are null, numbers are zero, flags are false and dates are DateTime.MinValue.
+ */
+using System;
+using System.Collections.Generic;
+
+namespace CompartidosV9
+{
+    /// <summary>
+    /// [Serializable] makes the runtime serializer walk every field below, so each referenced type
+    /// (Seccion, Administracion, HorarioSemanal, Documento, EstadoCivil, CargoFuncionario,
+    /// TipoRemuneracion) must also be serializable or serializing a Funcionario fails.
+    /// </summary>
+    [Serializable]
+    public class Funcionario
+    {
+        /// <summary>
+        /// Backs CantdadMinutosDeDeascansoDiaLibre; the similarly named
+        /// CantidadMinutosTrabajadosDescansoDiaLibre is backed by _cantMinTrabajados, not by this
+        /// field.
+        /// </summary>
+        private int _cantMinDeDescDiaLibre;
+
+        private string _clave;
+
+        private string _corElec;
+
+        /// <summary>
+        /// A float keeps about seven significant digits, so a salary assigned as 12345678.9 reads
+        /// back as 12345679.
+        /// </summary>
+        private float _salario;
+
+        private CargoFuncionario _cargoFuncionario;
+
+        private string _telefono;
+
+        private string _celular;
+
+        private string _ciudad;
+
+        private string _credencial;
+
+        private int _cantHijos;
+
+        private DateTime _fechaNacimiento;
+
+        private DateTime _fechaIngreso;
+
+        private bool _activo;
+
+        private string _cedula;
+
+        private string _apellido;
+
+        private string _observaciones;
+
+        private Seccion _seccion;
+
+        private Administracion _administracion;
+
+        private string _user;
+
+        /// <summary>
+        /// Backs CantidadMinutosTrabajadosDescansoDiaLibre despite its shorter name.
+        /// </summary>
+        private int _cantMinTrabajados;
+
+        private bool _autoExtras;
+
+        private int _legajo;
+
+        private bool _cSindical;
+
+        private string _tipoUsu;
+
+        private bool _ctrlPreHora;
+
+        private bool _esCliente;
+
+        private bool _noMarca;
+
+        /// <summary>
+        /// Assign only through the HorarioSemana property; writing this field directly skips the
+        /// CalcularDescanso call that the setter makes.
+        /// </summary>
+        private HorarioSemanal _horarioSemana;
+
+        private string _direccion;
+
+        private string _nombre;
+
+        private int _id;
+
+        /// <summary>
+        /// Exposed read-only through Descanso, so it can be changed only from inside this class.
+        /// </summary>
+        private string _descanso;
+
+        private List<Documento> _documentos;
+
+        private TipoRemuneracion _tipoRemuneracion;
+
+        private string _sexo;
+
+        private EstadoCivil _estadoCi;
+
+        /// <summary>
+        /// Plain strings kept apart from the single Administracion object in _administracion;
+        /// nothing in this class keeps the two in step.
+        /// </summary>
+        private List<string> _administracionesAutorizadas;
+
+        private List<string> _nombresPropiedades;
+
+        /// <summary>
+        /// Stays null until TerminalesAutorizados is assigned, because neither constructor nor any
+        /// other member creates the list.
+        /// </summary>
+        private List<int> _terminalesAutorizados;
+
+        /// <summary>
+        /// Leaves every field at its default value, so a caller that reads
+        /// AdministracionesAutorizadas, TerminalesAutorizados or Documentos before assigning them
+        /// gets null.
+        /// </summary>
+        public Funcionario()
+        {
+        }
+
+        /// <summary>
+        /// Returns the stored list itself, so changes a caller makes to it are seen by every other
+        /// holder of this Funcionario.
+        /// </summary>
+        public List<string> AdministracionesAutorizadas
+        {
+            get => this._administracionesAutorizadas;
+            
+            set => this._administracionesAutorizadas = value;
+        }
+
+        public List<int> TerminalesAutorizados
+        {
+            get => this._terminalesAutorizados;
+            
+            set => this._terminalesAutorizados = value;
+        }
+
+        /// <summary>
+        /// The property name is spelled CantdadMinutosDeDeascansoDiaLibre; serialized or bound code
+        /// has to use that exact spelling.
+        /// </summary>
+        public int CantdadMinutosDeDeascansoDiaLibre
+        {
+            get => this._cantMinDeDescDiaLibre;
+            
+            set => this._cantMinDeDescDiaLibre = value;
+        }
+
+        public int CantidadMinutosTrabajadosDescansoDiaLibre
+        {
+            get => this._cantMinTrabajados;
+            
+            set => this._cantMinTrabajados = value;
+        }
+
+        public bool FuncionarioNoMarca
+        {
+            get => this._noMarca;
+            set => this._noMarca = value;
+        }
+
+
+        public bool EsCliente
+        {
+            get => this._esCliente;
+            set => this._esCliente = value;
+        }
+
+        public string CorreoElectronico
+        {
+            get => this._corElec;
+            set => this._corElec = value;
+        }
+
+        public bool CrtPreHorario
+        {
+            get => this._ctrlPreHora;
+            set => this._ctrlPreHora = value;
+        }
+
+        public string TipoUsuario
+        {
+            get => this._tipoUsu;
+            set => this._tipoUsu = value;
+        }
+
+        public bool AutorizaExtras
+        {
+            get => this._autoExtras;
+            
+            set => this._autoExtras = value;
+        }
+
+        public int Legajo
+        {
+            get => this._legajo;
+            
+            set => this._legajo = value;
+        }
+
+        public bool CuotaSindical
+        {
+            get => this._cSindical;
+            
+            set => this._cSindical = value;
+        }
+
+        public HorarioSemanal HorarioSemana
+        {
+            get => this._horarioSemana;
+            set
+            {
+                // The new schedule is stored before CalcularDescanso runs, so the calculation
+                // reads the new value from _horarioSemana rather than the previous one.
+                this._horarioSemana = value;
+                this.CalcularDescanso();
+            }
+        }
+
+        /// <summary>
+        /// There is no setter; the value can change only through code in this class, such as the
+        /// CalcularDescanso call made by the HorarioSemana setter.
+        /// </summary>
+        public string Descanso => this._descanso;
+
+        private void CalcularDescanso()
+        {
+        }
+
+        /// <summary>
+        /// Null for a newly built instance; callers must assign a list before adding documents to
+        /// it.
+        /// </summary>
+        public List<Documento> Documentos
+        {
+            get => this._documentos;
+            
+            set => this._documentos = value;
+        }
+
+        public TipoRemuneracion TipoRemuneracion
+        {
+            get => this._tipoRemuneracion;
+            
+            set => this._tipoRemuneracion = value;
+        }
+
+        public string Sexo
+        {
+            get => this._sexo;
+            
+            set => this._sexo = value;
+        }
+
+        public EstadoCivil EstadoCi
+        {
+            get => this._estadoCi;
+            
+            set => this._estadoCi = value;
+        }
+
+        public string Clave
+        {
+            get => this._clave;
+            
+            set => this._clave = value;
+        }
+
+        public string User
+        {
+            get => this._user;
+            
+            set => this._user = value;
+        }
+
+        public Administracion Administracion
+        {
+            get => this._administracion;
+            
+            set => this._administracion = value;
+        }
+
+        public Seccion Seccion
+        {
+            get => this._seccion;
+            
+            set => this._seccion = value;
+        }
+
+        public string Observaciones
+        {
+            get => this._observaciones;
+            
+            set => this._observaciones = value;
+        }
+
+        public string Apellido
+        {
+            get => this._apellido;
+            set => this._apellido = value;
+        }
+
+        public string Cedula
+        {
+            get => this._cedula;
+            
+            set => this._cedula = value;
+        }
+
+        /// <summary>
+        /// False for a newly built instance, so a Funcionario counts as inactive until Activo is
+        /// set to true.
+        /// </summary>
+        public bool Activo
+        {
+            get => this._activo;
+            
+            set => this._activo = value;
+        }
+
+        public DateTime FechaIngreso
+        {
+            get => this._fechaIngreso;
+            
+            set => this._fechaIngreso = value;
+        }
+
+        public DateTime FechaNacimiento
+        {
+            get => this._fechaNacimiento;
+            
+            set => this._fechaNacimiento = value;
+        }
+
+        public int CantHijos
+        {
+            get => this._cantHijos;
+            
+            set => this._cantHijos = value;
+        }
+
+        public string Credencial
+        {
+            get => this._credencial;
+            
+            set => this._credencial = value;
+        }
+
+        public string Ciudad
+        {
+            get => this._ciudad;
+            
+            set => this._ciudad = value;
+        }
+
+        public string Celular
+        {
+            get => this._celular;
+            
+            set => this._celular = value;
+        }
+
+        public string Telefono
+        {
+            get => this._telefono;
+            
+            set => this._telefono = value;
+        }
+
+        /// <summary>
+        /// The property is named Cargofuncionar, but it reads and writes _cargoFuncionario.
+        /// </summary>
+        public CargoFuncionario Cargofuncionar
+        {
+            get => this._cargoFuncionario;
+            
+            set => this._cargoFuncionario = value;
+        }
+
+        public float Salario
+        {
+            get => this._salario;
+            
+            set => this._salario = value;
+        }
+
+        public int Id
+        {
+            get => this._id;
+            
+            set => this._id = value;
+        }
+
+        public string Nombre
+        {
+            get => this._nombre;
+            
+            set => this._nombre = value;
+        }
+
+        public string Direccion
+        {
+            get => this._direccion;
+            
+            set => this._direccion = value;
+        }
+
+        public override string ToString()
+        {
+            return "";
+        }
+
+        public string CargoTexto => "";
+
+        public string AdministracionTexto => "";
+
+        public string SeccionTexto => "";
+
+        public string RemuneracionTexto => "";
+
+        public string NombreApellido => "";
+
+        public string InicialYApellido => "";
+
+        /// <summary>
+        /// Builds a new empty list on every read instead of returning _nombresPropiedades, so items
+        /// a caller adds to the result are not kept.
+        /// </summary>
+        public List<string> GetNombresPropiedades => new List<string>();
+        
+        private void Inicializar()
+        {
+        }
+    }
+}

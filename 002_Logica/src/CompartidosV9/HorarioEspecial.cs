@@ -1,0 +1,57 @@
+/*
+ * Extends Horario with the authorisation details of a special schedule: the reason, the date it
+ * was authorised and the IdAutoriza value. The parameterless constructor only runs Horario's, so
+ * these three fields keep their defaults: null, DateTime.MinValue and 0.
+ */
+using System;
+
+namespace CompartidosV9
+{
+    [Serializable]
+    public class HorarioEspecial : Horario
+    {
+        #region Atributos
+
+        private string m_Motivo;
+        private DateTime m_FechaAutorizado;
+        private int m_IdAutoriza;
+    
+        #endregion Atributos
+
+        #region Constructos
+
+        public HorarioEspecial() : base() { }
+        #endregion Constructos
+
+        #region Propiedades
+
+        public System.DateTime FechaAutorizado
+        {
+            get
+            {
+                return m_FechaAutorizado;
+            }
+            set
+            {
+                m_FechaAutorizado = value;
+            }
+        }
+        public String Motivo
+        {
+            get
+            {
+                return m_Motivo;
+            }
+            set
+            {
+                m_Motivo = value;
+            }
+        }
+        public int IdAutoriza
+        {
+            get { return m_IdAutoriza; }
+            set { m_IdAutoriza = value; }
+        }
+        #endregion Propiedades
+    }
+}

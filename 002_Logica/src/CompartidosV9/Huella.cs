@@ -1,0 +1,50 @@
+/*
+ * Declares a serializable base record with two integer properties and a COM-visible enum of four
+ * device kinds, numbered one to four.
+ */
+using System;
+using System.Runtime.InteropServices;
+
+namespace CompartidosV9
+{
+    [Serializable()]
+    public class Huella
+    {
+        private Int32 _funcionario;
+        private Int32 _numero;
+
+        [Serializable()]
+        [Flags()]
+        [ComVisible(true)]
+        public enum TipoDeHuella
+        {
+            ANVIZ = 1,
+            SIERA = 2,
+            HYSON = 3,
+            ZKTECO = 4
+        }
+
+        public Huella()
+        {
+        }
+
+        public Huella(int pFun, int pNumero)
+        {
+
+        }
+
+        /// <summary>
+        /// Reads as zero whatever is assigned, and the two-argument constructor does not store its
+        /// arguments.
+        /// </summary>
+        public int Funcionario  {
+            get {  return 0;  }
+            set {  }
+        }
+
+        public int Numero {
+            get {  return 0;  }
+            set {  }
+        }
+    }
+}

@@ -1,0 +1,36 @@
+/*
+ * Serializable pay-type record whose only stored state is the name read and written through
+ * Nombre; Funcionario holds one of these in its TipoRemuneracion property.
+ */
+using System;
+
+namespace CompartidosV9
+{
+    [Serializable]
+    public class TipoRemuneracion
+    {
+        private string nombre;
+        
+        public TipoRemuneracion(string nombre)
+        {
+        }
+
+        public TipoRemuneracion()
+        {
+        }
+
+        public string Nombre
+        {
+            get => this.nombre;
+            
+            set => this.nombre = value;
+        }
+
+        public override string ToString()
+        {
+            return "";
+        }
+
+        public string Simbolo => "";
+    }
+}

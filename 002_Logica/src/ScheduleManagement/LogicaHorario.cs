@@ -1,0 +1,151 @@
+/*
+ * Sends every schedule read and write to a Persistencia obtained fresh from
+ * ControladorAccesoDatosV9 on each call, and holds an instance lock around the data-access call so
+ * calls on one LogicaHorario run one at a time. Daily, weekly, lookup and duplicate-removal calls
+ * all share bloqueoHorario, while special schedules take bloqueoHorarioEspecial, so a
+ * special-schedule write can overlap any of the others. Only special schedules are changed here
+ * before saving: their start and end times are moved onto a given date.
+ */
+namespace ScheduleManagement
+{
+    using CAccesoDatosV9;
+    using CompartidosV9;
+    using Excepciones;
+    using HelperChequeoV9;
+    using HelperDescansoV9;
+    using Logica.InterfacesV9;
+    using System;
+    using System.Collections.Generic;
+
+    class LogicaHorario : ILogicaHorario
+    {
+        private object bloqueoHorario = new object();
+        private object bloqueoHorarioEspecial = new object();
+        private object bloqueoHorarioSemanal = new object();
+        /// <summary>
+        /// Static, so it is shared by every LogicaHorario instance; each buscarHorarios call
+        /// overwrites it, and it holds only the most recent fetch.
+        /// </summary>
+        private static List<CompartidosV9.Horario> horarios;
+
+        public int abmHorario(CompartidosV9.Horario horario)
+        {
+            Persistencia persistencia = new ControladorAccesoDatosV9().getPersistencia();
+            lock (this.bloqueoHorario)
+            {
+                return persistencia.abmHorario(horario);
+            }
+        }
+
+        public CompartidosV9.Horario buscarHorarioDeUnDia(int id, string dia)
+        {
+            Persistencia persistencia = new ControladorAccesoDatosV9().getPersistencia();
+            lock (this.bloqueoHorario)
+            {
+                return persistencia.buscarHorarioDeUnDia(id, dia);
+            }
+        }
+
+        public CompartidosV9.Horario buscarHorarioEspecial(int id, DateTime fecha)
+        {
+            Persistencia persistencia = new ControladorAccesoDatosV9().getPersistencia();
+            lock (this.bloqueoHorario)
+            {
+                return persistencia.buscarHorarioEspecial(id, fecha);
+            }
+        }
+
+        public List<CompartidosV9.Horario> buscarHorarios()
+        {
+            Persistencia persistencia = new ControladorAccesoDatosV9().getPersistencia();
+            lock (this.bloqueoHorario)
+            {
+                // The fetched list is stored in the shared static field and that same field is
+                // what the method returns.
+                horarios = persistencia.buscarHorarios();
+            }
+            return horarios;
+        }
+
+        public List<CompartidosV9.Horario> buscarHorariosRepetidos(CompartidosV9.Horario horario)
+        {
+            Persistencia persistencia = new ControladorAccesoDatosV9().getPersistencia();
+            lock (this.bloqueoHorario)
+            {
+                return persistencia.buscarHorariosRepetidos(horario);
+            }
+        }
+
+        public CompartidosV9.HorarioSemanal buscarHorarioSemanal(int id)
+        {
+            Persistencia persistencia = new ControladorAccesoDatosV9().getPersistencia();
+            lock (this.bloqueoHorario)
+            {
+                return persistencia.buscarHorarioSemanal(id);
+            }
+        }
+
+        public int abmHorarioEspecial(CompartidosV9.HorarioEspecial horarioEspecial, DateTime fecha, int operacion)
+        {
+            lock (this.bloqueoHorarioEspecial)
+            {
+                CompartidosV9.HorarioEspecial especial = new CompartidosV9.HorarioEspecial();
+                // The new object created above is discarded here: especial now refers to the
+                // caller's own object, so the caller sees Desde and Hasta rewritten after the
+                // call.
+                especial = horarioEspecial;
+                // Only hour and minute of the incoming Desde are kept; year, month and day come
+                // from fecha and seconds become 0.
+                especial.Desde = new DateTime(fecha.Year, fecha.Month, fecha.Day, horarioEspecial.Desde.Hour, horarioEspecial.Desde.Minute, 0);
+                // Superopuesto equal to 1 keeps Hasta on fecha, and any other value moves it to
+                // the next day. Example: Desde 22:00, Hasta 06:00 and Superopuesto 0 on day D give
+                // D 22:00 to D+1 06:00, while Superopuesto 1 gives D 22:00 to D 06:00.
+                if (horarioEspecial.Superopuesto == 1)
+                {
+                    especial.Hasta = new DateTime(fecha.Year, fecha.Month, fecha.Day, horarioEspecial.Hasta.Hour, horarioEspecial.Hasta.Minute, 0);
+                }
+                else
+                {
+                    especial.Hasta = new DateTime(fecha.Year, fecha.Month, fecha.Day, horarioEspecial.Hasta.Hour, horarioEspecial.Hasta.Minute, 0);
+                    especial.Hasta = especial.Hasta.AddDays(1.0);
+                }
+                Persistencia persistencia = new ControladorAccesoDatosV9().getPersistencia();
+                try
+                {
+                    // operacion is passed through unchanged, and the value persistence returns
+                    // becomes this method's result.
+                    return persistencia.abmHorarioEspecial(especial, operacion);
+                }
+                catch (ExceptionHorarios exceptionHorarios)
+                {
+                    // Shows the exception's text code to the user for its own timeout, then
+                    // rethrows so the caller still sees the failure and gets no return value.
+                    ControladorMensajeCliente.mostrarMensaje(exceptionHorarios.CodigoDeTexto, exceptionHorarios.Timeout);
+                    throw exceptionHorarios;
+                }
+            }
+        }
+
+        public int abmHorarioSemanal(CompartidosV9.HorarioSemanal horarioSemanal, int operacion)
+        {
+            Persistencia persistencia = new ControladorAccesoDatosV9().getPersistencia();
+            lock (this.bloqueoHorario)
+            {
+                return persistencia.abmHorarioSemanal(horarioSemanal, operacion);
+            }
+        }
+
+        /// <summary>
+        /// Takes the duplicates as a separate list, such as the result of buscarHorariosRepetidos
+        /// for the same horario, and hands both to persistence in one locked call.
+        /// </summary>
+        public int borrarHorariosRepetidos(CompartidosV9.Horario horario, List<CompartidosV9.Horario> repetidos)
+        {
+            Persistencia persistencia = new ControladorAccesoDatosV9().getPersistencia();
+            lock (this.bloqueoHorario)
+            {
+                return persistencia.borrarHorariosRepetidos(horario, repetidos);
+            }
+        }
+    }
+}

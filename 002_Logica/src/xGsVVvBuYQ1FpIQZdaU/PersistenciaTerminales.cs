@@ -1,0 +1,329 @@
+/*
+ * Reads and writes clock terminals in the Terminal table over a SQL Server connection obtained
+ * from conectarBD. Each read runs a SELECT over the same six columns, maps every row to a
+ * CompartidosV9.Reloj and finishes by passing the connection to desconectarBD. LoadClocks does
+ * this on a connection supplied by its caller, and the other readers either wrap it or repeat it
+ * with a state filter. Writes go through the AbmTerminalReloj stored procedure under dalSyncLock
+ * and return the procedure's RETURN value or the errorHandler result. inicioSistema fills the
+ * per-instance list _ListaTodosLosRelojes once, under IniciaSyncLock.
+ */
+using System;
+using System.Collections.Generic;
+using System.Text;
+
+using System.Data.SqlClient;
+using Compartidos;
+
+
+
+namespace xGsVVvBuYQ1FpIQZdaU
+{
+    class PersistenciaTerminales : Datos.InterfacesV9.IPersistenciaTerminales, Datos.InterfacesV9.IPersistenciaInicio
+    {
+        /// <summary>
+        /// Only inicioSistema fills this list, and only while it is empty; buscar and the other
+        /// readers query the database again and never read it.
+        /// </summary>
+        private List<CompartidosV9.Reloj> _ListaTodosLosRelojes = new List<CompartidosV9.Reloj>();
+
+        private int IdMemranaGlobal = 0;
+
+        /// <summary>
+        /// Serializes the stored-procedure calls of abmRelojEstado and AbmReloj within one
+        /// instance; each connection is opened before this lock is taken.
+        /// </summary>
+        private object dalSyncLock = new object();
+        /// <summary>
+        /// Guards both the empty check and the load in inicioSistema, so two concurrent callers
+        /// cannot both replace the list.
+        /// </summary>
+        private object IniciaSyncLock = new object();
+
+        public PersistenciaTerminales(CompartidosV9.Configuracion config):base(config)
+        {
+        }
+
+
+        /// <summary>
+        /// Maps one row by ordinal with typed getters, so the column order must match the SELECT
+        /// lists below: id, name, IP, UUID, port, state. GetString and GetInt32 throw on a NULL
+        /// column instead of converting it.
+        /// </summary>
+        private CompartidosV9.Reloj Cargar(SqlDataReader reader)
+        {
+            CompartidosV9.Reloj obj = new CompartidosV9.Reloj();
+            obj.Id = (int)reader.GetInt32(0);
+            obj.Nombre = reader.GetString(1).Trim();
+            obj.Ip = reader.GetString(2).Trim();
+            obj.Uuid = reader.GetString(3).Trim();
+            obj.Puerto = reader.GetInt32(4);
+            obj.Estado = reader.GetInt32(5);
+
+            return obj;
+        }
+
+        /// <summary>
+        /// Busca todas los Relojes en la base 
+        /// </summary>
+        public List<CompartidosV9.Reloj> buscarTodosLosRelojes()
+        {
+            List<CompartidosV9.Reloj> miLista = new List<CompartidosV9.Reloj>();
+            SqlConnection conn = conectarBD();
+            // LoadClocks does the querying and ordering. Because LoadClocks swallows SqlException,
+            // an empty list comes back both when the table has no rows and when the query fails.
+            miLista = LoadClocks(conn);
+            desconectarBD(conn);
+            return miLista;
+        }
+
+        /// <summary>
+        /// Busca todas los Relojes en la base con indicación de acceso 
+        /// </summary>
+        public List<CompartidosV9.Reloj> buscarTodosLosRelojesAcceso(int acceso)
+        {
+            // Returns only the terminals whose terminalEstado equals acceso, ordered by name. The
+            // value is bound as a typed parameter and is not concatenated into the SQL.
+            CompartidosV9.Reloj chofer = null;
+            List<CompartidosV9.Reloj> misRelojes = new List<CompartidosV9.Reloj>();
+            log.Debug("PersistenciaRelojes 'buscarTodosLosRelojesAcceso'");
+            string strSQL = "SELECT t.terminalId, t.terminalNombre, t.terminalIp, t.terminalUUID, t.terminalPuerto, t.terminalEstado FROM Terminal t where t.terminalEstado=@estado ORDER BY t.terminalNombre";
+            SqlConnection conn = conectarBD();
+            SqlCommand cmd = new SqlCommand(strSQL, conn);
+            SqlDataReader reader;
+            try
+            {
+                cmd.Parameters.Add("@estado", System.Data.SqlDbType.Int).Value = acceso;
+                reader = cmd.ExecuteReader();
+                log.Debug("Loop en lector y reset del dataset");
+                while (reader.Read())
+                {
+                    chofer = new CompartidosV9.Reloj();
+                    // Each column goes through ToString before conversion. A NULL text column
+                    // therefore becomes an empty string, while a NULL in an integer column makes
+                    // Convert.ToInt32 throw FormatException; that is not a SqlException, so it
+                    // reaches the caller.
+                    chofer.Id = Convert.ToInt32(reader[0].ToString().Trim());
+                    chofer.Nombre = Convert.ToString(reader[1].ToString().Trim());
+                    chofer.Ip = Convert.ToString(reader[2].ToString().Trim());
+                    chofer.Uuid = Convert.ToString(reader[3].ToString().Trim());
+                    chofer.Puerto = Convert.ToInt32(reader[4].ToString().Trim());
+                    chofer.Estado = Convert.ToInt32(reader[5].ToString().Trim());
+                    misRelojes.Add(chofer);
+                }
+                log.Debug("Fin del loop, lector cerrado");
+                log.Debug("");
+            }
+            catch (SqlException ex)
+            {
+                // On a query error, the rows already read are returned, so the list may be partial
+                // or empty.
+                errorHandler(ex);
+                return misRelojes;
+            }
+            reader.Close();
+            try
+            {
+                desconectarBD(conn);
+            }
+            catch (Compartidos.DalSqlException dex)
+            {
+                // A failure while disconnecting still returns the complete list.
+                errorHandler(dex);
+                return misRelojes;
+            }
+            return misRelojes;
+        }
+
+        /// <summary>
+        /// Busca el reloj en la base de datos con Id
+        /// </summary>
+        /// <param name="Id">El Id de la reloj</param>
+        /// <returns>El Reloj de la base de datos</returns>
+        public CompartidosV9.Reloj buscar(int Id)
+        {
+            // Loads every terminal from the database on each call and searches in memory. Find
+            // returns null when no Id matches; for example, buscar(999) against ids 1 to 20 gives
+            // null.
+            return buscarTodosLosRelojes().Find(x => x.Id == Id);
+            
+        }
+
+        /// <summary>
+        /// Runs the unfiltered query on the caller's connection, which ExecuteReader needs already
+        /// open, and hands that same connection to desconectarBD at the end.
+        /// </summary>
+        public List<CompartidosV9.Reloj> LoadClocks(SqlConnection conn)
+        {
+            CompartidosV9.Reloj chofer = null;
+            List<CompartidosV9.Reloj> misRelojes = new List<CompartidosV9.Reloj>();
+            log.Debug("PersistenciaTerminales 'buscarTodosLosRelojes'");
+            string strSQL = "SELECT t.terminalId, t.terminalNombre, t.terminalIp, t.terminalUUID, t.terminalPuerto, t.terminalEstado FROM Terminal t ORDER BY t.terminalNombre";
+            SqlCommand cmd = new SqlCommand(strSQL, conn);
+            SqlDataReader reader;
+            try
+            {
+                reader = cmd.ExecuteReader();
+                log.Debug("Loop en lector y reset del dataset");
+                while (reader.Read())
+                {
+                    chofer = new CompartidosV9.Reloj();
+                    chofer.Id = Convert.ToInt32(reader[0].ToString().Trim());
+                    chofer.Nombre = Convert.ToString(reader[1].ToString().Trim());
+                    chofer.Ip = Convert.ToString(reader[2].ToString().Trim());
+                    chofer.Uuid = Convert.ToString(reader[3].ToString().Trim());
+                    chofer.Puerto = Convert.ToInt32(reader[4].ToString().Trim());
+                    chofer.Estado = Convert.ToInt32(reader[5].ToString().Trim());
+                    misRelojes.Add(chofer);
+                }
+                log.Debug("Fin del loop, lector cerrado");
+                log.Debug("");
+            }
+            catch (SqlException ex)
+            {
+                errorHandler(ex);
+                return misRelojes;
+            }
+            reader.Close();
+            try
+            {
+                desconectarBD(conn);
+            }
+            catch (Compartidos.DalSqlException dex)
+            {
+                errorHandler(dex);
+                return misRelojes;
+            }
+            return misRelojes;
+        }
+
+        public int abmRelojEstado(CompartidosV9.Reloj reloj)
+        {
+            // Changes only the state of an existing terminal: it sends operation 2 with the id and
+            // terminalEstado and logs action 4. Name, IP, UUID and port are not sent. The result
+            // is the procedure's RETURN value, or errorHandler's value after a SqlException.
+            var resultado = 0;
+            var cmd = new SqlCommand();
+            log.Debug("PersistenciaTerminales 'AbmEstadoReloj'");
+            var conn = conectarBD();
+            lock (dalSyncLock)
+            {
+                cmd.CommandText = "AbmTerminalReloj";
+                cmd.Connection = conn;
+                cmd.CommandType = System.Data.CommandType.StoredProcedure;
+                // Declared as ReturnValue so that the integer from the procedure's RETURN
+                // statement can be read after ExecuteNonQuery.
+                cmd.Parameters.Add("@return_value", System.Data.SqlDbType.Int).Direction =
+                    System.Data.ParameterDirection.ReturnValue;
+  
+                cmd.Parameters.AddWithValue("@operacion", 2);
+                cmd.Parameters.Add("@terminalId", System.Data.SqlDbType.Int).Value = Convert.ToInt32(reloj.Id);
+                cmd.Parameters.Add("@terminalEstado", System.Data.SqlDbType.Int).Value = Convert.ToInt32(reloj.Estado);
+                // memuseractivo must be non-null, because Trim is called on it.
+                cmd.Parameters.Add("@mmUser", System.Data.SqlDbType.VarChar).Value = memuseractivo.Trim();
+                cmd.Parameters.Add("@mmMembrana", System.Data.SqlDbType.Int).Value = IdMemranaGlobal;
+                cmd.Parameters.Add("@mmAccion", System.Data.SqlDbType.Int).Value = 4; // Modificación
+
+                try
+                {
+                    cmd.ExecuteNonQuery();
+                    resultado = Convert.ToInt32(cmd.Parameters["@return_value"].Value);
+                }
+                catch (SqlException ex)
+                {
+                    resultado = errorHandler(ex);
+                }
+            }
+            try
+            {
+                desconectarBD(conn);
+            }
+            catch (Compartidos.DalSqlException dex)
+            {
+                // A disconnect error overwrites whatever the procedure returned.
+                resultado = errorHandler(dex);
+            }
+            return resultado;
+        }
+
+        public int AbmReloj(CompartidosV9.Reloj reloj)
+        {
+            // Sends every terminal field to AbmTerminalReloj. The operation code follows
+            // reloj.Estado, while the audit action is always 1.
+            int resultado = 0;
+            SqlCommand cmd = new SqlCommand();
+            log.Debug("PersistenciaTerminales 'AbmReloj'");
+            SqlConnection conn = conectarBD();
+            lock (dalSyncLock)
+            {
+                cmd.CommandText = "AbmTerminalReloj";
+                cmd.Connection = conn;
+                cmd.CommandType = System.Data.CommandType.StoredProcedure;
+                cmd.Parameters.Add("@return_value", System.Data.SqlDbType.Int).Direction =
+                    System.Data.ParameterDirection.ReturnValue;
+                // Convert.ToBoolean on an int is true for any non-zero value: Estado 1 or 3 sends
+                // operation 0, and Estado 0 sends operation 1.
+                cmd.Parameters.AddWithValue("@operacion",
+                    ((Convert.ToBoolean(reloj.Estado)) ? 0 : 1));
+                cmd.Parameters.Add("@terminalId", System.Data.SqlDbType.Int).Value = Convert.ToInt32(reloj.Id);
+                // Nombre, Ip and Uuid must be non-null, as each is trimmed before being bound.
+                cmd.Parameters.Add("@terminalNombre", System.Data.SqlDbType.VarChar).Value = reloj.Nombre.Trim();
+                cmd.Parameters.Add("@terminalIp", System.Data.SqlDbType.VarChar).Value = reloj.Ip.Trim();
+                cmd.Parameters.Add("@terminalUUID", System.Data.SqlDbType.VarChar).Value = reloj.Uuid.Trim();
+                cmd.Parameters.Add("@terminalPuerto", System.Data.SqlDbType.VarChar).Value = Convert.ToInt32(reloj.Puerto);
+                cmd.Parameters.Add("@mmUser", System.Data.SqlDbType.VarChar).Value = memuseractivo.Trim();
+                cmd.Parameters.Add("@mmMembrana", System.Data.SqlDbType.Int).Value = IdMemranaGlobal;
+                cmd.Parameters.Add("@mmAccion", System.Data.SqlDbType.Int).Value = 1; // Alta
+
+                try
+                {
+                    cmd.ExecuteNonQuery();
+                    resultado = Convert.ToInt32(cmd.Parameters["@return_value"].Value);
+                }
+                catch (SqlException ex)
+                {
+                    resultado = errorHandler(ex);
+                }
+            }
+            try
+            {
+                desconectarBD(conn);
+            }
+            catch (Compartidos.DalSqlException dex)
+            {
+                resultado = errorHandler(dex);
+            }
+            return resultado;
+        }
+
+        public int inicioSistema(SqlConnection conn)
+        {
+            // Always returns 0; the method's work is the side effect of filling
+            // _ListaTodosLosRelojes.
+            int resultado = 0;
+            // Records whether this method opened the connection itself, so the final disconnect
+            // here happens only for a connection it created.
+            bool bCerrar = false;
+
+            if (conn == null)  // Bandera para cerrar si me abrieron la BD.
+            {
+                conn = conectarBD();
+                bCerrar = true;
+            }
+
+            lock (IniciaSyncLock)
+            {
+                // Loads only when the list is empty. If the table had no rows, the list stays
+                // empty and the next call queries again; once the list is filled, later changes in
+                // the table are not picked up.
+                if (_ListaTodosLosRelojes.Count == 0)
+                {
+                    _ListaTodosLosRelojes = LoadClocks(conn);
+                }
+            }
+            if (bCerrar)
+                desconectarBD(conn);
+
+            return resultado;
+        }
+    }
+}
