@@ -7,6 +7,7 @@
  * IsLoaded and IsDirty.
  */
 using Copiador.Configuracion;
+using System;
 using System.Configuration;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
@@ -22,22 +23,34 @@ namespace App.Configuration
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static Iconfiguracion Create()
 		{
-			return null;
+			if (instance == null)
+			{
+				instance = new ConfigurationProvider();
+			}
+			return (Iconfiguracion)instance;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public int abmParametro(string nombre, string valor)
 		{
-			return 0;
+			object configuration = LoadSettings();
+			WriteEntry(configuration, nombre, valor);
+			SaveSettings(configuration, ConfigurationSaveMode.Modified);
+			return 1;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public string leerValor(string nombre)
 		{
-			return null;
+			return (string)ResolveSetting(LoadSettings(), nombre);
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public List<string> listarTodosLosParametros()
 		{
-			return null;
+			List<string> parametros = new List<string>();
+			foreach (KeyValueConfigurationElement elemento in ((System.Configuration.Configuration)LoadSettings()).AppSettings.Settings)
+			{
+				parametros.Add(elemento.Key + "=" + elemento.Value);
+			}
+			return parametros;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void ResetState()
@@ -83,20 +96,33 @@ namespace App.Configuration
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void SaveSettings(object configuration, ConfigurationSaveMode mode)
 		{
+			((System.Configuration.Configuration)configuration).Save(mode);
+			ConfigurationManager.RefreshSection("appSettings");
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void WriteEntry(object target, object key, object value)
 		{
+			KeyValueConfigurationCollection settings = ((System.Configuration.Configuration)target).AppSettings.Settings;
+			if (settings[(string)key] == null)
+			{
+				settings.Add((string)key, (string)value);
+			}
+			else
+			{
+				settings[(string)key].Value = (string)value;
+			}
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object LoadSettings()
 		{
-			return null;
+			ExeConfigurationFileMap map = new ExeConfigurationFileMap { ExeConfigFilename = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile };
+			return ConfigurationManager.OpenMappedExeConfiguration(map, ConfigurationUserLevel.None);
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object ResolveSetting(object source, object key)
 		{
-			return null;
+			KeyValueConfigurationElement elemento = ((System.Configuration.Configuration)source).AppSettings.Settings[(string)key];
+			return elemento == null ? null : elemento.Value;
 		}
 	}
 }

@@ -12,7 +12,7 @@ namespace Copiador.Properties
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return defaultInstance;
 			}
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -46,7 +46,7 @@ namespace Copiador.Properties
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object ApplyDefaults(object settings)
 		{
-			return null;
+			return Synchronized((SettingsBase)settings);
 		}
 	}
 }
