@@ -373,5 +373,72 @@ namespace FaceSdk_V10Lib
         [DispId(74)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern int WriteStudentCard(int lDevHandle, [MarshalAs(UnmanagedType.BStr), In] string szNO, [MarshalAs(UnmanagedType.BStr), In] string szCardNO, [MarshalAs(UnmanagedType.BStr), In] string szCardType, [MarshalAs(UnmanagedType.BStr), In] string szCarType, [MarshalAs(UnmanagedType.BStr), In] string strBase64FeaData);
+
+        // The events of _DFaceSdk_V10Events_Event, served by _DFaceSdk_V10Events_EventProvider.
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event _DFaceSdk_V10Events_OnEventGetDeviceVersionEventHandler OnEventGetDeviceVersion;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event _DFaceSdk_V10Events_OnEventGetDeviceTimeEventHandler OnEventGetDeviceTime;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event _DFaceSdk_V10Events_OnEventGetSingleUserInfoEventHandler OnEventGetSingleUserInfo;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event _DFaceSdk_V10Events_OnEventGetAllUsersInfoEventHandler OnEventGetAllUsersInfo;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event _DFaceSdk_V10Events_OnEventGetSingleUserFeatureEventHandler OnEventGetSingleUserFeature;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event _DFaceSdk_V10Events_OnEventGetSingleUserSuccessAccessEventHandler OnEventGetSingleUserSuccessAccess;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event _DFaceSdk_V10Events_OnEventGetAllUsersAccessEventHandler OnEventGetAllUsersAccess;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event _DFaceSdk_V10Events_OnEventGetAllUsersFailAccessEventHandler OnEventGetAllUsersFailAccess;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event _DFaceSdk_V10Events_OnEventAddUserInfoEventHandler OnEventAddUserInfo;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event _DFaceSdk_V10Events_OnEventModifyUserInfoEventHandler OnEventModifyUserInfo;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event _DFaceSdk_V10Events_OnEventDelSingleUserEventHandler OnEventDelSingleUser;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event _DFaceSdk_V10Events_OnEventDelAllUsersEventHandler OnEventDelAllUsers;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event _DFaceSdk_V10Events_OnEventModifyUserFeatureEventHandler OnEventModifyUserFeature;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event _DFaceSdk_V10Events_OnEventGenPhotoAndFeatureEventHandler OnEventGenPhotoAndFeature;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event _DFaceSdk_V10Events_OnEventEnrollUserEventHandler OnEventEnrollUser;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event _DFaceSdk_V10Events_OnEventVerifyUserDownloadEventHandler OnEventVerifyUserDownload;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event _DFaceSdk_V10Events_OnEventVerifyUserEventHandler OnEventVerifyUser;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event _DFaceSdk_V10Events_OnEventTrapEventHandler OnEventTrap;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event _DFaceSdk_V10Events_OnEventDelUserAccessEventHandler OnEventDelUserAccess;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event _DFaceSdk_V10Events_OnEventGetSystemLogEventHandler OnEventGetSystemLog;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event _DFaceSdk_V10Events_OnEventSetDeviceTimeEventHandler OnEventSetDeviceTime;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event _DFaceSdk_V10Events_OnEventDisconnectEventHandler OnEventDisconnect;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event _DFaceSdk_V10Events_OnEventTransparencyTransmitDataEventHandler OnEventTransparencyTransmitData;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event _DFaceSdk_V10Events_OnEventGetDoorSensorStatusEventHandler OnEventGetDoorSensorStatus;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event _DFaceSdk_V10Events_OnTrapDoorSensorStatusEventHandler OnTrapDoorSensorStatus;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event _DFaceSdk_V10Events_OnTrapInvalidUserEventHandler OnTrapInvalidUser;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event _DFaceSdk_V10Events_OnTrapRequestVerifyEventHandler OnTrapRequestVerify;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event _DFaceSdk_V10Events_OnEventGetVerifyModeEventHandler OnEventGetVerifyMode;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event _DFaceSdk_V10Events_OnEventSetVerifyModeEventHandler OnEventSetVerifyMode;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event _DFaceSdk_V10Events_OnEventAlarmOutputEventHandler OnEventAlarmOutput;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event _DFaceSdk_V10Events_OnEventGetSingleUserInfoAndFeatureEventHandler OnEventGetSingleUserInfoAndFeature;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event _DFaceSdk_V10Events_OnEventAddUserAndFeatureEventHandler OnEventAddUserAndFeature;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event _DFaceSdk_V10Events_OnEventModifyUserAndFeatureEventHandler OnEventModifyUserAndFeature;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event _DFaceSdk_V10Events_OnEventGetSingleUserTmplPhotoInfoEventHandler OnEventGetSingleUserTmplPhotoInfo;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event _DFaceSdk_V10Events_OnEventGetAllUsersTmplPhotoInfoEventHandler OnEventGetAllUsersTmplPhotoInfo;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event _DFaceSdk_V10Events_OnEventGenPhotoAndFeatureExtendEventHandler OnEventGenPhotoAndFeatureExtend;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event _DFaceSdk_V10Events_OnEventEnrollUserExtendEventHandler OnEventEnrollUserExtend;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event _DFaceSdk_V10Events_OnEventVerifyUserByDownloadFeatureAndGrayPhotoEventHandler OnEventVerifyUserByDownloadFeatureAndGrayPhoto;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event _DFaceSdk_V10Events_OnEventGetSingleUserInfoFastEventHandler OnEventGetSingleUserInfoFast;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event _DFaceSdk_V10Events_OnEventGetAllUsersInfoFastEventHandler OnEventGetAllUsersInfoFast;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event _DFaceSdk_V10Events_OnEventGetLfmUserPhotoInfoEventHandler OnEventGetLfmUserPhotoInfo;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event _DFaceSdk_V10Events_OnEventSetLfmUserPhotoInfoEventHandler OnEventSetLfmUserPhotoInfo;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event _DFaceSdk_V10Events_OnEventDownloadLfmModelLibEventHandler OnEventDownloadLfmModelLib;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event _DFaceSdk_V10Events_OnEventAddUser2InfoEventHandler OnEventAddUser2Info;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event _DFaceSdk_V10Events_OnEventModifyUser2InfoEventHandler OnEventModifyUser2Info;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event _DFaceSdk_V10Events_OnEventGetSingleUserInfo2EventHandler OnEventGetSingleUserInfo2;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event _DFaceSdk_V10Events_OnEventGetAllUsersInfo2EventHandler OnEventGetAllUsersInfo2;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event _DFaceSdk_V10Events_OnEventGetUserTtsEventHandler OnEventGetUserTts;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event _DFaceSdk_V10Events_OnEventSetUserTtsEventHandler OnEventSetUserTts;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event _DFaceSdk_V10Events_OnEventGetUserTmplNf2011StyleEventHandler OnEventGetUserTmplNf2011Style;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event _DFaceSdk_V10Events_OnEventTrapExtendEventHandler OnEventTrapExtend;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event _DFaceSdk_V10Events_OnEventVerifyUserFreeRegEventHandler OnEventVerifyUserFreeReg;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event _DFaceSdk_V10Events_OnEventSetAuthCodeEventHandler OnEventSetAuthCode;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event _DFaceSdk_V10Events_OnEventGetAuthCodeEventHandler OnEventGetAuthCode;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event _DFaceSdk_V10Events_OnEventClearAuthCodeEventHandler OnEventClearAuthCode;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event _DFaceSdk_V10Events_OnEventGetDeviceIPEventHandler OnEventGetDeviceIP;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event _DFaceSdk_V10Events_OnEventSetDeviceIPEventHandler OnEventSetDeviceIP;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event _DFaceSdk_V10Events_OnEventSetAdminPwdEventHandler OnEventSetAdminPwd;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event _DFaceSdk_V10Events_OnEventSetThreshRecogEventHandler OnEventSetThreshRecog;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event _DFaceSdk_V10Events_OnEventTrapPlaySoundEventHandler OnEventTrapPlaySound;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event _DFaceSdk_V10Events_OnEventTrapAccessEventHandler OnEventTrapAccess;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event _DFaceSdk_V10Events_OnEventTrapCurUserTmpNumEventHandler OnEventTrapCurUserTmpNum;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event _DFaceSdk_V10Events_OnEventGetDeviceInfoEventHandler OnEventGetDeviceInfo;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event _DFaceSdk_V10Events_OnEventWriteTeacherCardEventHandler OnEventWriteTeacherCard;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event _DFaceSdk_V10Events_OnEventWriteStudentCardEventHandler OnEventWriteStudentCard;
     }
 }

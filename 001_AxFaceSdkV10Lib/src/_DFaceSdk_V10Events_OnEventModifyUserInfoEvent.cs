@@ -1,0 +1,20 @@
+namespace AxFaceSdk_V10Lib
+{
+    public class _DFaceSdk_V10Events_OnEventModifyUserInfoEvent
+    {
+        public int lDevHandle;
+        public int lOpCode;
+        public int lUserData;
+        public int lExtendParam;
+        public int lUserID;
+
+        public _DFaceSdk_V10Events_OnEventModifyUserInfoEvent(int lDevHandle, int lOpCode, int lUserData, int lExtendParam, int lUserID)
+        {
+            this.lDevHandle = lDevHandle;
+            this.lOpCode = lOpCode;
+            this.lUserData = lUserData;
+            this.lExtendParam = lExtendParam;
+            this.lUserID = lUserID;
+        }
+    }
+}

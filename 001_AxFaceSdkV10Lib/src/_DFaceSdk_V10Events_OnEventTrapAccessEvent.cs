@@ -1,0 +1,32 @@
+namespace AxFaceSdk_V10Lib
+{
+    public class _DFaceSdk_V10Events_OnEventTrapAccessEvent
+    {
+        public int lDevHandle;
+        public int lOpCode;
+        public int lUserData;
+        public int lExtendParam;
+        public int lUserID;
+        public int lVerifyResult;
+        public int lScore;
+        public string szRecTime;
+        public int lPhotoType;
+        public int lPhotoLen;
+        public string strBase64PhotoData;
+
+        public _DFaceSdk_V10Events_OnEventTrapAccessEvent(int lDevHandle, int lOpCode, int lUserData, int lExtendParam, int lUserID, int lVerifyResult, int lScore, string szRecTime, int lPhotoType, int lPhotoLen, string strBase64PhotoData)
+        {
+            this.lDevHandle = lDevHandle;
+            this.lOpCode = lOpCode;
+            this.lUserData = lUserData;
+            this.lExtendParam = lExtendParam;
+            this.lUserID = lUserID;
+            this.lVerifyResult = lVerifyResult;
+            this.lScore = lScore;
+            this.szRecTime = szRecTime;
+            this.lPhotoType = lPhotoType;
+            this.lPhotoLen = lPhotoLen;
+            this.strBase64PhotoData = strBase64PhotoData;
+        }
+    }
+}
