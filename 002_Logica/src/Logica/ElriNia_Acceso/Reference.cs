@@ -512,10 +512,16 @@ namespace Logica.ElriNia_Acceso {
         
         private object[] results;
         
+        internal hayAccesosActivosCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public bool Result {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return true;
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
             }
         }
     }
@@ -527,10 +533,16 @@ namespace Logica.ElriNia_Acceso {
         
         private object[] results;
         
+        internal abmAccesosCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public int Result {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return 0;
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
             }
         }
     }
@@ -542,10 +554,16 @@ namespace Logica.ElriNia_Acceso {
         
         private object[] results;
         
+        internal buscarAccesosEnFechaCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public ControlAcceso[] Result {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                this.RaiseExceptionIfNecessary();
+                return ((ControlAcceso[])(this.results[0]));
             }
         }
     }
@@ -557,10 +575,16 @@ namespace Logica.ElriNia_Acceso {
         
         private object[] results;
         
+        internal buscarAccesosFechaCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public ControlAcceso[] Result {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                this.RaiseExceptionIfNecessary();
+                return ((ControlAcceso[])(this.results[0]));
             }
         }
     }
@@ -572,10 +596,16 @@ namespace Logica.ElriNia_Acceso {
         
         private object[] results;
         
+        internal buscarAccesosFechaObservacionesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public ControlAcceso[] Result {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                this.RaiseExceptionIfNecessary();
+                return ((ControlAcceso[])(this.results[0]));
             }
         }
     }
@@ -587,10 +617,16 @@ namespace Logica.ElriNia_Acceso {
         
         private object[] results;
         
+        internal buscarAccesosCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public ControlAcceso[] Result {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                this.RaiseExceptionIfNecessary();
+                return ((ControlAcceso[])(this.results[0]));
             }
         }
     }
@@ -602,10 +638,16 @@ namespace Logica.ElriNia_Acceso {
         
         private object[] results;
         
+        internal buscarAccesosTerminalCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public ControlAcceso[] Result {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                this.RaiseExceptionIfNecessary();
+                return ((ControlAcceso[])(this.results[0]));
             }
         }
     }
@@ -617,10 +659,16 @@ namespace Logica.ElriNia_Acceso {
         
         private object[] results;
         
+        internal buscarAccesosVencidosCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public ControlAcceso[] Result {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                this.RaiseExceptionIfNecessary();
+                return ((ControlAcceso[])(this.results[0]));
             }
         }
     }

@@ -655,8 +655,14 @@ namespace Logica.ElriNia_Actualizacion {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class crearBaseDatousCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
+        
+        internal crearBaseDatousCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         public int Result {
             get {
+                this.RaiseExceptionIfNecessary();
                 return ((int)(this.results[0]));
             }
         }

@@ -89,10 +89,11 @@ namespace Logica.ElriNia_DiaDeTrabajo
 		{
 			get
 			{
-				return null;
+				return this.administracionesAutorizadas;
 			}
 			set
 			{
+				this.administracionesAutorizadas = value;
 			}
 		}
 
@@ -100,10 +101,11 @@ namespace Logica.ElriNia_DiaDeTrabajo
 		{
 			get
 			{
-				return null;
+				return this.terminalesAutorizados;
 			}
 			set
 			{
+				this.terminalesAutorizados = value;
 			}
 		}
 
@@ -111,10 +113,11 @@ namespace Logica.ElriNia_DiaDeTrabajo
 		{
 			get
 			{
-				return 0;
+				return this.cantdadMinutosDeDeascansoDiaLibre;
 			}
 			set
 			{
+				this.cantdadMinutosDeDeascansoDiaLibre = value;
 			}
 		}
 
@@ -122,10 +125,11 @@ namespace Logica.ElriNia_DiaDeTrabajo
 		{
 			get
 			{
-				return 0;
+				return this.cantidadMinutosTrabajadosDescansoDiaLibre;
 			}
 			set
 			{
+				this.cantidadMinutosTrabajadosDescansoDiaLibre = value;
 			}
 		}
 
@@ -133,10 +137,11 @@ namespace Logica.ElriNia_DiaDeTrabajo
 		{
 			get
 			{
-				return true;
+				return this.funcionarioNoMarca;
 			}
 			set
 			{
+				this.funcionarioNoMarca = value;
 			}
 		}
 
@@ -144,10 +149,11 @@ namespace Logica.ElriNia_DiaDeTrabajo
 		{
 			get
 			{
-				return true;
+				return this.esCliente;
 			}
 			set
 			{
+				this.esCliente = value;
 			}
 		}
 
@@ -155,10 +161,11 @@ namespace Logica.ElriNia_DiaDeTrabajo
 		{
 			get
 			{
-				return null;
+				return this.correoElectronico;
 			}
 			set
 			{
+				this.correoElectronico = value;
 			}
 		}
 
@@ -166,10 +173,11 @@ namespace Logica.ElriNia_DiaDeTrabajo
 		{
 			get
 			{
-				return true;
+				return this.crtPreHorario;
 			}
 			set
 			{
+				this.crtPreHorario = value;
 			}
 		}
 
@@ -177,10 +185,11 @@ namespace Logica.ElriNia_DiaDeTrabajo
 		{
 			get
 			{
-				return null;
+				return this.tipoUsuario;
 			}
 			set
 			{
+				this.tipoUsuario = value;
 			}
 		}
 
@@ -188,10 +197,11 @@ namespace Logica.ElriNia_DiaDeTrabajo
 		{
 			get
 			{
-				return true;
+				return this.autorizaExtras;
 			}
 			set
 			{
+				this.autorizaExtras = value;
 			}
 		}
 
@@ -199,10 +209,11 @@ namespace Logica.ElriNia_DiaDeTrabajo
 		{
 			get
 			{
-				return 0;
+				return this.legajo;
 			}
 			set
 			{
+				this.legajo = value;
 			}
 		}
 
@@ -210,10 +221,11 @@ namespace Logica.ElriNia_DiaDeTrabajo
 		{
 			get
 			{
-				return true;
+				return this.cuotaSindical;
 			}
 			set
 			{
+				this.cuotaSindical = value;
 			}
 		}
 
@@ -221,10 +233,11 @@ namespace Logica.ElriNia_DiaDeTrabajo
 		{
 			get
 			{
-				return null;
+				return this.horarioSemana;
 			}
 			set
 			{
+				this.horarioSemana = value;
 			}
 		}
 
@@ -232,10 +245,11 @@ namespace Logica.ElriNia_DiaDeTrabajo
 		{
 			get
 			{
-				return null;
+				return this.documentos;
 			}
 			set
 			{
+				this.documentos = value;
 			}
 		}
 
@@ -243,10 +257,11 @@ namespace Logica.ElriNia_DiaDeTrabajo
 		{
 			get
 			{
-				return null;
+				return this.tipoRemuneracion;
 			}
 			set
 			{
+				this.tipoRemuneracion = value;
 			}
 		}
 
@@ -254,10 +269,11 @@ namespace Logica.ElriNia_DiaDeTrabajo
 		{
 			get
 			{
-				return null;
+				return this.sexo;
 			}
 			set
 			{
+				this.sexo = value;
 			}
 		}
 
@@ -265,10 +281,11 @@ namespace Logica.ElriNia_DiaDeTrabajo
 		{
 			get
 			{
-				return null;
+				return this.estadoCi;
 			}
 			set
 			{
+				this.estadoCi = value;
 			}
 		}
 
@@ -276,10 +293,11 @@ namespace Logica.ElriNia_DiaDeTrabajo
 		{
 			get
 			{
-				return null;
+				return this.clave;
 			}
 			set
 			{
+				this.clave = value;
 			}
 		}
 
@@ -287,10 +305,11 @@ namespace Logica.ElriNia_DiaDeTrabajo
 		{
 			get
 			{
-				return null;
+				return this.user;
 			}
 			set
 			{
+				this.user = value;
 			}
 		}
 
@@ -298,10 +317,11 @@ namespace Logica.ElriNia_DiaDeTrabajo
 		{
 			get
 			{
-				return null;
+				return this.administracion;
 			}
 			set
 			{
+				this.administracion = value;
 			}
 		}
 
@@ -309,10 +329,11 @@ namespace Logica.ElriNia_DiaDeTrabajo
 		{
 			get
 			{
-				return null;
+				return this.seccion;
 			}
 			set
 			{
+				this.seccion = value;
 			}
 		}
 
@@ -320,10 +341,11 @@ namespace Logica.ElriNia_DiaDeTrabajo
 		{
 			get
 			{
-				return null;
+				return this.observaciones;
 			}
 			set
 			{
+				this.observaciones = value;
 			}
 		}
 
@@ -331,10 +353,11 @@ namespace Logica.ElriNia_DiaDeTrabajo
 		{
 			get
 			{
-				return null;
+				return this.apellido;
 			}
 			set
 			{
+				this.apellido = value;
 			}
 		}
 
@@ -342,10 +365,11 @@ namespace Logica.ElriNia_DiaDeTrabajo
 		{
 			get
 			{
-				return null;
+				return this.cedula;
 			}
 			set
 			{
+				this.cedula = value;
 			}
 		}
 
@@ -353,10 +377,11 @@ namespace Logica.ElriNia_DiaDeTrabajo
 		{
 			get
 			{
-				return true;
+				return this.activo;
 			}
 			set
 			{
+				this.activo = value;
 			}
 		}
 
@@ -364,10 +389,11 @@ namespace Logica.ElriNia_DiaDeTrabajo
 		{
 			get
 			{
-				return default(DateTime);
+				return this.fechaIngreso;
 			}
 			set
 			{
+				this.fechaIngreso = value;
 			}
 		}
 
@@ -375,10 +401,11 @@ namespace Logica.ElriNia_DiaDeTrabajo
 		{
 			get
 			{
-				return default(DateTime);
+				return this.fechaNacimiento;
 			}
 			set
 			{
+				this.fechaNacimiento = value;
 			}
 		}
 
@@ -386,10 +413,11 @@ namespace Logica.ElriNia_DiaDeTrabajo
 		{
 			get
 			{
-				return 0;
+				return this.cantHijos;
 			}
 			set
 			{
+				this.cantHijos = value;
 			}
 		}
 
@@ -397,10 +425,11 @@ namespace Logica.ElriNia_DiaDeTrabajo
 		{
 			get
 			{
-				return null;
+				return this.credencial;
 			}
 			set
 			{
+				this.credencial = value;
 			}
 		}
 
@@ -408,10 +437,11 @@ namespace Logica.ElriNia_DiaDeTrabajo
 		{
 			get
 			{
-				return null;
+				return this.ciudad;
 			}
 			set
 			{
+				this.ciudad = value;
 			}
 		}
 
@@ -419,10 +449,11 @@ namespace Logica.ElriNia_DiaDeTrabajo
 		{
 			get
 			{
-				return null;
+				return this.celular;
 			}
 			set
 			{
+				this.celular = value;
 			}
 		}
 
@@ -430,10 +461,11 @@ namespace Logica.ElriNia_DiaDeTrabajo
 		{
 			get
 			{
-				return null;
+				return this.telefono;
 			}
 			set
 			{
+				this.telefono = value;
 			}
 		}
 
@@ -441,10 +473,11 @@ namespace Logica.ElriNia_DiaDeTrabajo
 		{
 			get
 			{
-				return null;
+				return this.cargofuncionar;
 			}
 			set
 			{
+				this.cargofuncionar = value;
 			}
 		}
 
@@ -452,10 +485,11 @@ namespace Logica.ElriNia_DiaDeTrabajo
 		{
 			get
 			{
-				return 0f;
+				return this.salario;
 			}
 			set
 			{
+				this.salario = value;
 			}
 		}
 
@@ -463,10 +497,11 @@ namespace Logica.ElriNia_DiaDeTrabajo
 		{
 			get
 			{
-				return 0;
+				return this.id;
 			}
 			set
 			{
+				this.id = value;
 			}
 		}
 
@@ -474,10 +509,11 @@ namespace Logica.ElriNia_DiaDeTrabajo
 		{
 			get
 			{
-				return null;
+				return this.nombre;
 			}
 			set
 			{
+				this.nombre = value;
 			}
 		}
 
@@ -485,10 +521,11 @@ namespace Logica.ElriNia_DiaDeTrabajo
 		{
 			get
 			{
-				return null;
+				return this.direccion;
 			}
 			set
 			{
+				this.direccion = value;
 			}
 		}
 
@@ -496,10 +533,11 @@ namespace Logica.ElriNia_DiaDeTrabajo
 		{
 			get
 			{
-				return null;
+				return this.getNombresPropiedades;
 			}
 			set
 			{
+				this.getNombresPropiedades = value;
 			}
 		}
 

@@ -79,10 +79,11 @@ namespace Logica.ElriNia_DiaDeTrabajo
 		{
 			get
 			{
-				return null;
+				return this.configuracion;
 			}
 			set
 			{
+				this.configuracion = value;
 			}
 		}
 
@@ -90,10 +91,11 @@ namespace Logica.ElriNia_DiaDeTrabajo
 		{
 			get
 			{
-				return null;
+				return this.liquidacion;
 			}
 			set
 			{
+				this.liquidacion = value;
 			}
 		}
 
@@ -101,10 +103,11 @@ namespace Logica.ElriNia_DiaDeTrabajo
 		{
 			get
 			{
-				return null;
+				return this.diasConProblemas;
 			}
 			set
 			{
+				this.diasConProblemas = value;
 			}
 		}
 
@@ -112,10 +115,11 @@ namespace Logica.ElriNia_DiaDeTrabajo
 		{
 			get
 			{
-				return null;
+				return this.diaMedioDiaTrabajado;
 			}
 			set
 			{
+				this.diaMedioDiaTrabajado = value;
 			}
 		}
 
@@ -123,10 +127,11 @@ namespace Logica.ElriNia_DiaDeTrabajo
 		{
 			get
 			{
-				return true;
+				return this.hayHorariosNocturnos;
 			}
 			set
 			{
+				this.hayHorariosNocturnos = value;
 			}
 		}
 
@@ -134,10 +139,11 @@ namespace Logica.ElriNia_DiaDeTrabajo
 		{
 			get
 			{
-				return null;
+				return this.diaLibre;
 			}
 			set
 			{
+				this.diaLibre = value;
 			}
 		}
 
@@ -145,10 +151,11 @@ namespace Logica.ElriNia_DiaDeTrabajo
 		{
 			get
 			{
-				return null;
+				return this.diaInassistencia;
 			}
 			set
 			{
+				this.diaInassistencia = value;
 			}
 		}
 
@@ -156,10 +163,11 @@ namespace Logica.ElriNia_DiaDeTrabajo
 		{
 			get
 			{
-				return 0;
+				return this.indiceDiaDeInassistencia;
 			}
 			set
 			{
+				this.indiceDiaDeInassistencia = value;
 			}
 		}
 
@@ -167,10 +175,11 @@ namespace Logica.ElriNia_DiaDeTrabajo
 		{
 			get
 			{
-				return 0;
+				return this.indiceDiaLibre;
 			}
 			set
 			{
+				this.indiceDiaLibre = value;
 			}
 		}
 
@@ -178,10 +187,11 @@ namespace Logica.ElriNia_DiaDeTrabajo
 		{
 			get
 			{
-				return 0;
+				return this.cantidadDeSoloInassistencias;
 			}
 			set
 			{
+				this.cantidadDeSoloInassistencias = value;
 			}
 		}
 
@@ -189,10 +199,11 @@ namespace Logica.ElriNia_DiaDeTrabajo
 		{
 			get
 			{
-				return 0;
+				return this.minutosTotalesParaRestarDelPresntismo;
 			}
 			set
 			{
+				this.minutosTotalesParaRestarDelPresntismo = value;
 			}
 		}
 
@@ -200,10 +211,11 @@ namespace Logica.ElriNia_DiaDeTrabajo
 		{
 			get
 			{
-				return 0;
+				return this.minutosDeDescansoIntermedioTrabajado;
 			}
 			set
 			{
+				this.minutosDeDescansoIntermedioTrabajado = value;
 			}
 		}
 
@@ -211,10 +223,11 @@ namespace Logica.ElriNia_DiaDeTrabajo
 		{
 			get
 			{
-				return 0;
+				return this.cantidadDeMinutosAntes;
 			}
 			set
 			{
+				this.cantidadDeMinutosAntes = value;
 			}
 		}
 
@@ -222,10 +235,11 @@ namespace Logica.ElriNia_DiaDeTrabajo
 		{
 			get
 			{
-				return 0;
+				return this.cantidadDeMinutosTarde;
 			}
 			set
 			{
+				this.cantidadDeMinutosTarde = value;
 			}
 		}
 
@@ -233,10 +247,11 @@ namespace Logica.ElriNia_DiaDeTrabajo
 		{
 			get
 			{
-				return null;
+				return this.arregloDePresentismo;
 			}
 			set
 			{
+				this.arregloDePresentismo = value;
 			}
 		}
 
@@ -244,10 +259,11 @@ namespace Logica.ElriNia_DiaDeTrabajo
 		{
 			get
 			{
-				return 0f;
+				return this.arregloDeHorasDescontadas;
 			}
 			set
 			{
+				this.arregloDeHorasDescontadas = value;
 			}
 		}
 
@@ -255,10 +271,11 @@ namespace Logica.ElriNia_DiaDeTrabajo
 		{
 			get
 			{
-				return 0f;
+				return this.cantidadHorasDeParo;
 			}
 			set
 			{
+				this.cantidadHorasDeParo = value;
 			}
 		}
 
@@ -266,10 +283,11 @@ namespace Logica.ElriNia_DiaDeTrabajo
 		{
 			get
 			{
-				return 0f;
+				return this.compensaciones;
 			}
 			set
 			{
+				this.compensaciones = value;
 			}
 		}
 
@@ -277,10 +295,11 @@ namespace Logica.ElriNia_DiaDeTrabajo
 		{
 			get
 			{
-				return 0f;
+				return this.otrosDescuentos;
 			}
 			set
 			{
+				this.otrosDescuentos = value;
 			}
 		}
 
@@ -288,10 +307,11 @@ namespace Logica.ElriNia_DiaDeTrabajo
 		{
 			get
 			{
-				return 0f;
+				return this.anda;
 			}
 			set
 			{
+				this.anda = value;
 			}
 		}
 
@@ -299,10 +319,11 @@ namespace Logica.ElriNia_DiaDeTrabajo
 		{
 			get
 			{
-				return 0f;
+				return this.quebranto;
 			}
 			set
 			{
+				this.quebranto = value;
 			}
 		}
 
@@ -310,10 +331,11 @@ namespace Logica.ElriNia_DiaDeTrabajo
 		{
 			get
 			{
-				return null;
+				return this.observaciones;
 			}
 			set
 			{
+				this.observaciones = value;
 			}
 		}
 
@@ -321,10 +343,11 @@ namespace Logica.ElriNia_DiaDeTrabajo
 		{
 			get
 			{
-				return 0;
+				return this.cantidadMinutosFaltantes;
 			}
 			set
 			{
+				this.cantidadMinutosFaltantes = value;
 			}
 		}
 
@@ -332,10 +355,11 @@ namespace Logica.ElriNia_DiaDeTrabajo
 		{
 			get
 			{
-				return 0;
+				return this.cantMinutosDescontados;
 			}
 			set
 			{
+				this.cantMinutosDescontados = value;
 			}
 		}
 
@@ -343,10 +367,11 @@ namespace Logica.ElriNia_DiaDeTrabajo
 		{
 			get
 			{
-				return 0;
+				return this.inascistencias;
 			}
 			set
 			{
+				this.inascistencias = value;
 			}
 		}
 
@@ -354,10 +379,11 @@ namespace Logica.ElriNia_DiaDeTrabajo
 		{
 			get
 			{
-				return null;
+				return this.funcionario;
 			}
 			set
 			{
+				this.funcionario = value;
 			}
 		}
 
@@ -365,10 +391,11 @@ namespace Logica.ElriNia_DiaDeTrabajo
 		{
 			get
 			{
-				return 0f;
+				return this.cantHorasComunes;
 			}
 			set
 			{
+				this.cantHorasComunes = value;
 			}
 		}
 
@@ -376,10 +403,11 @@ namespace Logica.ElriNia_DiaDeTrabajo
 		{
 			get
 			{
-				return 0f;
+				return this.cantHorasNoc;
 			}
 			set
 			{
+				this.cantHorasNoc = value;
 			}
 		}
 
@@ -387,10 +415,11 @@ namespace Logica.ElriNia_DiaDeTrabajo
 		{
 			get
 			{
-				return 0f;
+				return this.cantHorasExtras;
 			}
 			set
 			{
+				this.cantHorasExtras = value;
 			}
 		}
 
@@ -398,10 +427,11 @@ namespace Logica.ElriNia_DiaDeTrabajo
 		{
 			get
 			{
-				return null;
+				return this.dias;
 			}
 			set
 			{
+				this.dias = value;
 			}
 		}
 
@@ -409,10 +439,11 @@ namespace Logica.ElriNia_DiaDeTrabajo
 		{
 			get
 			{
-				return default(DateTime);
+				return this.desde;
 			}
 			set
 			{
+				this.desde = value;
 			}
 		}
 
@@ -420,10 +451,11 @@ namespace Logica.ElriNia_DiaDeTrabajo
 		{
 			get
 			{
-				return default(DateTime);
+				return this.hasta;
 			}
 			set
 			{
+				this.hasta = value;
 			}
 		}
 
@@ -431,10 +463,11 @@ namespace Logica.ElriNia_DiaDeTrabajo
 		{
 			get
 			{
-				return 0;
+				return this.minutosDescontadosDeLosDescansos;
 			}
 			set
 			{
+				this.minutosDescontadosDeLosDescansos = value;
 			}
 		}
 

@@ -24,21 +24,37 @@ namespace Logica.com.beldemex.procesarHorarios {
         private bool useDefaultCredentialsSetExplicitly;
         
         public ServicioDeProcesamientoV9() {
+            this.Url = global::Logica.Properties.Settings.Default.Logica_com_beldemex_procesarHorarios_ServicioDeProcesamientoV9;
+            if ((this.IsLocalFileSystemWebService(this.Url) == true)) {
+                this.UseDefaultCredentials = true;
+                this.useDefaultCredentialsSetExplicitly = false;
+            }
+            else {
+                this.useDefaultCredentialsSetExplicitly = true;
+            }
         }
         
         public new string Url {
             get {
-                return null;
+                return base.Url;
             }
             set {
+                if ((((this.IsLocalFileSystemWebService(base.Url) == true) 
+                            && (this.useDefaultCredentialsSetExplicitly == false)) 
+                            && (this.IsLocalFileSystemWebService(value) == false))) {
+                    base.UseDefaultCredentials = false;
+                }
+                base.Url = value;
             }
         }
         
         public new bool UseDefaultCredentials {
             get {
-                return true;
+                return base.UseDefaultCredentials;
             }
             set {
+                base.UseDefaultCredentials = value;
+                this.useDefaultCredentialsSetExplicitly = true;
             }
         }
         
@@ -58,107 +74,243 @@ namespace Logica.com.beldemex.procesarHorarios {
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.beldemex.com/HelloWorld", RequestNamespace="http://www.beldemex.com/", ResponseNamespace="http://www.beldemex.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string HelloWorld() {
-            return null;
+            object[] results = this.Invoke("HelloWorld", new object[0]);
+            return ((string)(results[0]));
         }
         
         public void HelloWorldAsync() {
+            this.HelloWorldAsync(null);
         }
         
         public void HelloWorldAsync(object userState) {
+            if ((this.HelloWorldOperationCompleted == null)) {
+                this.HelloWorldOperationCompleted = new System.Threading.SendOrPostCallback(this.OnHelloWorldOperationCompleted);
+            }
+            this.InvokeAsync("HelloWorld", new object[0], this.HelloWorldOperationCompleted, userState);
         }
         
         private void OnHelloWorldOperationCompleted(object state) {
+            if ((this.HelloWorldCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(state));
+                this.HelloWorldCompleted(this, new HelloWorldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.beldemex.com/procesarDias", RequestNamespace="http://www.beldemex.com/", ResponseNamespace="http://www.beldemex.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int procesarDias(string basedatos, string usuario, string pass, string seccion, System.DateTime desde, System.DateTime hasta) {
-            return 0;
+            object[] results = this.Invoke("procesarDias", new object[] {
+                        basedatos,
+                        usuario,
+                        pass,
+                        seccion,
+                        desde,
+                        hasta});
+            return ((int)(results[0]));
         }
         
         public void procesarDiasAsync(string basedatos, string usuario, string pass, string seccion, System.DateTime desde, System.DateTime hasta) {
+            this.procesarDiasAsync(basedatos, usuario, pass, seccion, desde, hasta, null);
         }
         
         public void procesarDiasAsync(string basedatos, string usuario, string pass, string seccion, System.DateTime desde, System.DateTime hasta, object userState) {
+            if ((this.procesarDiasOperationCompleted == null)) {
+                this.procesarDiasOperationCompleted = new System.Threading.SendOrPostCallback(this.OnprocesarDiasOperationCompleted);
+            }
+            this.InvokeAsync("procesarDias", new object[] {
+                        basedatos,
+                        usuario,
+                        pass,
+                        seccion,
+                        desde,
+                        hasta}, this.procesarDiasOperationCompleted, userState);
         }
         
         private void OnprocesarDiasOperationCompleted(object state) {
+            if ((this.procesarDiasCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(state));
+                this.procesarDiasCompleted(this, new procesarDiasCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.beldemex.com/procesarDiasAdministracion", RequestNamespace="http://www.beldemex.com/", ResponseNamespace="http://www.beldemex.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int procesarDiasAdministracion(string basedatos, string usuario, string pass, string administracion, System.DateTime desde, System.DateTime hasta) {
-            return 0;
+            object[] results = this.Invoke("procesarDiasAdministracion", new object[] {
+                        basedatos,
+                        usuario,
+                        pass,
+                        administracion,
+                        desde,
+                        hasta});
+            return ((int)(results[0]));
         }
         
         public void procesarDiasAdministracionAsync(string basedatos, string usuario, string pass, string administracion, System.DateTime desde, System.DateTime hasta) {
+            this.procesarDiasAdministracionAsync(basedatos, usuario, pass, administracion, desde, hasta, null);
         }
         
         public void procesarDiasAdministracionAsync(string basedatos, string usuario, string pass, string administracion, System.DateTime desde, System.DateTime hasta, object userState) {
+            if ((this.procesarDiasAdministracionOperationCompleted == null)) {
+                this.procesarDiasAdministracionOperationCompleted = new System.Threading.SendOrPostCallback(this.OnprocesarDiasAdministracionOperationCompleted);
+            }
+            this.InvokeAsync("procesarDiasAdministracion", new object[] {
+                        basedatos,
+                        usuario,
+                        pass,
+                        administracion,
+                        desde,
+                        hasta}, this.procesarDiasAdministracionOperationCompleted, userState);
         }
         
         private void OnprocesarDiasAdministracionOperationCompleted(object state) {
+            if ((this.procesarDiasAdministracionCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(state));
+                this.procesarDiasAdministracionCompleted(this, new procesarDiasAdministracionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.beldemex.com/procesarDiasFuncionario", RequestNamespace="http://www.beldemex.com/", ResponseNamespace="http://www.beldemex.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int procesarDiasFuncionario(string basedatos, string usuario, string pass, int pCodFun, System.DateTime desde, System.DateTime hasta) {
-            return 0;
+            object[] results = this.Invoke("procesarDiasFuncionario", new object[] {
+                        basedatos,
+                        usuario,
+                        pass,
+                        pCodFun,
+                        desde,
+                        hasta});
+            return ((int)(results[0]));
         }
         
         public void procesarDiasFuncionarioAsync(string basedatos, string usuario, string pass, int pCodFun, System.DateTime desde, System.DateTime hasta) {
+            this.procesarDiasFuncionarioAsync(basedatos, usuario, pass, pCodFun, desde, hasta, null);
         }
         
         public void procesarDiasFuncionarioAsync(string basedatos, string usuario, string pass, int pCodFun, System.DateTime desde, System.DateTime hasta, object userState) {
+            if ((this.procesarDiasFuncionarioOperationCompleted == null)) {
+                this.procesarDiasFuncionarioOperationCompleted = new System.Threading.SendOrPostCallback(this.OnprocesarDiasFuncionarioOperationCompleted);
+            }
+            this.InvokeAsync("procesarDiasFuncionario", new object[] {
+                        basedatos,
+                        usuario,
+                        pass,
+                        pCodFun,
+                        desde,
+                        hasta}, this.procesarDiasFuncionarioOperationCompleted, userState);
         }
         
         private void OnprocesarDiasFuncionarioOperationCompleted(object state) {
+            if ((this.procesarDiasFuncionarioCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(state));
+                this.procesarDiasFuncionarioCompleted(this, new procesarDiasFuncionarioCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.beldemex.com/procesarDiasInascistencias", RequestNamespace="http://www.beldemex.com/", ResponseNamespace="http://www.beldemex.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int procesarDiasInascistencias(string basedatos, string usuario, string pass) {
-            return 0;
+            object[] results = this.Invoke("procesarDiasInascistencias", new object[] {
+                        basedatos,
+                        usuario,
+                        pass});
+            return ((int)(results[0]));
         }
         
         public void procesarDiasInascistenciasAsync(string basedatos, string usuario, string pass) {
+            this.procesarDiasInascistenciasAsync(basedatos, usuario, pass, null);
         }
         
         public void procesarDiasInascistenciasAsync(string basedatos, string usuario, string pass, object userState) {
+            if ((this.procesarDiasInascistenciasOperationCompleted == null)) {
+                this.procesarDiasInascistenciasOperationCompleted = new System.Threading.SendOrPostCallback(this.OnprocesarDiasInascistenciasOperationCompleted);
+            }
+            this.InvokeAsync("procesarDiasInascistencias", new object[] {
+                        basedatos,
+                        usuario,
+                        pass}, this.procesarDiasInascistenciasOperationCompleted, userState);
         }
         
         private void OnprocesarDiasInascistenciasOperationCompleted(object state) {
+            if ((this.procesarDiasInascistenciasCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(state));
+                this.procesarDiasInascistenciasCompleted(this, new procesarDiasInascistenciasCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.beldemex.com/procesarDiasInascistenciasNew", RequestNamespace="http://www.beldemex.com/", ResponseNamespace="http://www.beldemex.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int procesarDiasInascistenciasNew(string basedatos, string usuario, string pass, System.DateTime desde) {
-            return 0;
+            object[] results = this.Invoke("procesarDiasInascistenciasNew", new object[] {
+                        basedatos,
+                        usuario,
+                        pass,
+                        desde});
+            return ((int)(results[0]));
         }
         
         public void procesarDiasInascistenciasNewAsync(string basedatos, string usuario, string pass, System.DateTime desde) {
+            this.procesarDiasInascistenciasNewAsync(basedatos, usuario, pass, desde, null);
         }
         
         public void procesarDiasInascistenciasNewAsync(string basedatos, string usuario, string pass, System.DateTime desde, object userState) {
+            if ((this.procesarDiasInascistenciasNewOperationCompleted == null)) {
+                this.procesarDiasInascistenciasNewOperationCompleted = new System.Threading.SendOrPostCallback(this.OnprocesarDiasInascistenciasNewOperationCompleted);
+            }
+            this.InvokeAsync("procesarDiasInascistenciasNew", new object[] {
+                        basedatos,
+                        usuario,
+                        pass,
+                        desde}, this.procesarDiasInascistenciasNewOperationCompleted, userState);
         }
         
         private void OnprocesarDiasInascistenciasNewOperationCompleted(object state) {
+            if ((this.procesarDiasInascistenciasNewCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(state));
+                this.procesarDiasInascistenciasNewCompleted(this, new procesarDiasInascistenciasNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.beldemex.com/procesarMarcasSinFuncionario", RequestNamespace="http://www.beldemex.com/", ResponseNamespace="http://www.beldemex.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int procesarMarcasSinFuncionario(string basedatos, string usuario, string pass) {
-            return 0;
+            object[] results = this.Invoke("procesarMarcasSinFuncionario", new object[] {
+                        basedatos,
+                        usuario,
+                        pass});
+            return ((int)(results[0]));
         }
         
         public void procesarMarcasSinFuncionarioAsync(string basedatos, string usuario, string pass) {
+            this.procesarMarcasSinFuncionarioAsync(basedatos, usuario, pass, null);
         }
         
         public void procesarMarcasSinFuncionarioAsync(string basedatos, string usuario, string pass, object userState) {
+            if ((this.procesarMarcasSinFuncionarioOperationCompleted == null)) {
+                this.procesarMarcasSinFuncionarioOperationCompleted = new System.Threading.SendOrPostCallback(this.OnprocesarMarcasSinFuncionarioOperationCompleted);
+            }
+            this.InvokeAsync("procesarMarcasSinFuncionario", new object[] {
+                        basedatos,
+                        usuario,
+                        pass}, this.procesarMarcasSinFuncionarioOperationCompleted, userState);
         }
         
         private void OnprocesarMarcasSinFuncionarioOperationCompleted(object state) {
+            if ((this.procesarMarcasSinFuncionarioCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(state));
+                this.procesarMarcasSinFuncionarioCompleted(this, new procesarMarcasSinFuncionarioCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
         
         public new void CancelAsync(object userState) {
+            base.CancelAsync(userState);
         }
         
         private bool IsLocalFileSystemWebService(string url) {
-            return true;
+            if (((url == null) 
+                        || ((object)(url) == (object)(string.Empty)))) {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            if (((wsUri.Port >= 1024) 
+                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                return true;
+            }
+            return false;
         }
     }
     
@@ -171,11 +323,13 @@ namespace Logica.com.beldemex.procesarHorarios {
         
         internal HelloWorldCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
+            this.results = results;
         }
         
         public string Result {
             get {
-                return null;
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
             }
         }
     }
@@ -189,11 +343,13 @@ namespace Logica.com.beldemex.procesarHorarios {
         
         internal procesarDiasCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
+            this.results = results;
         }
         
         public int Result {
             get {
-                return 0;
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
             }
         }
     }
@@ -207,11 +363,13 @@ namespace Logica.com.beldemex.procesarHorarios {
         
         internal procesarDiasAdministracionCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
+            this.results = results;
         }
         
         public int Result {
             get {
-                return 0;
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
             }
         }
     }
@@ -225,11 +383,13 @@ namespace Logica.com.beldemex.procesarHorarios {
         
         internal procesarDiasFuncionarioCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
+            this.results = results;
         }
         
         public int Result {
             get {
-                return 0;
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
             }
         }
     }
@@ -243,11 +403,13 @@ namespace Logica.com.beldemex.procesarHorarios {
         
         internal procesarDiasInascistenciasCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
+            this.results = results;
         }
         
         public int Result {
             get {
-                return 0;
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
             }
         }
     }
