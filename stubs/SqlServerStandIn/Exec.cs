@@ -353,7 +353,7 @@ partial class Session
     static List<string> Names(List<Tok> t, int lp, int rp) =>
         t.GetRange(lp + 1, rp - lp - 1).Where(x => (x.T == T.Word || x.T == T.QId) && !(x.U is "ASC" or "DESC")).Select(x => x.S).ToList();
 
-    /// <summary>CREATE TABLE: IDENTITY becomes INTEGER PRIMARY KEY AUTOINCREMENT; strings compare case-insensitively.</summary>
+    /// <summary>CREATE TABLE: IDENTITY becomes INTEGER PRIMARY KEY AUTOINCREMENT; strings get collation CI_AS.</summary>
     void CreateTable(List<Tok> t, Ctx c)
     {
         int i = 2; string name = NameAt(t, ref i);
@@ -398,8 +398,8 @@ partial class Session
         if (TType.Parse(type)?.K == K.Str)
         {
             int ci = rest.FindIndex(x => x.U == "COLLATE");
-            if (ci >= 0) rest[ci + 1] = new Tok { T = T.Word, S = rest[ci + 1].S.Contains("_CS_", StringComparison.OrdinalIgnoreCase) ? "BINARY" : "NOCASE" };
-            else coll = " COLLATE NOCASE";
+            if (ci >= 0) rest[ci + 1] = new Tok { T = T.Word, S = rest[ci + 1].S.Contains("_CS_", StringComparison.OrdinalIgnoreCase) ? "BINARY" : "CI_AS" };
+            else coll = " COLLATE CI_AS";
         }
         return Q(s[0].S) + " " + Regex.Replace(type, "(?i)\\bmax\\b", "-1") + coll + " " + Tr(rest, c, null);
     }
@@ -592,7 +592,8 @@ partial class Session
                     case "CONVERT":
                         {
                             int e = Match(t, i + 1), c1 = CommaEnd(t, i + 2, e), c2 = CommaEnd(t, c1 + 1, e);
-                            o.Add("__conv('" + string.Concat(t.GetRange(i + 2, c1 - i - 2).Select(x => x.S)) + "', " + Tr(t.GetRange(c1 + 1, c2 - c1 - 1), c, ps) + ")");
+                            o.Add("__conv('" + string.Concat(t.GetRange(i + 2, c1 - i - 2).Select(x => x.S)) + "', " + Tr(t.GetRange(c1 + 1, c2 - c1 - 1), c, ps)
+                                + (c2 < e ? ", " + Tr(t.GetRange(c2 + 1, e - c2 - 1), c, ps) : "") + ")");
                             i = e; continue;
                         }
                     case "DATEADD": case "DATEDIFF": case "DATEPART": case "DATENAME":

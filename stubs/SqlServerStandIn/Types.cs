@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Threading;
 using Microsoft.Data.Sqlite;
 
@@ -227,8 +228,8 @@ static class Db
         c.CreateFunction("db_name", () => dbName(), false);
         c.CreateFunction("db_id", (object n) => N(n) == null ? null : Exists((string)n) ? (object)(long)(Math.Abs(Key((string)n).GetHashCode()) % 30000 + 5) : null, false);
         c.CreateFunction("len", (object s) => N(s) == null ? null : (object)(long)Convert.ToString(Conv.ToDb(s), CultureInfo.InvariantCulture).TrimEnd(' ').Length, true);
-        c.CreateFunction("__conv", (object t, object v) => Conv.ToDb(Conv.To(TType.Parse((string)t) ?? new TType(K.Str, -1), N(v))), true);
-        c.CreateFunction("__conv", (object t, object v, object style) => Conv.ToDb(Conv.To(TType.Parse((string)t) ?? new TType(K.Str, -1), N(v))), true);
+        c.CreateFunction("__conv", (object t, object v) => ConvertTo((string)t, N(v), null), true);
+        c.CreateFunction("__conv", (object t, object v, object style) => ConvertTo((string)t, N(v), N(style)), true);
         c.CreateFunction("dateadd", (object u, object n, object d) => N(d) == null || N(n) == null ? null : Conv.ToDb(DateAdd((string)u, Convert.ToInt64(n), Conv.Date(d))), true);
         c.CreateFunction("datediff", (object u, object a, object b) => N(a) == null || N(b) == null ? null : (object)DateDiff((string)u, Conv.Date(a), Conv.Date(b)), true);
         c.CreateFunction("datepart", (object u, object d) => N(d) == null ? null : (object)DatePart((string)u, Conv.Date(d)), true);
@@ -238,9 +239,46 @@ static class Db
         c.CreateFunction("charindex", (object f, object s) => N(f) == null || N(s) == null ? null : (object)(long)(((string)Conv.To(new TType(K.Str, -1), s)).IndexOf((string)Conv.To(new TType(K.Str, -1), f), StringComparison.OrdinalIgnoreCase) + 1), true);
         c.CreateFunction("left", (object s, object n) => N(s) == null ? null : Sub((string)Conv.To(new TType(K.Str, -1), s), 0, Convert.ToInt32(n)), true);
         c.CreateFunction("right", (object s, object n) => { if (N(s) == null) return null; var x = (string)Conv.To(new TType(K.Str, -1), s); int k = Math.Min(x.Length, Convert.ToInt32(n)); return x.Substring(x.Length - k); }, true);
+        // SQL Server's default collation: case-insensitive for every letter, trailing spaces ignored; LIKE the same, with [a-z] classes.
+        c.CreateCollation("CI_AS", (x, y) => string.Compare(x.TrimEnd(' '), y.TrimEnd(' '), StringComparison.OrdinalIgnoreCase));
+        c.CreateFunction("like", (object pat, object v) => Like(pat, v, null), true);
+        c.CreateFunction("like", (object pat, object v, object esc) => Like(pat, v, esc), true);
         c.CreateFunction("ceiling", (object x) => N(x) == null ? null : (object)Math.Ceiling(Convert.ToDouble(x)), true);
         c.CreateFunction("floor", (object x) => N(x) == null ? null : (object)Math.Floor(Convert.ToDouble(x)), true);
         return c;
+    }
+    /// <summary>CAST/CONVERT: strings are cut to the target length; dates to strings follow CONVERT's style.</summary>
+    static object ConvertTo(string type, object v, object style)
+    {
+        var t = TType.Parse(type) ?? throw new SqlErr(243, "Type " + type + " is not a defined system type.", true);
+        if (t.K != K.Str || v == null) return Conv.ToDb(Conv.To(t, v));
+        string s = (string)Conv.To(t, v);
+        if (style != null && (v is string || v is long || v is double))
+        {
+            string f = Convert.ToInt32(style) switch
+            {
+                101 => "MM/dd/yyyy", 103 => "dd/MM/yyyy", 104 => "dd.MM.yyyy", 105 => "dd-MM-yyyy", 108 => "HH:mm:ss", 112 => "yyyyMMdd",
+                120 => "yyyy-MM-dd HH:mm:ss", 121 => "yyyy-MM-dd HH:mm:ss.fff", 23 => "yyyy-MM-dd", 126 => "yyyy-MM-ddTHH:mm:ss.fff", _ => null
+            };
+            if (f != null) s = Conv.Date(v).ToString(f, CultureInfo.InvariantCulture);
+        }
+        return t.Len > 0 && s.Length > t.Len ? s.Substring(0, t.Len) : s;
+    }
+    static object Like(object pat, object v, object esc)
+    {
+        if (N(pat) == null || N(v) == null) return null;
+        string p = Convert.ToString(pat, CultureInfo.InvariantCulture), e = N(esc) as string;
+        var re = new System.Text.StringBuilder("^");
+        for (int i = 0; i < p.Length; i++)
+        {
+            char ch = p[i];
+            if (e != null && e.Length == 1 && ch == e[0] && i + 1 < p.Length) re.Append(Regex.Escape(p[++i].ToString()));
+            else if (ch == '%') re.Append(".*");
+            else if (ch == '_') re.Append('.');
+            else if (ch == '[' && p.IndexOf(']', i + 1) > i + 1) { int j = p.IndexOf(']', i + 1); re.Append('[').Append(p.Substring(i + 1, j - i - 1).Replace("\\", "\\\\")).Append(']'); i = j; }
+            else re.Append(Regex.Escape(ch.ToString()));
+        }
+        return Regex.IsMatch(Convert.ToString(Conv.ToDb(v), CultureInfo.InvariantCulture), re.Append('$').ToString(), RegexOptions.IgnoreCase | RegexOptions.Singleline) ? 1L : 0L;
     }
     static object N(object v) => v is DBNull ? null : v;
     static object Sub(string s, int a, int n) => s.Substring(a, Math.Max(0, Math.Min(n, s.Length - a)));
