@@ -13,6 +13,7 @@ partial class Session
     void Run(St s, Ctx c)
     {
         if (c.Stop || c.Loop != 0) return;
+        if (cancel) throw new Abort();
         switch (s)
         {
             case Blk b:
@@ -376,7 +377,7 @@ partial class Session
             }
             parts.Add(Tr(s2, c, null));
         }
-        Exec("CREATE TABLE " + Q(name) + " (" + string.Join(", ", parts) + ")");
+        Exec("CREATE " + (name.StartsWith("#") ? "TEMP " : "") + "TABLE " + Q(name) + " (" + string.Join(", ", parts) + ")");
         if (seed != 1) Exec("INSERT INTO sqlite_sequence(name, seq) VALUES('" + name.Replace("'", "''") + "', " + (seed - 1) + ")");
         Done(c, 0, -1);
     }
@@ -557,6 +558,7 @@ partial class Session
                 default: o.Add(k.S); continue;
             }
             if (u == "DBO" && i + 1 < t.Count && t[i + 1].T == T.Dot) { i++; continue; }
+            if (k.S.StartsWith("#")) { o.Add(Q(k.S)); continue; }
             if (u is "CLUSTERED" or "NONCLUSTERED") continue;
             if (u == "TOP" && i > 0 && t[i - 1].U is "SELECT" or "DISTINCT" or "ALL")
             {

@@ -69,6 +69,15 @@ partial class Session
         if (!string.Equals(db, loginDb, StringComparison.OrdinalIgnoreCase)) Use(loginDb);
     }
 
+    volatile bool cancel;
+    /// <summary>Attention from the client: stops the running statement and the request.</summary>
+    public void Cancel() { cancel = true; try { if (cx != null) SQLitePCL.raw.sqlite3_interrupt(cx.Handle); } catch (Exception) { } }
+    public void Attention()
+    {
+        cancel = false;
+        if (cx != null && tran > 0 && SQLitePCL.raw.sqlite3_get_autocommit(cx.Handle) != 0) tran = 0;
+    }
+
     public void Close()
     {
         try { if (tran > 0) Exec("ROLLBACK"); } catch (Exception) { }

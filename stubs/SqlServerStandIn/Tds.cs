@@ -254,17 +254,32 @@ class TdsConn
     readonly TcpClient tcp; readonly NetworkStream ns; readonly int spid;
     readonly Session ses = new Session();
     bool mars; int packetSize = 4096;
-    class Chan { public ushort Sid; public uint SendSeq, RecvSeq; public MemoryStream Msg; public int Type, Status; public byte Pid; }
+    class Chan { public bool Smp; public ushort Sid; public uint SendSeq, RecvSeq; public MemoryStream Msg; public int Type, Status; public byte Pid; }
     readonly Dictionary<ushort, Chan> chans = new Dictionary<ushort, Chan>();
+    // After login, a worker thread runs the requests while this thread reads, so that an attention
+    // message can interrupt a running request.
+    readonly System.Collections.Concurrent.BlockingCollection<Action> work = new System.Collections.Concurrent.BlockingCollection<Action>();
+    readonly object writeLock = new object();
+    volatile Chan busy; bool threaded;
 
     public TdsConn(TcpClient c, int spid) { tcp = c; ns = c.GetStream(); this.spid = spid; tcp.NoDelay = true; }
 
     public void Run()
     {
+        Thread worker = null;
         try
         {
             var plain = new Chan();
             while (!ses.LoggedIn) ReadPacket(plain, ReadExact(8));
+            threaded = true;
+            worker = new Thread(() =>
+            {
+                foreach (var a in work.GetConsumingEnumerable())
+                    try { a(); }
+                    catch (Exception e) when (e is IOException || e is ObjectDisposedException) { }
+                    catch (Exception e) { Console.Error.WriteLine("stand-in connection " + spid + ": " + e); }
+            }) { IsBackground = true };
+            worker.Start();
             if (!mars) while (true) ReadPacket(plain, ReadExact(8));
             while (true)
             {
@@ -272,7 +287,7 @@ class TdsConn
                 int flags = h[1]; ushort sid = BitConverter.ToUInt16(h, 2);
                 int len = BitConverter.ToInt32(h, 4); uint seq = BitConverter.ToUInt32(h, 8);
                 byte[] payload = ReadExact(len - 16);
-                if (flags == 0x01) chans[sid] = new Chan { Sid = sid };
+                if (flags == 0x01) chans[sid] = new Chan { Sid = sid, Smp = true };
                 else if (flags == 0x04) { if (chans.TryGetValue(sid, out var f)) SendSmp(f, 0x04, null); chans.Remove(sid); }
                 else if (flags == 0x08 && chans.TryGetValue(sid, out var c))
                 {
@@ -288,7 +303,7 @@ class TdsConn
         }
         catch (Exception e) when (e is IOException || e is EndOfStreamException || e is ObjectDisposedException) { }
         catch (Exception e) { Console.Error.WriteLine("stand-in connection " + spid + ": " + e); }
-        finally { ses.Close(); tcp.Close(); }
+        finally { work.CompleteAdding(); worker?.Join(); ses.Close(); tcp.Close(); }
     }
 
     byte[] ReadExact(int n)
@@ -312,8 +327,10 @@ class TdsConn
         if (c.Msg == null) { c.Msg = new MemoryStream(); c.Type = b[off]; c.Status = b[off + 1]; }
         c.Msg.Write(b, off + 8, len - 8);
         if ((b[off + 1] & 1) == 0) return false;
-        byte[] body = c.Msg.ToArray(); c.Msg = null;
-        Send(c, Handle(c.Type, c.Status, body));
+        byte[] body = c.Msg.ToArray(); c.Msg = null; int type = c.Type, status = c.Status;
+        if (!threaded) { Send(c, Handle(type, status, body)); return true; }
+        if (type == 0x06 && busy == c) ses.Cancel();
+        work.Add(() => { busy = c; try { Send(c, Handle(type, status, body)); } finally { busy = null; } });
         return true;
     }
 
@@ -326,7 +343,7 @@ class TdsConn
             {
                 case 0x12: return Prelogin(body);
                 case 0x10: return Login(body);
-                case 0x06: w.Done(0xFD, 0x20, 0, 0); return w.ToArray();
+                case 0x06: ses.Attention(); w.Done(0xFD, 0x20, 0, 0); return w.ToArray();
             }
             if ((status & 0x18) != 0) ses.Reset(w, (status & 0x10) != 0);
             var r = new TR(body, 0); r.SkipAllHeaders();
@@ -378,18 +395,20 @@ class TdsConn
     void Send(Chan c, byte[] data)
     {
         int max = packetSize - 8; var o = new MemoryStream();
-        for (int p = 0; p < data.Length || p == 0; p += max)
+        lock (writeLock)
         {
-            int n = Math.Min(max, data.Length - p); bool last = p + n >= data.Length;
-            var pkt = new byte[n + 8];
-            pkt[0] = 4; pkt[1] = (byte)(last ? 1 : 0); pkt[2] = (byte)((n + 8) >> 8); pkt[3] = (byte)(n + 8);
-            pkt[4] = (byte)(spid >> 8); pkt[5] = (byte)spid; pkt[6] = ++c.Pid;
-            Array.Copy(data, p, pkt, 8, n);
-            if (mars && ses.LoggedIn && chans.ContainsKey(c.Sid) && chans[c.Sid] == c) o.Write(Smp(c, 0x08, pkt));
-            else o.Write(pkt);
-            if (last) break;
+            for (int p = 0; p < data.Length || p == 0; p += max)
+            {
+                int n = Math.Min(max, data.Length - p); bool last = p + n >= data.Length;
+                var pkt = new byte[n + 8];
+                pkt[0] = 4; pkt[1] = (byte)(last ? 1 : 0); pkt[2] = (byte)((n + 8) >> 8); pkt[3] = (byte)(n + 8);
+                pkt[4] = (byte)(spid >> 8); pkt[5] = (byte)spid; pkt[6] = ++c.Pid;
+                Array.Copy(data, p, pkt, 8, n);
+                o.Write(c.Smp ? Smp(c, 0x08, pkt) : pkt);
+                if (last) break;
+            }
+            ns.Write(o.ToArray()); ns.Flush();
         }
-        ns.Write(o.ToArray()); ns.Flush();
         if (nextPacketSize > 0) { packetSize = nextPacketSize; nextPacketSize = 0; }
     }
 
@@ -402,5 +421,5 @@ class TdsConn
         payload?.CopyTo(h, 16);
         return h;
     }
-    void SendSmp(Chan c, int flags, byte[] payload) { ns.Write(Smp(c, flags, payload)); ns.Flush(); }
+    void SendSmp(Chan c, int flags, byte[] payload) { lock (writeLock) { ns.Write(Smp(c, flags, payload)); ns.Flush(); } }
 }

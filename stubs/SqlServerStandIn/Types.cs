@@ -208,18 +208,6 @@ static class Db
         var c = new SqliteConnection(new SqliteConnectionStringBuilder
         { DataSource = FileOf(Key(name)), ForeignKeys = true, Pooling = false, DefaultTimeout = 30 }.ToString());
         c.Open();
-        using (var cmd = c.CreateCommand())
-        {
-            cmd.CommandText = "CREATE TABLE IF NOT EXISTS __procs(name TEXT PRIMARY KEY COLLATE NOCASE, text TEXT NOT NULL);"
-                + "CREATE TEMP VIEW __objects AS SELECT name, CASE type WHEN 'table' THEN 'U' WHEN 'view' THEN 'V' ELSE 'X' END AS type,"
-                + " CASE type WHEN 'table' THEN 'U' WHEN 'view' THEN 'V' ELSE 'X' END AS xtype, rowid AS object_id, rowid AS id"
-                + " FROM sqlite_master WHERE name NOT LIKE 'sqlite_%' AND name <> '__procs'"
-                + " UNION ALL SELECT name, 'P', 'P', -rowid, -rowid FROM __procs;"
-                + "CREATE TEMP VIEW __tables AS SELECT 'dbo' AS TABLE_SCHEMA, name AS TABLE_NAME,"
-                + " CASE type WHEN 'view' THEN 'VIEW' ELSE 'BASE TABLE' END AS TABLE_TYPE FROM sqlite_master"
-                + " WHERE type IN ('table','view') AND name NOT LIKE 'sqlite_%' AND name <> '__procs';";
-            cmd.ExecuteNonQuery();
-        }
         Func<string> now = () => DateTime.Now.ToString(Conv.DtFmt, CultureInfo.InvariantCulture);
         c.CreateFunction("getdate", now, false);
         c.CreateFunction("sysdatetime", now, false);
@@ -245,6 +233,18 @@ static class Db
         c.CreateFunction("like", (object pat, object v, object esc) => Like(pat, v, esc), true);
         c.CreateFunction("ceiling", (object x) => N(x) == null ? null : (object)Math.Ceiling(Convert.ToDouble(x)), true);
         c.CreateFunction("floor", (object x) => N(x) == null ? null : (object)Math.Floor(Convert.ToDouble(x)), true);
+        using (var cmd = c.CreateCommand())
+        {
+            cmd.CommandText = "CREATE TABLE IF NOT EXISTS __procs(name TEXT PRIMARY KEY COLLATE NOCASE, text TEXT NOT NULL);"
+                + "CREATE TEMP VIEW __objects AS SELECT name, CASE type WHEN 'table' THEN 'U' WHEN 'view' THEN 'V' ELSE 'X' END AS type,"
+                + " CASE type WHEN 'table' THEN 'U' WHEN 'view' THEN 'V' ELSE 'X' END AS xtype, rowid AS object_id, rowid AS id"
+                + " FROM sqlite_master WHERE name NOT LIKE 'sqlite_%' AND name <> '__procs'"
+                + " UNION ALL SELECT name, 'P', 'P', -rowid, -rowid FROM __procs;"
+                + "CREATE TEMP VIEW __tables AS SELECT 'dbo' AS TABLE_SCHEMA, name AS TABLE_NAME,"
+                + " CASE type WHEN 'view' THEN 'VIEW' ELSE 'BASE TABLE' END AS TABLE_TYPE FROM sqlite_master"
+                + " WHERE type IN ('table','view') AND name NOT LIKE 'sqlite_%' AND name <> '__procs';";
+            cmd.ExecuteNonQuery();
+        }
         return c;
     }
     /// <summary>CAST/CONVERT: strings are cut to the target length; dates to strings follow CONVERT's style.</summary>
