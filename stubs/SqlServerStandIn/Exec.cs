@@ -67,6 +67,9 @@ partial class Session
                 return v == "DROP" ? new SqlErr(3726, "Could not drop object because it is referenced by a FOREIGN KEY constraint.")
                     : new SqlErr(547, "The " + v + " statement conflicted with the " + (v == "DELETE" ? "REFERENCE" : "FOREIGN KEY")
                         + " constraint. The conflict occurred in database \"" + db + "\".");
+            case 275 when m.Contains("__len_"): return new SqlErr(8152, "String or binary data would be truncated.");
+            case 275 when m.Contains("__rng_"):
+                return new SqlErr(220, "Arithmetic overflow error for data type " + Regex.Match(m, "__rng_([a-z]+)").Groups[1].Value + ".");
             case 275: return new SqlErr(547, "The " + v + " statement conflicted with the CHECK constraint. The conflict occurred in database \"" + db + "\".");
             case 1555: case 2067: return new SqlErr(2627, "Violation of PRIMARY KEY or UNIQUE constraint. Cannot insert duplicate key in object 'dbo." + table + "'.");
             case 1299: return new SqlErr(515, "Cannot insert the value NULL into column '" + column + "', table '" + db + ".dbo." + table + "'; column does not allow nulls. " + v + " fails.");
@@ -395,12 +398,16 @@ partial class Session
             rest.RemoveAll(x => x.U is "PRIMARY" or "KEY" or "NOT" or "NULL");
             return Q(s[0].S) + " INTEGER PRIMARY KEY AUTOINCREMENT " + Tr(rest, c, null);
         }
-        string coll = "";
-        if (TType.Parse(type)?.K == K.Str)
+        string coll = "", col = Q(s[0].S); var tt = TType.Parse(type);
+        // SQL Server refuses too long strings and out-of-range small integers; SQLite needs checks for that.
+        if (tt?.K == K.Str && tt.Len > 0) coll = " CONSTRAINT " + Q("__len_" + s[0].S) + " CHECK (length(" + col + ") <= " + tt.Len + ")";
+        if (tt?.K == K.Int && tt.Len < 4)
+            coll = " CONSTRAINT " + Q("__rng_" + tt.Name + "_" + s[0].S) + " CHECK (" + col + " BETWEEN " + (tt.Len == 1 ? "0 AND 255" : "-32768 AND 32767") + ")";
+        if (tt?.K == K.Str)
         {
             int ci = rest.FindIndex(x => x.U == "COLLATE");
             if (ci >= 0) rest[ci + 1] = new Tok { T = T.Word, S = rest[ci + 1].S.Contains("_CS_", StringComparison.OrdinalIgnoreCase) ? "BINARY" : "CI_AS" };
-            else coll = " COLLATE CI_AS";
+            else coll += " COLLATE CI_AS";
         }
         return Q(s[0].S) + " " + Regex.Replace(type, "(?i)\\bmax\\b", "-1") + coll + " " + Tr(rest, c, null);
     }
