@@ -6,6 +6,7 @@
  * expected to report to the server.
  */
 using System;
+using Comunicacion.Compartidos;
 using Comunicacion.Interfaces;
 
 namespace Comunicacion
@@ -20,9 +21,7 @@ namespace Comunicacion
         /// <returns></returns>
         public static IComunicacionUbio getControladorComunicacionUni(string rutaHuellas)
         {
-            // Returns null for any rutaHuellas, so every caller takes the failure path and must
-            // null-check before using the controller.
-            return null;
+            return new Comunicacion.ControladorUni(rutaHuellas);
         }
 
         /// <summary>
@@ -32,9 +31,16 @@ namespace Comunicacion
         /// <returns></returns>
         public static IComunicacion getControladorComunicacion(string nombreSistema)
         {
-            // nombreSistema has no effect here; the result is null for every name, including an
-            // empty or null one.
-            return null;
+            // The brand names of Reloj.MarcasSoportadas, plus HIKVISION; any other name gives null.
+            switch (nombreSistema)
+            {
+                case nameof(Reloj.MarcasSoportadas.ANVIZ): return new ClockBridge.ClockCommunicator();
+                case nameof(Reloj.MarcasSoportadas.HYSON): return new Implementacion.ClockTerminalClient(null);
+                case nameof(Reloj.MarcasSoportadas.SIERA):
+                case nameof(Reloj.MarcasSoportadas.ZKTECO): return new ClockDriver.ClockCommunicator(nombreSistema);
+                case "HIKVISION": return new Comunicacion.ControladorHikVision();
+                default: return null;
+            }
         }
 
         /// <summary>
@@ -44,8 +50,7 @@ namespace Comunicacion
         /// <returns></returns>
         public static IComunicacion getControladorComunicacion()
         {
-            // The overload without a name gives the same null result as the named one.
-            return null;
+            return getControladorComunicacion(nameof(Reloj.MarcasSoportadas.HYSON));
         }
 
         public static Boolean testSDK(string nombreSistema)

@@ -406,7 +406,7 @@ internal class Tc400Native
     /// struct, Mode takes offsets 0 to 3 and the four 4-byte arrays follow back to back.
     /// </summary>
     [Serializable]
-    [StructLayout(LayoutKind.Sequential, Size = 26)]
+    [StructLayout(LayoutKind.Sequential, Size = 26, Pack = 1)]
     public struct DeviceNetInfo
     {
         public int Mode;
@@ -527,7 +527,7 @@ internal class Tc400Native
     /// extends the block past the fields, leaving bytes 11 to 17 with no managed field.
     /// </summary>
     [Serializable]
-    [StructLayout(LayoutKind.Sequential, Size = 18)]
+    [StructLayout(LayoutKind.Sequential, Size = 18, Pack = 1)]
     public struct DeviceClock
     {
         public int Ticks;

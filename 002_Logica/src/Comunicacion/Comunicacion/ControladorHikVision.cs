@@ -6,8 +6,8 @@
  */
 namespace Comunicacion.Comunicacion
 {
-  using Comunicacion.Compartidos;
-  using Comunicacion.Interfaces;
+  using global::Comunicacion.Compartidos;
+  using global::Comunicacion.Interfaces;
   using System;
   using System.Collections.Generic;
 

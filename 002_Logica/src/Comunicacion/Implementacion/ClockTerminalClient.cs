@@ -9,11 +9,10 @@
  */
 namespace Comunicacion.Implementacion
 {
-    using Comunicacion.Compartidos;
-    using Comunicacion.Interfaces;
+    using global::Comunicacion.Compartidos;
+    using global::Comunicacion.Interfaces;
     using System;
     using System.Collections.Generic;
-    using zkemkeeper;
 
     /// <summary>
     /// Internal, so outside code only reaches it through IComunicacion, as handed out by the
