@@ -24,6 +24,11 @@ namespace Comunicacion.Compartidos
             set { idFun = value; }
         }
 
+        public virtual string TextoFace
+        {
+            get { return ToString(); }
+        }
+
         public override string ToString()
         {
             return "Sapiens="  + idFun ;

@@ -28,8 +28,9 @@ namespace Comunicacion.Compartidos
         /// </summary>
         /// <param name="pFuncionario"></param>
         /// <param name="pCara"></param>
-        public FaceHyson(int pFuncionario, byte[] pCara)
+        public FaceHyson(int pFuncionario, byte[] pCara) : base(pFuncionario)
         {
+            cara = pCara;
         }
 
         /// <summary>

@@ -20,6 +20,11 @@ namespace Comunicacion.Compartidos
         }
 
         public FaceZTeko() { }
-        public FaceZTeko(int pFuncionario, string pCara) { }
+        public FaceZTeko(int pFuncionario, string pCara) : base(pFuncionario) { cara = pCara; }
+
+        public override string TextoFace
+        {
+            get { return cara; }
+        }
     }
 }

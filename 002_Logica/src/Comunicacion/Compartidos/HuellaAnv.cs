@@ -19,10 +19,11 @@ namespace Comunicacion.Compartidos
         {
             get
             {
-                return null;
+                return dactilar;
             }
             set
             {
+                dactilar = value;
             }
         }
 
@@ -30,10 +31,11 @@ namespace Comunicacion.Compartidos
         {
             get
             {
-                return null;
+                return rutaArchivoHuella;
             }
             set
             {
+                rutaArchivoHuella = value;
             }
         }
     }

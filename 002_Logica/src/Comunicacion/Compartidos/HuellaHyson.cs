@@ -22,6 +22,6 @@ namespace Comunicacion.Compartidos
 
         public HuellaHyson() { }
 
-        public HuellaHyson(int pFuncionario, int pNumero, byte[] pDactilar) { }
+        public HuellaHyson(int pFuncionario, int pNumero, byte[] pDactilar) : base(pFuncionario, pNumero) { dactilar = pDactilar; }
     }
 }
