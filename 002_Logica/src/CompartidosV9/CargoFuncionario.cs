@@ -17,6 +17,7 @@ namespace CompartidosV9
 
         public CargoFuncionario(string nombre)
         {
+            this.nombre = nombre;
         }
 
         public string Nombre

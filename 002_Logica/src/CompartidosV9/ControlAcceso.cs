@@ -21,6 +21,8 @@ namespace CompartidosV9
         private bool m_EsEntrada;
         private int m_TipoMarca;
         private string m_Observaciones;
+        private int m_Id;
+        private bool m_Activo = true;
 
         #endregion Atributos
 
@@ -41,33 +43,30 @@ namespace CompartidosV9
                 m_Observaciones = value;
             }
         }
-        /// <summary>
-        /// Id is not stored: the getter always returns 0 and the setter discards the value, so
-        /// every record reports the same Id.
-        /// </summary>
         public Int32 Id
         {
             get
             {
-                return 0;
+                return m_Id;
             }
             set
             {
-
+                m_Id = value;
             }
         }
 
         /// <summary>
-        /// Activo is likewise constant: it always returns true, and assignments have no effect.
+        /// A new record starts active, until Activo is set to false.
         /// </summary>
         public bool Activo
         {
             get
             {
-                return true;
+                return m_Activo;
             }
             set
             {
+                m_Activo = value;
             }
         }
 

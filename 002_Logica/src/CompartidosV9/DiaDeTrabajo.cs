@@ -17,7 +17,6 @@ using System.Windows;
 using System.Media;
 using System.Drawing;
 using System.Dynamic;
-using zkemkeeper;
 
 
 namespace CompartidosV9

@@ -1,7 +1,6 @@
 /*
  * Declares a serializable document record with an id, number, type, issue and expiry dates, notes,
- * two flags and a last-notice date. Each getter returns its type's default, and each setter
- * discards its value.
+ * two flags and a last-notice date, each kept in its own field.
  */
 using System;
 
@@ -26,67 +25,67 @@ namespace CompartidosV9
         }
 
         /// <summary>
-        /// Reads as default(DateTime), which is DateTime.MinValue, so it is earlier than or equal
-        /// to any date it is compared with.
+        /// Reads as default(DateTime), which is DateTime.MinValue, until assigned, so it is earlier
+        /// than or equal to any date it is compared with.
         /// </summary>
         public DateTime UltimaNotificacion {
-            get {  return default(DateTime);  }
-            set {  }
+            get {  return _ultimaNotificacion;  }
+            set {  _ultimaNotificacion = value;  }
         }
 
         public Boolean Activo {
-            get { return false;}
-            set { }
+            get { return _activo;}
+            set {  _activo = value;  }
         }
 
         public Boolean PagoPorLaEmpresa {
-            get { return false;}
-            set { }
+            get { return _pagoPorLaEmpresa;}
+            set {  _pagoPorLaEmpresa = value;  }
         }
 
         public DateTime Emitido {
-            get {  return default(DateTime);  }
-            set {  }
+            get {  return _emitido;  }
+            set {  _emitido = value;  }
         }
 
         public String Observacion {
-            get {  return null;  }
-            set {  }
+            get {  return _observacion;  }
+            set {  _observacion = value;  }
         }
 
         public String Detalle {
-            get {  return null;  }
-            set {  }
+            get {  return _detalle;  }
+            set {  _detalle = value;  }
         }
 
         public DateTime Vencimiento {
-            get {  return default(DateTime);  }
-            set {  }
+            get {  return _vencimiento;  }
+            set {  _vencimiento = value;  }
         }
 
         /// <summary>
-        /// Returns null, so reading a member of Tipo throws NullReferenceException.
+        /// Null until assigned, so reading a member of Tipo may throw NullReferenceException.
         /// </summary>
         public TipoDeDocumento Tipo {
-            get {  return null;  }
-            set {  }
+            get {  return _tipo;  }
+            set {  _tipo = value;  }
         }
 
         public String Numero {
-            get {  return null;  }
-            set {  }
+            get {  return _numero;  }
+            set {  _numero = value;  }
         }
 
         public Int32 Id {
-            get {  return 0;  }
-            set {  }
+            get {  return _id;  }
+            set {  _id = value;  }
         }
 
         /// <summary>
-        /// Read-only text that returns null rather than any text taken from Tipo.
+        /// Read-only: the name of Tipo, or an empty string when no Tipo is set.
         /// </summary>
         public String TipoTexto {
-            get {  return null;  }
+            get {  return _tipo == null ? "" : _tipo.Nombre;  }
         }
     }
 }

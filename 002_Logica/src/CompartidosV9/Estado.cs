@@ -62,7 +62,7 @@ namespace CompartidosV9
 
         public Estado(string nombre)
         {
-            
+            _Nombre = nombre;
         }
 
     }

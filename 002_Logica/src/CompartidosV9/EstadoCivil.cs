@@ -1,6 +1,5 @@
 /*
- * Declares a serializable record with one text property that reads as null, and a one-argument
- * constructor that keeps nothing.
+ * Declares a serializable marital-status record holding one name.
  */
 using System;
 
@@ -17,12 +16,12 @@ namespace CompartidosV9
 
         public EstadoCivil(String nom)
         {
-
+            _nombre = nom;
         }
 
         public String Nombre {
-            get {  return null;  }
-            set {  }
+            get {  return _nombre;  }
+            set {  _nombre = value;  }
         }
     }
 }

@@ -18,6 +18,7 @@ namespace CompartidosV9
 
         public Face(int pFuncionario)
         {
+            _funcionario = pFuncionario;
         }
 
         /// <summary>

@@ -17,7 +17,7 @@ namespace CompartidosV9
         }
         public FaceHyson(int pFuncionario, byte[] pCara)
         {
-            funcionario = pFuncionario;
+            Funcionario = pFuncionario;
             Cara = pCara;
         }
 

@@ -17,7 +17,7 @@ namespace CompartidosV9
         }
         public FaceSiera(int pFuncionario, String pCara)
         {
-            funcionario = pFuncionario;
+            Funcionario = pFuncionario;
             Cara = pCara;
         }
 

@@ -15,11 +15,11 @@ namespace CompartidosV9
         public FaceZTeko() : base() { }
         /// <summary>
         /// Face's parameterless constructor runs first, implicitly; this constructor then sets the
-        /// inherited IdFunc and then Cara.
+        /// inherited Funcionario and then Cara.
         /// </summary>
         public FaceZTeko(int pFuncionario,string pCara) 
         {
-            this.IdFunc = pFuncionario;
+            this.Funcionario = pFuncionario;
             this.Cara = pCara;        
         }
         #endregion

@@ -20,6 +20,8 @@ namespace CompartidosV9
 
         public Feriado(DateTime pFecha, bool pActivo)
         {
+            _fecha = pFecha;
+            _feriado = pActivo;
         }
 
         public bool Activo

@@ -237,8 +237,22 @@ namespace CompartidosV9
         /// </summary>
         public string Descanso => this._descanso;
 
+        /// <summary>
+        /// Descanso lists, in week order and separated by ", ", the weekdays for which the weekly
+        /// schedule holds no Horario, for example "Sabado, Domingo"; null without a schedule.
+        /// </summary>
         private void CalcularDescanso()
         {
+            this._descanso = null;
+            if (this._horarioSemana == null)
+                return;
+            List<string> libres = new List<string>();
+            foreach (string dia in new string[] { "Lunes", "Martes", "Miercoles", "Jueves", "Viernes", "Sabado", "Domingo" })
+            {
+                if (this._horarioSemana.getHorarioSegunDia(dia) == null)
+                    libres.Add(dia);
+            }
+            this._descanso = string.Join(", ", libres);
         }
 
         /// <summary>
@@ -435,6 +449,11 @@ namespace CompartidosV9
         public string NombreApellido => "";
 
         public string InicialYApellido => "";
+
+        /// <summary>
+        /// Name and surname followed by the employee number the clocks know, e.g. "Ana Pérez (12)".
+        /// </summary>
+        public string NombreYReloj => this._nombre + " " + this._apellido + " (" + this._id + ")";
 
         /// <summary>
         /// Builds a new empty list on every read instead of returning _nombresPropiedades, so items

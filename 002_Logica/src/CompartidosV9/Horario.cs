@@ -1,8 +1,8 @@
 /*
  * Declares a serializable schedule record with identity, active and night flags, a list of
- * ItemHorario entries, and break and night-time totals. Every getter returns its type's default
- * (zero, false, null or DateTime.MinValue), and every setter discards its value, so the private
- * fields are never read or written.
+ * ItemHorario entries, and break and night-time totals, each kept in its own field. Entrada1 to
+ * Salida2 read the entry and exit of the first two items. The other computed members still return
+ * their type's default.
  */
 using System;
 using System.Collections.Generic;
@@ -34,41 +34,41 @@ namespace CompartidosV9
         }
 
         public Boolean EsCortado {
-            get {  return false;  }
+            get {  return _esCortado;  }
         }
 
         public Int32 CantidadDescanso {
-            get { return 0;}
-            set {}
+            get { return _cantidadDescanso;}
+            set { _cantidadDescanso = value; }
         }
 
         /// <summary>
-        /// Returns null, so callers that enumerate Items must check for null first.
+        /// Null until assigned, so callers that enumerate Items must check for null first.
         /// </summary>
         public List<ItemHorario> Items {
-            get { return null;}
-            set {}
+            get { return _items;}
+            set { _items = value; }
         }
 
         public Boolean Nocturno {
-            get { return false;}
-            set {}
+            get { return _nocturno;}
+            set { _nocturno = value; }
         }
 
         public String Nombre {
-            get { return null;}
-            set {}
+            get { return _nombre;}
+            set { _nombre = value; }
         }
 
         public Int32 Id {
-            get {  return 0;  }
-            set {  }
+            get {  return _id;  }
+            set { _id = value; }
         }
 
         public Boolean Activo
         {
-            get { return false; }
-            set { }
+            get { return _activo; }
+            set { _activo = value; }
         }
 
         /// <summary>
@@ -90,16 +90,16 @@ namespace CompartidosV9
         }
 
         public Double CantidadHorasNocturnas {
-            get{  return 0;  }
+            get{  return _cantidadHorasNocturnas;  }
         }
 
         public Int32 CantidadMinutosNocturnos {
-            get{  return 0;  }
+            get{  return _cantidadMinutosNocturnos;  }
         }
 
         public Int32 MinutosDeDescansoPagos {
-            get { return 0;}
-            set {}
+            get { return _minutosDeDescansoPagos;}
+            set { _minutosDeDescansoPagos = value; }
         }
 
         /// <summary>
@@ -116,6 +116,33 @@ namespace CompartidosV9
 
         public DateTime HoraDeSalidaT {
             get {  return default(DateTime);  }
+        }
+
+        /// <summary>
+        /// Entry and exit of the first and second item (a split schedule); DateTime.MinValue when
+        /// that item is missing.
+        /// </summary>
+        public DateTime Entrada1 {
+            get { return HoraDeItem(0, true); }
+        }
+
+        public DateTime Salida1 {
+            get { return HoraDeItem(0, false); }
+        }
+
+        public DateTime Entrada2 {
+            get { return HoraDeItem(1, true); }
+        }
+
+        public DateTime Salida2 {
+            get { return HoraDeItem(1, false); }
+        }
+
+        private DateTime HoraDeItem(int indice, bool entra)
+        {
+            if (_items == null || _items.Count <= indice)
+                return default(DateTime);
+            return entra ? _items[indice].Entra : _items[indice].Sale;
         }
     }
 }

@@ -55,7 +55,7 @@ namespace CompartidosV9
         {
             foreach (ItemHorarioSemanal item in Items)
             {
-                if (item.Dia.Equals(dia))
+                if (item.Dia.Diaa == dia)
                     return item.Horario;
             }
             return null;

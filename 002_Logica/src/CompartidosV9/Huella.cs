@@ -30,21 +30,18 @@ namespace CompartidosV9
 
         public Huella(int pFun, int pNumero)
         {
-
+            _funcionario = pFun;
+            _numero = pNumero;
         }
 
-        /// <summary>
-        /// Reads as zero whatever is assigned, and the two-argument constructor does not store its
-        /// arguments.
-        /// </summary>
         public int Funcionario  {
-            get {  return 0;  }
-            set {  }
+            get {  return _funcionario;  }
+            set {  _funcionario = value;  }
         }
 
         public int Numero {
-            get {  return 0;  }
-            set {  }
+            get {  return _numero;  }
+            set {  _numero = value;  }
         }
     }
 }

@@ -1,6 +1,5 @@
 /*
- * Extends the base record with a byte-array property whose getter returns null, while the setter
- * and three-argument constructor keep nothing.
+ * Extends the base record with a fingerprint template kept as a byte array in Dactilar.
  */
 using System;
 
@@ -12,8 +11,8 @@ namespace CompartidosV9
         private byte[] _dactilar;
 
         public byte[] Dactilar {
-            get {  return null;  }
-            set {  }
+            get {  return _dactilar;  }
+            set {  _dactilar = value;  }
         }
 
         public HuellaHyson()
@@ -21,8 +20,9 @@ namespace CompartidosV9
         }
 
         public HuellaHyson(byte[] pDactilar, int pFuncionario, int pNumero)
+            : base(pFuncionario, pNumero)
         {
-
+            _dactilar = pDactilar;
         }
     }
 }

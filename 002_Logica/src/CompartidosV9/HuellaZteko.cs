@@ -23,8 +23,9 @@ namespace CompartidosV9
             
         }
         
-        public HuellaZTeko(string pDactilar, int pFuncionario, int pNumero){
-            
+        public HuellaZTeko(string pDactilar, int pFuncionario, int pNumero)
+            : base(pFuncionario, pNumero) {
+            _dactilar = pDactilar;
         }
 
     }

@@ -16,6 +16,7 @@ namespace CompartidosV9
         private int _minutosComunes = 0;
         private int _minutosExtras = 0;
         private int _minutosNocturnos = 0;
+        private DateTime _fechaEspecifica;
 
         public ItemHorarioSemanal()
         {
@@ -53,13 +54,23 @@ namespace CompartidosV9
         }
 
         /// <summary>
+        /// The one date this entry stands for, when it is tied to a date rather than to its
+        /// weekday; DateTime.MinValue until assigned.
+        /// </summary>
+        public DateTime FechaEspecifica
+        {
+            get { return _fechaEspecifica; }
+            set { _fechaEspecifica = value; }
+        }
+
+        /// <summary>
         /// Builds "day: E1 a S1 - E2 a S2" from the day name and both entry/exit pairs in the
         /// current culture's short time, e.g. "08:00 a 12:00 - 14:00 a 18:00" after the name.
         /// </summary>
         public override string ToString()
         {
             string row1 = "";
-            row1 = Dia.Nombre + ": ";
+            row1 = Dia.Diaa + ": ";
             row1 += _horario.Entrada1.ToShortTimeString();
             row1 += " a ";
             row1 += _horario.Salida1.ToShortTimeString();

@@ -1,5 +1,5 @@
 /*
- * Holds a raw clock punch as identifiers only: the terminal id, the employee id, and the punch's
+ * Holds a raw clock punch: the terminal id and the clock itself, the employee id, and the punch's
  * date and time, kept in two separate DateTime fields.
  */
 using System;
@@ -14,6 +14,7 @@ namespace CompartidosV9
         private int m_IdFuncionario;
         private DateTime m_Hora;
         private DateTime m_Fecha;
+        private Reloj m_Reloj;
 
         #endregion Attributes
 
@@ -61,6 +62,14 @@ namespace CompartidosV9
         {
             get { return m_Fecha; }
             set { m_Fecha = value; }
+        }
+        /// <summary>
+        /// The clock the punch came from; Marca(PreMarca) takes its name.
+        /// </summary>
+        public Reloj Reloj
+        {
+            get { return m_Reloj; }
+            set { m_Reloj = value; }
         }
         #endregion Properties
 

@@ -105,6 +105,31 @@ namespace CompartidosV9
             // constructor makes no such call.
             GenerarCodWeb();
         }
+
+        /// <summary>
+        /// Keeps the six connection values in their fields. The five text settings and the number
+        /// that follow (the last one the registered/magnet flag) have no field in this record, so
+        /// they are not kept here.
+        /// </summary>
+        private void SetModel(string pNombre, int pId, string pIp, string pTipoConexcion, int pPuerto,
+            bool pEsControlAcceso, string pAjuste1, string pAjuste2, int pAjusteNumerico,
+            string pAjuste3, string pAjuste4, string pRegistrado)
+        {
+            _Nombre = pNombre;
+            _Id = pId;
+            _Ip = pIp;
+            _TipoCone = pTipoConexcion;
+            _Puerto = pPuerto;
+            _EsControlAcceso = pEsControlAcceso;
+        }
+
+        /// <summary>
+        /// Gives the clock a new code, unique to it, for its communication with the web site.
+        /// </summary>
+        private void GenerarCodWeb()
+        {
+            _CodWeb = Guid.NewGuid().ToString("N");
+        }
         /// <summary>
         /// Código utilizado para comunicación con la página web.
         /// </summary>

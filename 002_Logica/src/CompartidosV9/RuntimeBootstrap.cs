@@ -81,21 +81,26 @@ namespace CompartidosV9
 
         /// <summary>
         /// Reading preMarca.Reloj.Nombre throws a NullReferenceException when Reloj is null.
-        /// Funcionario goes through Convert.ToInt32, so a value that cannot be converted to an int
-        /// makes the constructor throw.
         /// </summary>
         public Marca(PreMarca preMarca)
         {
             fecha = preMarca.Fecha;
             hora = preMarca.Hora;
-            funcionario = Convert.ToInt32(preMarca.Funcionario);
+            funcionario = Convert.ToInt32(preMarca.IdFuncionario);
             idReloj = preMarca.IdReloj;
             terminalTexto = preMarca.Reloj.Nombre;
             CalcularHoraParaCalculo();
         }
 
+        /// <summary>
+        /// The time used in calculations joins the date of Fecha with the time of day of Hora;
+        /// seconds are dropped unless Sistema.TomaEnCuentaSegundosParaMarcas is set.
+        /// </summary>
         void CalcularHoraParaCalculo()
         {
+            horaParaCalculo = fecha.Date.Add(hora.TimeOfDay);
+            if (!Sistema.TomaEnCuentaSegundosParaMarcas)
+                horaParaCalculo = horaParaCalculo.AddTicks(-(horaParaCalculo.Ticks % TimeSpan.TicksPerMinute));
         }
 
 
@@ -106,7 +111,8 @@ namespace CompartidosV9
         }
 
         /// <summary>
-        /// Holds DateTime.MinValue until a value is assigned, since no constructor gives it one.
+        /// Holds DateTime.MinValue until a value is assigned, unless the punch was built from a
+        /// PreMarca.
         /// </summary>
         public DateTime HoraParaCalculo
         {

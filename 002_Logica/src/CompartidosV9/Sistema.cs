@@ -8,15 +8,7 @@
  */
 using System;
 using System.Windows.Forms;
-using CompartidosV9.BIO.RegistroDocumentos;
-using CompartidosV9.BIO.Terminales;
-
-
-using CompartidosV9.DAO;
-using CompartidosV9.BIO;
-using CompartidosV9.DTO;
 using System.Collections.Generic;
-using CompartidosV9.HELPERS;
 
 namespace CompartidosV9
 {
@@ -33,12 +25,105 @@ namespace CompartidosV9
         public const string SystemName = "ELLARA-HORARIOS";
 
         /// <summary>
-        /// NoInlining keeps this method as its own call frame, so the JIT never merges it into its
-        /// callers.
+        /// Copies every setting of config into the static property of the same name (Hoy takes
+        /// config's today), so the whole process reads them from here. NoInlining keeps this
+        /// method as its own call frame, so the JIT never merges it into its callers.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static void cargarSistema(Configuracion config)
         {
+            SerialWorky = config.SerialWorky;
+            RutaWorky = config.RutaWorky;
+            DireccionSitioWeb = config.DireccionSitioWeb;
+            CodigoAcceso = config.CodigoAcceso;
+            LosDescuentosLosRealizaDeExtras = config.LosDescuentosLosRealizaDeExtras;
+            ActivaDescuentoEnconceptos = config.ActivaDescuentoEnconceptos;
+            FechaUltimaGeneracionDeDias = config.FechaUltimaGeneracionDeDias;
+            ActivaHorariosPredictivos = config.ActivaHorariosPredictivos;
+            FechaUltimoProcesamientoDeDatos = config.FechaUltimoProcesamientoDeDatos;
+            TipoPresentismo = config.TipoPresentismo;
+            OrdenaReportePorLegajo = config.OrdenaReportePorLegajo;
+            ActivaConceptosNuevos = config.ActivaConceptosNuevos;
+            EsSistemaWeb = config.EsSistemaWeb;
+            ExisteActualizacionParaInstalar = config.ExisteActualizacionParaInstalar;
+            NumeroDeCompilacionInstalada = config.NumeroDeCompilacionInstalada;
+            NumeroDeCompilacionAInstalar = config.NumeroDeCompilacionAInstalar;
+            Hoy = config.Hoy;
+            ActivaRedondeoDeMinutosEnExtras = config.ActivaRedondeoDeMinutosEnExtras;
+            TopeHorasNocturnasParaPago = config.TopeHorasNocturnasParaPago;
+            IdEmpresaEnvioMarcas = config.IdEmpresaEnvioMarcas;
+            CentinelaEnvioDeMarcas = config.CentinelaEnvioDeMarcas;
+            UsuarioMarcas = config.UsuarioMarcas;
+            MinutosParaBuscarPrediccionDeHorarios = config.MinutosParaBuscarPrediccionDeHorarios;
+            VersionDeLaAplicacion = config.VersionDeLaAplicacion;
+            GnsExportadorH_NocturnasExtras = config.GnsExportadorH_NocturnasExtras;
+            SeMuestraVentanaDeVencimientosDeDocumentos = config.SeMuestraVentanaDeVencimientosDeDocumentos;
+            SeMuestraVentanaDeNovedades = config.SeMuestraVentanaDeNovedades;
+            SeMuestraPanelDeEstadoDeTerminales = config.SeMuestraPanelDeEstadoDeTerminales;
+            Novedades = config.Novedades;
+            CadaCuantosDiasSeNotificaVencimientoDeDocumentos = config.CadaCuantosDiasSeNotificaVencimientoDeDocumentos;
+            ActivaControlDeDocumentosEnTerminales = config.ActivaControlDeDocumentosEnTerminales;
+            HorasEntreNotificacionesParaTerminalesFueraDeLinea = config.HorasEntreNotificacionesParaTerminalesFueraDeLinea;
+            MaquinaRango = config.MaquinaRango;
+            CodGeneracionExpoGNS = config.CodGeneracionExpoGNS;
+            GnsExportadorH_Nocturnas = config.GnsExportadorH_Nocturnas;
+            GnsExportadorH_Extras = config.GnsExportadorH_Extras;
+            GnsExportadorH_Comunes = config.GnsExportadorH_Comunes;
+            DireccionEmpresa = config.DireccionEmpresa;
+            TelefonoEmpresa = config.TelefonoEmpresa;
+            CuentaInformeDeFallos = config.CuentaInformeDeFallos;
+            CantidadDeHorasAntesYDespuesDeHorariosNocturnos = config.CantidadDeHorasAntesYDespuesDeHorariosNocturnos;
+            MensajeParaInactivos = config.MensajeParaInactivos;
+            Correos = config.Correos;
+            Fix = config.Fix;
+            EstaHabilitadoAccesos = config.EstaHabilitadoAccesos;
+            CadaCuantosMinutosSeChequeaAccesos = config.CadaCuantosMinutosSeChequeaAccesos;
+            HoraNocturnaHastaQueHora = config.HoraNocturnaHastaQueHora;
+            MaquinaSerial = config.MaquinaSerial;
+            CifraDatosSencibles = config.CifraDatosSencibles;
+            PuertoCuentaCorreo = config.PuertoCuentaCorreo;
+            ServidorSmtp = config.ServidorSmtp;
+            SslActiva = config.SslActiva;
+            ClaveABinario = config.ClaveABinario;
+            FuncionarioEnSesion = config.FuncionarioEnSesion;
+            Cript = config.Cript;
+            LegajoEsCodigo = config.LegajoEsCodigo;
+            Version = config.Version;
+            ServidorSql = config.ServidorSql;
+            DescuentaExesoDeDescansos = config.DescuentaExesoDeDescansos;
+            RestaMinutosDeParoDePresentismo = config.RestaMinutosDeParoDePresentismo;
+            Centinela = config.Centinela;
+            ActivaNotificacionesPorCorreoElectronico = config.ActivaNotificacionesPorCorreoElectronico;
+            DesdeQueHoraSeAgregaMediaHoraTrabajoDeCorrido = config.DesdeQueHoraSeAgregaMediaHoraTrabajoDeCorrido;
+            PassBd = config.PassBd;
+            UsuarioBaseDeDatos = config.UsuarioBaseDeDatos;
+            NombreBaseDeDatos = config.NombreBaseDeDatos;
+            RutaReportes = config.RutaReportes;
+            TomaEnCuentaSegundosParaMarcas = config.TomaEnCuentaSegundosParaMarcas;
+            PagarMinutosSalida = config.PagarMinutosSalida;
+            MinutosQueNoPagaDeEntrada = config.MinutosQueNoPagaDeEntrada;
+            CuentasParaNotificar = config.CuentasParaNotificar;
+            ClaveCorreo = config.ClaveCorreo;
+            CuentaDeCorreoConfigurada = config.CuentaDeCorreoConfigurada;
+            MesesParaAvisarAlarmaDocumentos = config.MesesParaAvisarAlarmaDocumentos;
+            ToleranciaParaPresentismo = config.ToleranciaParaPresentismo;
+            MarcadorQuincena = config.MarcadorQuincena;
+            LargoImpresion = config.LargoImpresion;
+            NombreEmpresa = config.NombreEmpresa;
+            Redondeo = config.Redondeo;
+            HoraNocurnaAPartir = config.HoraNocurnaAPartir;
+            Maquina = config.Maquina;
+            HastaCuandoSePagaMediaHora = config.HastaCuandoSePagaMediaHora;
+            GnsExportadorH_ExtrEspeciales = config.GnsExportadorH_ExtrEspeciales;
+            GnsExportadorH_DescansoTrabajados = config.GnsExportadorH_DescansoTrabajados;
+            ContabilizaExtrasDespuesDeLaSalida = config.ContabilizaExtrasDespuesDeLaSalida;
+            ActivaPrediccionDeLibres = config.ActivaPrediccionDeLibres;
+            RedondeaHorasDescontadas = config.RedondeaHorasDescontadas;
+            // The mirror keeps the database access as loaded, apart from later changes to PassBd,
+            // ServidorSql and UsuarioBaseDeDatos.
+            PassBdEspejo = config.PassBd;
+            ServidorSqlEspejo = config.ServidorSql;
+            UsuarioBaseDeDatosEspejo = config.UsuarioBaseDeDatos;
         }
 
         

@@ -89,11 +89,17 @@ namespace CompartidosV9
         }
 
         public Terminal(string pMarca, int pId, string pIp, string pTipoConexion, int pPuerto){
-            
+            _Marca = pMarca;
+            _Id = pId;
+            _Ip = pIp;
+            _TipoConexion = pTipoConexion;
+            _Puerto = pPuerto;
         }
 
-        public Terminal(string pMarca, int pId, string pIp, string pTipoConexion, int pPuerto, string pSerial, bool pEscontrolAcceso) {
-           
+        public Terminal(string pMarca, int pId, string pIp, string pTipoConexion, int pPuerto, string pSerial, bool pEscontrolAcceso)
+            : this(pMarca, pId, pIp, pTipoConexion, pPuerto) {
+            _Serial = pSerial;
+            _EsControlAcceso = pEscontrolAcceso;
         }
 
         public Terminal() {

@@ -1,6 +1,6 @@
 /*
  * Names a document type with one serializable string property; Nombre is null until it is assigned
- * through the property.
+ * through the property or the constructor.
  */
 using System;
 
@@ -24,7 +24,7 @@ namespace CompartidosV9
         }
         public TipoDeDocumento(string nombre)
         {
-            
+            _Nombre = nombre;
         }
     }
 }

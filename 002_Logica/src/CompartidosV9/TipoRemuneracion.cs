@@ -13,6 +13,7 @@ namespace CompartidosV9
         
         public TipoRemuneracion(string nombre)
         {
+            this.nombre = nombre;
         }
 
         public TipoRemuneracion()
@@ -28,9 +29,12 @@ namespace CompartidosV9
 
         public override string ToString()
         {
-            return "";
+            return this.nombre;
         }
 
-        public string Simbolo => "";
+        /// <summary>
+        /// The upper-case initial of the name, e.g. "M" for "Mensual"; empty when there is no name.
+        /// </summary>
+        public string Simbolo => string.IsNullOrEmpty(this.nombre) ? "" : this.nombre.Substring(0, 1).ToUpper();
     }
 }
