@@ -334,6 +334,18 @@ namespace Logica.ElriNia_DiaDeTrabajo {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://203.0.113.10/")]
     public class Liquidacion {
+        
+        private DiaDeTrabajo getDiaAguinaldoField;
+        
+        /// <remarks/>
+        public DiaDeTrabajo getDiaAguinaldo {
+            get {
+                return this.getDiaAguinaldoField;
+            }
+            set {
+                this.getDiaAguinaldoField = value;
+            }
+        }
     }
     
     [GeneratedCode("System.Xml", "4.8.4084.0")]
