@@ -60,14 +60,15 @@ namespace Audits
         /// <summary>
         /// Retries until the connection's State is no longer Closed. Every exception from Close and
         /// Open is swallowed, so the method returns only after an Open succeeds. The first branch
-        /// works on the parameter and the second on the field.
+        /// builds the field from the configuration's MyConnectionString; the second reopens the field.
         /// </summary>
         private void generaConexion(SqlConnection conexion) 
         {
-            // Branch taken when the field is null. Here the passed-in connection is closed and
+            // Branch taken when the field is null. Here the new connection is closed and
             // reopened on every pass.
             if (this.conexion == null) {
                 System.Data.ConnectionState estado = System.Data.ConnectionState.Closed;
+                conexion = this.conexion = new SqlConnection(this.configuracion.MyConnectionString);
 
                 // State starts as Closed and changes only after a successful Open, so a failing
                 // Open makes the loop try again.
@@ -120,7 +121,7 @@ namespace Audits
         /// built but a later seed step failed. In the last two cases the database is dropped. Only
         /// SqlException is caught; other exceptions reach the caller.
         /// </summary>
-        public int crearBaseDatos(string user, string pass, string server) 
+        public int crearBaseDatos(string server, string user, string pass) 
         {
             // Doubles as a progress marker. The catch block switches on it to know which steps
             // completed and how much to undo.
@@ -152,6 +153,7 @@ namespace Audits
                 // The value 2 sends later failures to the catch case that drops the new database.
                 resultado = 2;
                 conexion.Close();
+                this.conexion = con2;
 
 
                 // crea las tablas funcionario, novedades, accion, sistema, cod_funcionario, periodoLaboral, entrada, frase1, frase2, frase3
@@ -186,10 +188,10 @@ namespace Audits
                             + "chequearFunDisponible tinyint NOT NULL,"
                             + "manejarAusencias tinyint NOT NULL,"
                             + "intentosFallidos tinyint NOT NULL,"
-                            + "mostrarBarraTitulo tinyint NOT NULL);"
+                            + "mostrarBarraTitulo tinyint NOT NULL DEFAULT 0);"
 
                         + "create table cod_funcionario(ID int PRIMARY KEY NOT NULL IDENTITY(1,1),"
-                            + "FK_AUTO int NOT NULL,"
+                            + "FK_AUTO varchar(15) NOT NULL,"
                             + "agregador smallint NOT NULL,"
                             + "compran tinyint NOT NULL,"
                             + "fechaInicio datetime NOT NULL,"
@@ -335,11 +337,11 @@ namespace Audits
             }
 
             // Base name without an extension. The loop below appends each entry of the extension
-            // array to it, relative to the working directory.
+            // array to it, in the folder given.
             string nombreArchivoFuncionarios2 = "funcioarios";
             string nombreArchivoFuncionarios3 = "funcionarios.xlsx";
             // Tried in array order, and the first path that exists wins.
-            string[] extensections = new string[4]{".xls", ".xlx", "xlw", ".xlsx"};
+            string[] extensections = new string[4]{".xls", ".xlx", ".xlw", ".xlsx"};
             SqlDataReader nSQLReader;
                 
             List<Funcionario> nListaAuxiliar = new List<Funcionario> { };
@@ -353,7 +355,7 @@ namespace Audits
             // holds the last candidate, but finish stays false and that path is never opened.
             for (int i = 0; i < extensections.Length && !finish; i++)
             {
-                ruta1 = nombreArchivoFuncionarios2 + extensections[i];
+                ruta1 = Path.Combine(ext, nombreArchivoFuncionarios2 + extensections[i]);
 
                 if (File.Exists(ruta1))
                     finish = true;
@@ -417,7 +419,7 @@ namespace Audits
                     // Drops spreadsheet IDs that already exist in funcionario. After each removal,
                     // i is set to -1, so the scan restarts from the first entry of the shortened
                     // list.
-                    for (int i = 0; i < nListaAuxiliar2.Count - 1; i++)
+                    for (int i = 0; i < nListaAuxiliar2.Count; i++)
                     {
                         if (this.existeFuncionario(nListaAuxiliar2[i].Cedula))
                         {
@@ -464,7 +466,7 @@ namespace Audits
             if (resultado != -2 && resultado != 4) 
             {
                 // Fixed name with its extension, so no extension search is done for this file.
-                ruta1 = nombreArchivoFuncionarios3 ;
+                ruta1 = Path.Combine(ext, nombreArchivoFuncionarios3);
                 if (File.Exists(ruta1))
                     finish = true;
                 
@@ -516,7 +518,7 @@ namespace Audits
 
                         // Any entry from either file that is now stored is removed before the
                         // insert loop, using the same restart-from-zero scan.
-                        for (int i = 0; i < nListaAuxiliar2.Count - 1; i++)
+                        for (int i = 0; i < nListaAuxiliar2.Count; i++)
                         {
                             if (this.existeFuncionario(nListaAuxiliar2[i].Cedula))
                             {
@@ -704,9 +706,9 @@ namespace Audits
 
             try
             {
-                if (this.conexion == null)
+                using (SqlConnection prueba = new SqlConnection(this.configuracion.MyConnectionString))
                 {
-                    this.generaConexion(conexion);
+                    prueba.Open();
                 }
                 return true;
             }
@@ -810,9 +812,8 @@ namespace Audits
                 ext = "0";
             
             int resultado;
-            // The lookup runs against funcionario, not sistema. If existeFuncionario throws, it
-            // reports true, and the delete-and-insert path runs.
-            if (!this.existeFuncionario(configuracion.numeroSerie))
+            // A first save inserts the sistema row; later saves replace it.
+            if (Convert.ToInt32(new SqlCommand("SELECT count(*) FROM sistema", this.conexion).ExecuteScalar()) == 0)
             {
                 SqlCommand nCFCMD = new SqlCommand(""
                      + "insert into sistema(codsys,version_actual, numero_serie, encriptada ,perdidas,storepass,holgura,divisor,mostrarFrase, actualizacionClave, largoClave, modoExtraccion, tiempoBloqueo, chequearFunDisponible, manejarAusencias, intentosFallidos) VALUES("
@@ -899,8 +900,6 @@ namespace Audits
                 this.configuracion.obsHoyEntrada = true;
                 this.configuracion.turnoActual = this.configuracion.listaPeriodoLaboral[0];
                 resultadoHorarios = 2;
-
-                this.configuracion.listaNovedades = null;
             }
             else
             { // si encontre algun turno
@@ -986,14 +985,14 @@ namespace Audits
 
                 while (nReader.Read())
                 {
-                    if (nReader.GetInt32(4) == 1)
+                    if (nReader.GetByte(4) == 1)
                         this.configuracion.perdidasPorSalida = true;
                     else
                         this.configuracion.perdidasPorSalida = false;
 
 
 
-                    if (nReader.GetInt32(5) == 1)
+                    if (nReader.GetByte(5) == 1)
                         this.configuracion.almacenarContrasena = true;
                     else
                         this.configuracion.almacenarContrasena = false;
@@ -1002,19 +1001,19 @@ namespace Audits
                     this.configuracion.holgura = nReader.GetInt32(6);
                     this.configuracion.divisor = (short)nReader.GetInt16(7);
 
-                    if (nReader.GetInt32(8) == 1)
+                    if (nReader.GetByte(8) == 1)
                         this.configuracion.mostrarFrases = true;
                     else
                         this.configuracion.mostrarFrases = false;
 
-                    if (nReader.GetInt32(9) == 1)
+                    if (nReader.GetByte(9) == 1)
                         this.configuracion.actualizacionClave = true;
                     else
                         this.configuracion.actualizacionClave = false;
 
                     this.configuracion.largoClave = nReader.GetInt32(10);
 
-                    if (nReader.GetInt32(11) == 1)
+                    if (nReader.GetByte(11) == 1)
                         this.configuracion.modoExt = true;
                     else
                         this.configuracion.modoExt = false;
@@ -1024,22 +1023,21 @@ namespace Audits
 
                     this.configuracion.tiempoBloqueo = nReader.GetInt32(12);
 
-                    if (nReader.GetInt32(13) == 1)
+                    if (nReader.GetByte(13) == 1)
                         this.configuracion.chequearFunDisponible = true;
                     else
                         this.configuracion.chequearFunDisponible = false;
 
-                    if (nReader.GetInt32(14) == 1)
+                    if (nReader.GetByte(14) == 1)
                         this.configuracion.manejarAusencias = true;
                     else
                         this.configuracion.manejarAusencias = false;
 
-                    this.configuracion.intentosFallidos = nReader.GetInt32(16);
+                    this.configuracion.intentosFallidos = nReader.GetByte(15);
 
 
-                    // Ordinal 3 is the encriptada column, where saveSistema stores "1" or "0", so
-                    // externo is reloaded as that string.
-                    this.configuracion.externo = nReader.GetString(3);
+                    // Ordinal 3 is the encriptada column, where saveSistema stores "1" for "SI".
+                    this.configuracion.externo = nReader.GetString(3) == "1" ? "SI" : "NO";
 
 
                 }
@@ -1072,7 +1070,7 @@ namespace Audits
                 {
                     // The two boolean and string arguments are fixed to false and "", so only the
                     // code and the two times come from the database.
-                    nuevoPeriodo = new PeriodoLaboral((int)nReader.GetValue(0), (DateTime)nReader.GetValue(1), (DateTime)nReader.GetValue(2), false, "");
+                    nuevoPeriodo = new PeriodoLaboral(nReader.GetInt16(0), (DateTime)nReader.GetValue(1), (DateTime)nReader.GetValue(2), false, "");
                     nLPAuxiliar.Add(nuevoPeriodo);
                 }
 

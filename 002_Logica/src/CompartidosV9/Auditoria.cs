@@ -66,6 +66,23 @@ namespace CompartidosV9 {
             set { _id = value; }
         }
 
+        /// <summary>
+        /// The audit store's names for Id and Actividad, and the event's error code.
+        /// </summary>
+        public int IdAuditoria
+        {
+            get { return _id; }
+            set { _id = value; }
+        }
+
+        public string Mensaje
+        {
+            get { return _actividad; }
+            set { _actividad = value; }
+        }
+
+        public int CodigoDeError { get; set; }
+
        public string getHora
         {
             get { return _fecha.ToShortTimeString(); }

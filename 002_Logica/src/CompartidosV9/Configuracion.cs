@@ -154,5 +154,49 @@ namespace CompartidosV9
 	    public Boolean ContabilizaExtrasDespuesDeLaSalida { get; set; }
 	    public Boolean ActivaPrediccionDeLibres { get; set; }
 	    public Boolean RedondeaHorasDescontadas { get; set; }
+
+        /// <summary>
+        /// SQL Server connection built from ServidorSql ("host,port"), NombreBaseDeDatos,
+        /// UsuarioBaseDeDatos and PassBd; MARS is on because readers are nested on one connection.
+        /// </summary>
+        public string MyConnectionString
+        {
+            get
+            {
+                return new System.Data.SqlClient.SqlConnectionStringBuilder
+                {
+                    DataSource = ServidorSql,
+                    InitialCatalog = NombreBaseDeDatos,
+                    UserID = UsuarioBaseDeDatos,
+                    Password = PassBd ?? "",
+                    MultipleActiveResultSets = true
+                }.ConnectionString;
+            }
+        }
+
+        // The sistema row, its periods and its news, as Audits.DatabaseManager loads and saves them.
+        public int version;
+        public string numeroSerie;
+        public string externo;
+        public bool perdidasPorSalida;
+        public bool almacenarContrasena;
+        public int holgura;
+        public short divisor;
+        public bool mostrarFrases;
+        public bool actualizacionClave;
+        public int largoClave;
+        public bool modoExt;
+        public int tiempoBloqueo;
+        public bool chequearFunDisponible;
+        public bool manejarAusencias;
+        public int intentosFallidos;
+        public List<PeriodoLaboral> listaPeriodoLaboral;
+        public PeriodoLaboral turnoActual;
+        public bool obsHoyEntrada;
+        public bool toleranciaEntrada;
+        public bool toleranciaSalida;
+        public List<Novedades> listaNovedades;
+        public int indiceNovedadLarga;
+        public int numeroNovedad;
     }
 }

@@ -132,6 +132,18 @@ namespace CompartidosV9
         }
 
         /// <summary>
+        /// A row of the sistema's funcionario table: cedula, administrador and activo.
+        /// </summary>
+        public Funcionario(string cedula, bool administrador, bool activo)
+        {
+            this._cedula = cedula;
+            this._administrador = administrador;
+            this._activo = activo;
+        }
+
+        private bool _administrador;
+
+        /// <summary>
         /// Returns the stored list itself, so changes a caller makes to it are seen by every other
         /// holder of this Funcionario.
         /// </summary>

@@ -79,6 +79,27 @@ namespace CompartidosV9
             // without a null check.
             Imagen = new Bitmap(1, 1);
         }
+
+        /// <summary>
+        /// A news item of the sistema tables: its text, and the number it is shown under.
+        /// </summary>
+        public Novedades(string descripcion) : this()
+        {
+            Nombre = descripcion;
+        }
+
+        public Novedades(int codigo, string descripcion) : this(descripcion)
+        {
+            this.codigo = codigo;
+        }
+
+        public int codigo;
+
+        public string descripcion
+        {
+            get { return _nombre; }
+            set { _nombre = value; }
+        }
                 
     }
 }

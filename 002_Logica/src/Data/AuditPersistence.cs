@@ -38,6 +38,33 @@ namespace Data
         }
 
         /// <summary>
+        /// Creates the auditoria table when it is missing, and (again) the altaEvento and
+        /// buscarEventos procedures. Returns 1 when done; a refusal of the server is thrown.
+        /// </summary>
+        public int crearTablasAluditoria()
+        {
+            string[] lotes = new string[]
+            {
+                "IF OBJECT_ID('auditoria') IS NULL CREATE TABLE auditoria(idauditoria int IDENTITY(1,1) PRIMARY KEY NOT NULL, fecha datetime NOT NULL, mensaje varchar(4000) NOT NULL, codigoError int NOT NULL)",
+                "IF OBJECT_ID('altaEvento') IS NOT NULL DROP PROCEDURE altaEvento",
+                "CREATE PROCEDURE altaEvento @mensaje varchar(4000), @fecha datetime, @codigoError int AS "
+                    + "INSERT INTO auditoria(fecha, mensaje, codigoError) VALUES(@fecha, @mensaje, @codigoError)",
+                "IF OBJECT_ID('buscarEventos') IS NOT NULL DROP PROCEDURE buscarEventos",
+                "CREATE PROCEDURE buscarEventos @fecha datetime, @fecha2 datetime, @codigoError int AS "
+                    + "SELECT idauditoria, fecha, mensaje FROM auditoria WHERE fecha BETWEEN @fecha AND @fecha2 AND codigoError = @codigoError ORDER BY fecha"
+            };
+            using (SqlConnection cnn = new SqlConnection(configuracion.MyConnectionString))
+            {
+                cnn.Open();
+                foreach (string lote in lotes)
+                {
+                    new SqlCommand(lote, cnn).ExecuteNonQuery();
+                }
+            }
+            return 1;
+        }
+
+        /// <summary>
         /// Inserts one event and returns the row count that ExecuteNonQuery reports. That count is
         /// -1 when the procedure suppresses row counts. Any exception is rethrown unchanged after
         /// the finally block has closed the connection.
@@ -56,9 +83,6 @@ namespace Data
                 cmdInsert.CommandText = "altaEvento";
                 cmdInsert.Connection = cnn;
                 cmdInsert.CommandType = System.Data.CommandType.StoredProcedure;
-                cmdInsert.Parameters.Add("@mensaje", System.Data.SqlDbType.VarChar);
-                cmdInsert.Parameters.Add("@fecha", System.Data.SqlDbType.DateTime);
-                cmdInsert.Parameters.Add("@codigoError", System.Data.SqlDbType.Int);                       
                 
                 //1er parámetro
                 SqlParameter pMensaje = new SqlParameter();

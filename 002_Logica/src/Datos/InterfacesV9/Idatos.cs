@@ -26,5 +26,10 @@ namespace Datos.InterfacesV9
         Boolean testConexion();
 
         List<Novedades> levantaNovedadesDelSistema();
+
+        /// <summary>
+        /// Creates, in the configured database, the tables that this store reads and writes.
+        /// </summary>
+        int crearTablasSistema();
     }
 }
