@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using App.Configuration;
 using Copiador;
@@ -13,7 +14,7 @@ namespace Logica.Tests
 		{
 			Iconfiguracion configuracion = ConfigurationProvider.Create();
 			Assert.Same(configuracion, ConfigurationProvider.Create());
-			Assert.Equal("127.0.0.1", configuracion.leerValor("ServidorSql"));
+			Assert.Equal("127.0.0.1,14330", configuracion.leerValor("ServidorSql"));
 			Assert.Null(configuracion.leerValor("NoExiste"));
 
 			Assert.Equal(1, configuracion.abmParametro("Puerto", "1433"));
@@ -27,7 +28,9 @@ namespace Logica.Tests
 		{
 			using (FrmInicial frm = new FrmInicial())
 			{
-				Assert.Contains("ServidorSql=127.0.0.1", frm.lstParametros.Items.Cast<object>().Select(o => o.ToString()));
+				List<string> lineas = frm.lstParametros.Items.Cast<object>().Select(o => o.ToString()).ToList();
+				Assert.Contains("ServidorSql=127.0.0.1,14330", lineas);
+				Assert.StartsWith("Base de datos: version", lineas.Last());
 			}
 		}
 	}

@@ -1,9 +1,13 @@
 /*
- * Main window: reads the program's parameters through ConfigurationProvider and shows them.
+ * Main window: reads the program's parameters through ConfigurationProvider and shows them, builds
+ * the system's Configuracion from them and shows whether its database answers.
  */
 using System.Windows.Forms;
 using App.Configuration;
+using Audits;
+using CompartidosV9;
 using Copiador.Configuracion;
+using Datos.InterfacesV9;
 namespace Copiador
 {
 	public class FrmInicial : Form
@@ -22,6 +26,17 @@ namespace Copiador
 			{
 				lstParametros.Items.Add(parametro);
 			}
+
+			CompartidosV9.Configuracion sistema = new CompartidosV9.Configuracion
+			{
+				ServidorSql = configuracion.leerValor("ServidorSql"),
+				NombreBaseDeDatos = configuracion.leerValor("NombreBaseDeDatos"),
+				UsuarioBaseDeDatos = configuracion.leerValor("UsuarioBaseDeDatos"),
+				PassBd = configuracion.leerValor("PassBd")
+			};
+			Sistema.cargarSistema(sistema);
+			Idatos datos = new DatabaseManager(sistema);
+			lstParametros.Items.Add(datos.testConexion() ? "Base de datos: version " + datos.getVersion() : "Base de datos: sin conexion");
 		}
 	}
 }
