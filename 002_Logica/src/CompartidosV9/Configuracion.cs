@@ -174,8 +174,13 @@ namespace CompartidosV9
             }
         }
 
-        // The sistema row, its periods and its news, as Audits.DatabaseManager loads and saves them.
-        public int version;
+        // The sistema row, its periods and its news, as Audits.DatabaseManager loads and saves them;
+        // version and listaNovedades are its names for Version and Novedades.
+        public int version
+        {
+            get { return Version; }
+            set { Version = value; }
+        }
         public string numeroSerie;
         public string externo;
         public bool perdidasPorSalida;
@@ -195,7 +200,11 @@ namespace CompartidosV9
         public bool obsHoyEntrada;
         public bool toleranciaEntrada;
         public bool toleranciaSalida;
-        public List<Novedades> listaNovedades;
+        public List<Novedades> listaNovedades
+        {
+            get { return Novedades; }
+            set { Novedades = value; }
+        }
         public int indiceNovedadLarga;
         public int numeroNovedad;
     }
