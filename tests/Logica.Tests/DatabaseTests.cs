@@ -16,7 +16,7 @@ namespace Logica.Tests
 	/// </summary>
 	public class BaseDeDatos
 	{
-		public const string Servidor = "127.0.0.1,14330";
+		public static readonly string Servidor = "127.0.0.1," + (Environment.GetEnvironmentVariable("STANDIN_PORT") ?? "14330");
 		public readonly int ResultadoCreacion;
 
 		public BaseDeDatos()

@@ -20,6 +20,11 @@ namespace AccessControl
 {
     class SchedulePersistence : Datos.InterfacesV9.IPersistenciaHorario
     {
+        public int abmHorarioSemanal(HorarioSemanal h, int id) { throw new System.NotImplementedException(); } // PLACEHOLDER
+        public HorarioSemanal buscarHorarioSemanal(int id) { throw new System.NotImplementedException(); } // PLACEHOLDER
+        public List<Horario> buscarHorariosRepetidos(Horario h) { throw new System.NotImplementedException(); } // PLACEHOLDER
+        public int crearTablasHorario() { throw new System.NotImplementedException(); } // PLACEHOLDER
+
         List<Horario> itemsHorario;
         /// <summary>
         /// Assigned a new list at the start of FindSchedulesInRange, buscarHorarioEspecial and

@@ -7,7 +7,7 @@ using System.Data.SqlClient;
 
 namespace Audits
 {
-    partial class DatabaseManager
+    partial class DatabaseManager : Datos.InterfacesV9.ILogin
     {
         /// <summary>
         /// Accounts written when the database is created: "0" is the system's administrator, and
@@ -16,10 +16,11 @@ namespace Audits
         private const int CuentasCompartidas = 24;
 
         /// <summary>
-        /// Creates, in the configured database, the tables this class reads and writes, each only
-        /// when it is missing. Returns 1 when done and -1 when the server refused the batch.
+        /// Creates, in the configured database, the table that employees log in with (funcionario:
+        /// ID number, password, administrator and active flags) when it is missing. Returns 1 when
+        /// done and -1 when the server refused it.
         /// </summary>
-        public int crearTablasSistema()
+        public int crearTablasLogin()
         {
             if (this.conexion == null)
             {
@@ -28,9 +29,31 @@ namespace Audits
 
             try
             {
+                new SqlCommand("IF OBJECT_ID('funcionario') IS NULL CREATE TABLE funcionario(cedula varchar(15) PRIMARY KEY NOT NULL, password varchar(4000) NOT NULL, administrador tinyint NOT NULL, activo tinyint NOT NULL, nombre varchar(50) NOT NULL);", this.conexion).ExecuteNonQuery();
+                return 1;
+            }
+            catch (SqlException e_e)
+            {
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// Creates, in the configured database, the tables this class reads and writes, each only
+        /// when it is missing (the login table through crearTablasLogin). Returns 1 when done and -1
+        /// when the server refused the batch.
+        /// </summary>
+        public int crearTablasSistema()
+        {
+            if (crearTablasLogin() != 1)
+            {
+                return -1;
+            }
+
+            try
+            {
                 SqlCommand cmd = new SqlCommand(
-                    "IF OBJECT_ID('funcionario') IS NULL CREATE TABLE funcionario(cedula varchar(15) PRIMARY KEY NOT NULL, password varchar(4000) NOT NULL, administrador tinyint NOT NULL, activo tinyint NOT NULL, nombre varchar(50) NOT NULL);"
-                    + "IF OBJECT_ID('novedades') IS NULL CREATE TABLE novedades(nov varchar(200) PRIMARY KEY NOT NULL);"
+                    "IF OBJECT_ID('novedades') IS NULL CREATE TABLE novedades(nov varchar(200) PRIMARY KEY NOT NULL);"
                     + "IF OBJECT_ID('accion') IS NULL CREATE TABLE accion(codAccion smallint PRIMARY KEY NOT NULL, descripcion varchar(300) NOT NULL);"
                     + "IF OBJECT_ID('sistema') IS NULL CREATE TABLE sistema(codsys smallint PRIMARY KEY NOT NULL, version_actual smallint NOT NULL, numero_serie varchar(800) NOT NULL, encriptada varchar(800) NOT NULL, perdidas tinyint NOT NULL, storepass tinyint NOT NULL, holgura int NOT NULL, divisor smallint NOT NULL, mostrarFrase tinyint NOT NULL, actualizacionClave tinyint NOT NULL, largoClave int NOT NULL, modoExtraccion tinyint NOT NULL, tiempoBloqueo int NOT NULL, chequearFunDisponible tinyint NOT NULL, manejarAusencias tinyint NOT NULL, intentosFallidos tinyint NOT NULL, mostrarBarraTitulo tinyint NOT NULL DEFAULT 0);"
                     + "IF OBJECT_ID('periodoLaboral') IS NULL CREATE TABLE periodoLaboral(codigo smallint PRIMARY KEY NOT NULL, periodo_inicial datetime NOT NULL, periodo_final datetime NOT NULL);",

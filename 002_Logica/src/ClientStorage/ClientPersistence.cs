@@ -17,6 +17,8 @@ namespace ClientStorage
 {
     class ClientPersistence : Datos.InterfacesV9.IPersistenciaCliente
     {
+        public int crearTablasCliente() { throw new System.NotImplementedException(); } // PLACEHOLDER
+
         /// <summary>
         /// Set once by the constructor and read by no method here.
         /// </summary>

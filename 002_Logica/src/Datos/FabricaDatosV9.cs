@@ -16,7 +16,6 @@ using Sentinels;
 using AccessControl2;
 using MailRepositories;
 using AccessControl;
-using Authentication2;
 using Authentication;
 using Attendance;
 using System.Data.SqlClient;
@@ -26,15 +25,15 @@ namespace Datos
 {
     public class FabricaDatosV9
     {
-        private Authentication2.PersonnelRepository controladorAuditoria;
+        private Data.AuditPersistence controladorAuditoria;
         private AccessControl.SchedulePersistence controladorHorario;
         private Attendance.AttendanceRepository controladorGuarda;
-        private MailRepositories.MailRepository controladorTerminal;
+        private xGsVVvBuYQ1FpIQZdaU.PersistenciaTerminales controladorTerminal;
         private Sentinels.SentinelPersistence controladorCentinela;
         private Audits.DatabaseManager controladorLogin;
-        private Data.AuditPersistence controladorDatos;
-        private xGsVVvBuYQ1FpIQZdaU.CustomerPersistence controladorCliente;
-        private ClientStorage.ClientPersistence controladorDia;
+        private Audits.DatabaseManager controladorDatos;
+        private ClientStorage.ClientPersistence controladorCliente;
+        private Attendance.AttendanceRepository controladorDia;
         private AccessControl2.AccessRepository controladorFuncionario;
         private Authentication.LoginService controladorAcceso;
 
@@ -57,25 +56,25 @@ namespace Datos
         }
         public IPersistenciaCliente getControladorCliente(Configuracion config)
         {
-                        return new xGsVVvBuYQ1FpIQZdaU.CustomerPersistence(config);
+                        return new ClientStorage.ClientPersistence(config);
 
         }
 
         public IPersistenciaTerminales getControladorTerminal(Configuracion config)
         {
-                        return new MailRepositories.MailRepository(config);
+                        return new xGsVVvBuYQ1FpIQZdaU.PersistenciaTerminales(config);
 
         }
 
         /// <summary>
-        /// The auditing persistence comes from Authentication2.PersonnelRepository, and
-        /// inicioSistema calls crearTablasAluditoria on it.
+        /// The auditing persistence is Data.AuditPersistence, and inicioSistema calls
+        /// crearTablasAluditoria on it.
         /// </summary>
         public IPersistenciaAuditoria getControladorAuditoria(Configuracion config)
         {
 
         
-                                return new Authentication2.PersonnelRepository(config);
+                                return new Data.AuditPersistence(config);
 
                         
                                    
@@ -94,14 +93,14 @@ namespace Datos
 
       
         /// <summary>
-        /// Idatos here is Data.AuditPersistence; its crearTablasSistema call is the sixth schema
+        /// Idatos here is Audits.DatabaseManager; its crearTablasSistema call is the sixth schema
         /// step in inicioSistema.
         /// </summary>
         public Idatos getControladorDatos(Configuracion config)
         {
 
             
-                    return new Data.AuditPersistence(config);
+                    return new Audits.DatabaseManager(config);
 
                 
         }
@@ -130,18 +129,14 @@ namespace Datos
         public IPersistenciaDiaDeTrabajo getControladorDia(Configuracion config)
         {
 
-                        return new ClientStorage.ClientPersistence(config);
+                        return new Attendance.AttendanceRepository(config);
 
          
         }
-        /// <summary>
-        /// PersistenciaComunicacionCorreo is named without a namespace, so it resolves through this
-        /// file's using directives.
-        /// </summary>
         public IPersistenciaComunicacionCorreo getControladorComunicacionCorreo(Configuracion config)
         {
 
-                        return new PersistenciaComunicacionCorreo(config);
+                        return new MailRepositories.MailRepository(config);
 
          
         }
@@ -152,7 +147,8 @@ namespace Datos
 
         /// <summary>
         /// Creates the database schema by calling each persistence object's create method in a
-        /// fixed sequence: login, accesos, cliente, terminales, auditoria and sistema. Then come
+        /// fixed sequence: login, accesos, cliente, terminales, auditoria and sistema (with the
+        /// staff, mail and schedule objects' tables among them). Then come
         /// the workday object's resumen and larga tables, its grouped, multiple and monthly-summary
         /// views, its workday tables, and finally the centinela tables. Each result is stored in
         /// retorno and overwritten by the next. The method returns 1 whenever every call completes
@@ -169,9 +165,12 @@ namespace Datos
                
                 ILogin persitenciaLogin = getControladorLogin(config);
                 retorno = persitenciaLogin.crearTablasLogin();
+                retorno = funcio.crearTablasFuncionario();
+                retorno = cometelionCorreo.crearTablasComunicacionCorreo();
                 IPersistenciaAccesos accesos = getControladorAcceso(config);
                 IPersistenciaHorario horario = getControladorHorario(config);
                 retorno = accesos.crearTablasAccesos();
+                retorno = horario.crearTablasHorario();
                 IPersistenciaCliente cliente = getControladorCliente(config);
                 retorno = cliente.crearTablasCliente();
                 

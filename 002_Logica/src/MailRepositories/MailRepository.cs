@@ -16,8 +16,10 @@ using Compartidos;
 
 namespace MailRepositories
 {
-    class MailRepository : Datos.InterfacesV9.IPersistenciaComunicacionCorreo
+    class MailRepository : DalBase, Datos.InterfacesV9.IPersistenciaComunicacionCorreo
     {
+        public int crearTablasComunicacionCorreo() { throw new System.NotImplementedException(); } // PLACEHOLDER
+
         /// <summary>
         /// Serializes the stored-procedure calls made through one instance; the connection is
         /// opened before the lock is taken.

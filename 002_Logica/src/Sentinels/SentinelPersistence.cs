@@ -19,6 +19,8 @@ namespace Sentinels
 {
     internal class SentinelPersistence : IPersistenciaCentinela
     {
+        public int crearTablasCentinela() { throw new System.NotImplementedException(); } // PLACEHOLDER
+
         private object configuracion;
         private object conexion;
 

@@ -18,8 +18,10 @@ using Compartidos;
 
 namespace xGsVVvBuYQ1FpIQZdaU
 {
-    class PersistenciaTerminales : Datos.InterfacesV9.IPersistenciaTerminales, Datos.InterfacesV9.IPersistenciaInicio
+    class PersistenciaTerminales : DalBase, Datos.InterfacesV9.IPersistenciaTerminales, Datos.InterfacesV9.IPersistenciaInicio
     {
+        public int crearTablasTerminales() { throw new System.NotImplementedException(); } // PLACEHOLDER
+
         /// <summary>
         /// Only inicioSistema fills this list, and only while it is empty; buscar and the other
         /// readers query the database again and never read it.

@@ -15,6 +15,7 @@ namespace Datos.InterfacesV9
 {
     public interface IPersistenciaFuncionario
     {
+        int crearTablasFuncionario();
         int abmFuncionario(Funcionario fun);
         List<Funcionario> buscarFuncionarios(String cedula, bool activo);
         List<Funcionario> buscarFuncionariosPorApellido(String apellido, bool activo);

@@ -23,6 +23,8 @@ namespace Datos.InterfacesV9
         Horario buscarHorarioEspecial(int IdFun, DateTime fecha);
         Horario buscarHorarioDeUnDia(int idFun, string dia);
         int borrarHorariosRepetidos(Horario horario, List<Horario> vecABorrar);
+        List<Horario> buscarHorariosRepetidos(Horario horario);
+        int crearTablasHorario();
     }
 
     

@@ -17,5 +17,6 @@ namespace Datos.InterfacesV9
         Reloj buscar(int idTerminal);
 
         int abmRelojEstado(Reloj reloj);
+        int crearTablasTerminales();
     }
 }
