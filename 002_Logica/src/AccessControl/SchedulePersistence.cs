@@ -20,10 +20,155 @@ namespace AccessControl
 {
     class SchedulePersistence : Datos.InterfacesV9.IPersistenciaHorario
     {
-        public int abmHorarioSemanal(HorarioSemanal h, int id) { throw new System.NotImplementedException(); } // PLACEHOLDER
-        public HorarioSemanal buscarHorarioSemanal(int id) { throw new System.NotImplementedException(); } // PLACEHOLDER
-        public List<Horario> buscarHorariosRepetidos(Horario h) { throw new System.NotImplementedException(); } // PLACEHOLDER
-        public int crearTablasHorario() { throw new System.NotImplementedException(); } // PLACEHOLDER
+        /// <summary>
+        /// Weekday names as HorarioSemanal looks them up, in DATEPART(weekday) order: the dia column
+        /// of horarioSemanal is the index plus 1, Domingo 1 to Sabado 7.
+        /// </summary>
+        static readonly String[] nombresDias = { "Domingo", "Lunes", "Martes", "Miercoles", "Jueves", "Viernes", "Sabado" };
+
+        /// <summary>
+        /// Replaces the employee's weekly schedule in one transaction. Each item is stored with its
+        /// weekday, the Id of its Horario (already stored through abmHorario) and, for an entry
+        /// tied to one date, that date, whose weekday is then the day. A day name that is not in
+        /// nombresDias breaks the table's check, and nothing is saved. Returns the items stored.
+        /// </summary>
+        public int abmHorarioSemanal(HorarioSemanal h, int id)
+        {
+            using (SqlConnection cnn = new SqlConnection(configuracion.MyConnectionString))
+            {
+                cnn.Open();
+                SqlTransaction transaccion = cnn.BeginTransaction();
+                SqlCommand cmdDelete = new SqlCommand("DELETE FROM horarioSemanal WHERE idLegajo = @idLegajo", cnn, transaccion);
+                cmdDelete.Parameters.Add(new SqlParameter("@idLegajo", id));
+                cmdDelete.ExecuteNonQuery();
+                foreach (ItemHorarioSemanal item in h.Items)
+                {
+                    Boolean conFecha = item.FechaEspecifica != DateTime.MinValue;
+                    SqlCommand cmdInsert = new SqlCommand("INSERT INTO horarioSemanal(idLegajo, dia, idHorario, fechaEspecifica, esRotativo) VALUES(@idLegajo, @dia, @idHorario, @fecha, @esRotativo)", cnn, transaccion);
+                    cmdInsert.Parameters.Add(new SqlParameter("@idLegajo", id));
+                    cmdInsert.Parameters.Add(new SqlParameter("@dia", conFecha ? (Int32)item.FechaEspecifica.DayOfWeek + 1 : Array.IndexOf(nombresDias, item.Dia.Diaa) + 1));
+                    cmdInsert.Parameters.Add(new SqlParameter("@idHorario", item.Horario.Id));
+                    cmdInsert.Parameters.Add("@fecha", SqlDbType.DateTime).Value = conFecha ? (object)item.FechaEspecifica.Date : DBNull.Value;
+                    cmdInsert.Parameters.Add(new SqlParameter("@esRotativo", h.EsRotativo));
+                    cmdInsert.ExecuteNonQuery();
+                }
+                transaccion.Commit();
+            }
+            return h.Items.Count;
+        }
+
+        /// <summary>
+        /// Reads the employee's weekly schedule back in weekday order: each item with its day name,
+        /// its Horario with items, and its date (DateTime.MinValue for a plain weekday). An employee
+        /// without one gets an empty HorarioSemanal.
+        /// </summary>
+        public HorarioSemanal buscarHorarioSemanal(int id)
+        {
+            HorarioSemanal salida = new HorarioSemanal();
+            using (SqlConnection cnn = new SqlConnection(configuracion.MyConnectionString))
+            {
+                cnn.Open();
+                SqlCommand cmdSelect = new SqlCommand("SELECT s.dia, s.fechaEspecifica, s.esRotativo, h.idhorario, h.descripcion, h.toleranciaEntrada, h.toleranciaSalida, h.trabajaHorasExtras"
+                    + " FROM horarioSemanal s JOIN horario h ON h.idhorario = s.idHorario WHERE s.idLegajo = @idLegajo ORDER BY s.dia, s.fechaEspecifica", cnn);
+                cmdSelect.Parameters.Add(new SqlParameter("@idLegajo", id));
+                using (SqlDataReader registros = cmdSelect.ExecuteReader())
+                    while (registros.Read())
+                    {
+                        ItemHorarioSemanal item = new ItemHorarioSemanal();
+                        item.Dia = new Dia(nombresDias[(Int32)registros["dia"] - 1]);
+                        item.Horario = this.cargarHorario(registros, true, cnn);
+                        if (registros["fechaEspecifica"] != DBNull.Value)
+                            item.FechaEspecifica = (DateTime)registros["fechaEspecifica"];
+                        salida.EsRotativo = (Boolean)registros["esRotativo"];
+                        salida.Items.Add(item);
+                    }
+            }
+            return salida;
+        }
+
+        /// <summary>
+        /// The stored schedules that repeat h, that is the ones borrarHorariosRepetidos deletes
+        /// when given this list: another Nombre, and equal under horariosIguales. A stored schedule
+        /// without an item for today's weekday cannot be compared and is left out.
+        /// </summary>
+        public List<Horario> buscarHorariosRepetidos(Horario h)
+        {
+            Int32 hoy = (Int32)DateTime.Now.DayOfWeek;
+            return buscarHorarios().Where(actual => actual.Items.Count > hoy && actual.Nombre != h.Nombre && this.horariosIguales(actual, h)).ToList();
+        }
+
+        /// <summary>
+        /// Creates the schedule tables that are missing, and (again) every procedure this class
+        /// calls. A special schedule's item is kept as a one-item horario marked especial, which
+        /// buscarHorarios leaves out; the employees (empleado) are only read. Returns 1 when done;
+        /// a refusal of the server is thrown.
+        /// </summary>
+        public int crearTablasHorario()
+        {
+            string[] tablas = new string[]
+            {
+                "IF OBJECT_ID('horario') IS NULL CREATE TABLE horario(idhorario int IDENTITY(1,1) PRIMARY KEY NOT NULL, descripcion nvarchar(100) NOT NULL, toleranciaEntrada time NOT NULL, toleranciaSalida time NOT NULL, trabajaHorasExtras bit NOT NULL, especial bit NOT NULL DEFAULT 0)",
+                "IF OBJECT_ID('itemHorario') IS NULL CREATE TABLE itemHorario(iditemhorario int IDENTITY(1,1) PRIMARY KEY NOT NULL, idHorario int NOT NULL, horaDesde datetime NOT NULL, horaHasta datetime NOT NULL, idtipoItem int NOT NULL)",
+                "IF OBJECT_ID('tipoHorarioEspecial') IS NULL CREATE TABLE tipoHorarioEspecial(idTipoHorarioEspecial int PRIMARY KEY NOT NULL, descripcion nvarchar(100) NOT NULL)",
+                "IF OBJECT_ID('horarioEspecial') IS NULL CREATE TABLE horarioEspecial(idHorarioEspecial int IDENTITY(1,1) PRIMARY KEY NOT NULL, idLegajo int NOT NULL, fecha datetime NOT NULL, idTipoHorarioEspecial int NOT NULL, idHorario int NOT NULL, soloFecha datetime NULL, trabaja bit NOT NULL)",
+                "IF OBJECT_ID('horarioSemanal') IS NULL CREATE TABLE horarioSemanal(idLegajo int NOT NULL, dia int NOT NULL CHECK (dia BETWEEN 1 AND 7), idHorario int NOT NULL, fechaEspecifica datetime NULL, esRotativo bit NOT NULL, trabaja bit NOT NULL DEFAULT 1)",
+                "IF OBJECT_ID('empleado') IS NULL CREATE TABLE empleado(idLegajo int PRIMARY KEY NOT NULL, apellido nvarchar(50) NOT NULL, nombre nvarchar(50) NOT NULL, idDepartamento int NOT NULL)"
+            };
+            const string especialDelDia = "SELECT idHorario FROM horarioEspecial WHERE idLegajo = @idLegajo AND fecha = CAST(@fecha AS date)";
+            string[] procedimientos = new string[]
+            {
+                "buscarHorarios AS SELECT idhorario, descripcion, toleranciaEntrada, toleranciaSalida, trabajaHorasExtras FROM horario WHERE especial = 0 ORDER BY idhorario",
+                "buscarItemsHorario @idHorario int AS SELECT iditemhorario, horaDesde, horaHasta, idtipoItem FROM itemHorario WHERE idHorario = @idHorario ORDER BY iditemhorario",
+                "horasEntradaDelHorario @idHorario int AS SELECT horaDesde AS hora FROM itemHorario WHERE idHorario = @idHorario ORDER BY iditemhorario",
+                "horasSalidaDelHorario @idHorario int AS SELECT horaHasta AS hora FROM itemHorario WHERE idHorario = @idHorario ORDER BY iditemhorario",
+                "buscarHorariosSemanales @desde int, @hasta int, @idDepartamento int AS "
+                    + "SELECT h.idhorario, CAST(e.idLegajo AS nvarchar(10)) AS descripcion, h.toleranciaEntrada, h.toleranciaSalida, h.trabajaHorasExtras, e.idLegajo AS idlegajo, e.apellido, e.nombre, e.idDepartamento "
+                    + "FROM empleado e JOIN horarioSemanal s ON s.idLegajo = e.idLegajo JOIN horario h ON h.idhorario = s.idHorario "
+                    + "WHERE e.idLegajo BETWEEN @desde AND @hasta AND e.idDepartamento = @idDepartamento ORDER BY e.idLegajo, s.dia",
+                "buscarHorariosEspeciales @idLegajo int, @desde datetime, @hasta datetime AS "
+                    + "SELECT e.idTipoHorarioEspecial, ISNULL(t.descripcion, N'') AS descripcion, e.fecha, e.idHorario, e.soloFecha, e.trabaja, h.toleranciaEntrada, h.toleranciaSalida, h.trabajaHorasExtras "
+                    + "FROM horarioEspecial e JOIN horario h ON h.idhorario = e.idHorario LEFT JOIN tipoHorarioEspecial t ON t.idTipoHorarioEspecial = e.idTipoHorarioEspecial "
+                    + "WHERE e.idLegajo = @idLegajo AND e.fecha BETWEEN CAST(@desde AS date) AND @hasta ORDER BY e.fecha, e.idHorarioEspecial",
+                "buscarHorarioDeUnDia @idLegajo int, @fecha datetime AS "
+                    + "SELECT s.idHorario, h.descripcion, h.toleranciaEntrada, h.toleranciaSalida, h.trabajaHorasExtras, s.dia, s.fechaEspecifica AS soloFecha, s.trabaja "
+                    + "FROM horarioSemanal s JOIN horario h ON h.idhorario = s.idHorario "
+                    + "WHERE s.idLegajo = @idLegajo AND (s.fechaEspecifica = CAST(@fecha AS date) OR s.fechaEspecifica IS NULL AND s.dia = DATEPART(weekday, @fecha)) ORDER BY s.fechaEspecifica",
+                "buscarHoraItem @hora datetime, @tipoItem int, @idHorario int, @horaHasta datetime AS "
+                    + "INSERT INTO itemHorario(idHorario, horaDesde, horaHasta, idtipoItem) VALUES(@idHorario, @hora, @horaHasta, @tipoItem); "
+                    + "SELECT CAST(SCOPE_IDENTITY() AS int) AS iditemhorario",
+                "borrarItemHorario @id int AS DELETE FROM itemHorario WHERE iditemhorario = @id",
+                "horarioInsert @descripcion nvarchar(100), @toleranciaEntrada time, @toleranciaSalida time, @trabajaHorasExtras bit, @id int OUTPUT AS "
+                    + "INSERT INTO horario(descripcion, toleranciaEntrada, toleranciaSalida, trabajaHorasExtras) VALUES(@descripcion, @toleranciaEntrada, @toleranciaSalida, @trabajaHorasExtras); "
+                    + "SET @id = SCOPE_IDENTITY()",
+                "horarioUpdate @idHorario int, @descripcion nvarchar(100), @toleranciaEntrada time, @toleranciaSalida time, @trabajaHorasExtras bit AS "
+                    + "UPDATE horario SET descripcion = @descripcion, toleranciaEntrada = @toleranciaEntrada, toleranciaSalida = @toleranciaSalida, trabajaHorasExtras = @trabajaHorasExtras WHERE idhorario = @idHorario",
+                "modificarHoraItem @id int, @horaDesde datetime, @horaHasta datetime AS UPDATE itemHorario SET horaDesde = @horaDesde, horaHasta = @horaHasta WHERE iditemhorario = @id",
+                "horarioDelete @idHorario int AS DELETE FROM itemHorario WHERE idHorario = @idHorario; DELETE FROM horario WHERE idhorario = @idHorario",
+                "buscarHorarioEspecialEInsertarItem @idTipoHorarioeSPECIAL int, @fecha datetime, @idLegajo int, @horaDesde datetime, @horaHasta datetime, @tipoItem int, @soloFecha datetime, @trabaja bit AS "
+                    + "DECLARE @idHorario int; "
+                    + "INSERT INTO horario(descripcion, toleranciaEntrada, toleranciaSalida, trabajaHorasExtras, especial) VALUES(N'', '00:00', '00:00', 0, 1); "
+                    + "SET @idHorario = SCOPE_IDENTITY(); "
+                    + "INSERT INTO itemHorario(idHorario, horaDesde, horaHasta, idtipoItem) VALUES(@idHorario, @horaDesde, @horaHasta, @tipoItem); "
+                    + "INSERT INTO horarioEspecial(idLegajo, fecha, idTipoHorarioEspecial, idHorario, soloFecha, trabaja) VALUES(@idLegajo, @fecha, @idTipoHorarioeSPECIAL, @idHorario, @soloFecha, @trabaja)",
+                "borrarHorarioEspecial @idLegajo int, @fecha datetime AS "
+                    + "DELETE FROM itemHorario WHERE idHorario IN (" + especialDelDia + "); "
+                    + "DELETE FROM horario WHERE idhorario IN (" + especialDelDia + "); "
+                    + "DELETE FROM horarioEspecial WHERE idLegajo = @idLegajo AND fecha = CAST(@fecha AS date)"
+            };
+            using (SqlConnection cnn = new SqlConnection(configuracion.MyConnectionString))
+            {
+                cnn.Open();
+                foreach (string tabla in tablas)
+                    new SqlCommand(tabla, cnn).ExecuteNonQuery();
+                foreach (string procedimiento in procedimientos)
+                {
+                    string nombre = procedimiento.Substring(0, procedimiento.IndexOf(' '));
+                    new SqlCommand("IF OBJECT_ID('" + nombre + "') IS NOT NULL DROP PROCEDURE " + nombre, cnn).ExecuteNonQuery();
+                    new SqlCommand("CREATE PROCEDURE " + procedimiento, cnn).ExecuteNonQuery();
+                }
+            }
+            return 1;
+        }
 
         List<Horario> itemsHorario;
         /// <summary>
@@ -53,13 +198,11 @@ namespace AccessControl
         }
 
         /// <summary>
-        /// Opens the shared connection at once, so a bad connection string or an unreachable server
-        /// fails here, in the constructor.
+        /// Keeps only the configuration; the methods that use cn open it when they need it.
         /// </summary>
         public SchedulePersistence(Configuracion config)
         {
             configuracion = config;
-            inicializarConConexion();
         }
 
         /// <summary>
@@ -106,7 +249,7 @@ namespace AccessControl
                 {
                     if (flag)
                     {
-                        Horario posibleHorario = obtenerHorario(actual.IdLegajo, actual.Fecha,cn);
+                        Horario posibleHorario = obtenerHorario(actual.Funcionario, actual.Fecha,cn);
                         if (posibleHorario != null)
                         {
                             flag = false;
@@ -134,18 +277,18 @@ namespace AccessControl
         private Horario cargarHorario(SqlDataReader unRegistro, Boolean cargarItem, SqlConnection cnn)
         {            
                 Horario nuevo = new Horario();
-                nuevo.IdHorario = Int32.Parse(unRegistro["idhorario"].ToString());
-                nuevo.Descripcion = (String)unRegistro["descripcion"];
+                nuevo.Id = Int32.Parse(unRegistro["idhorario"].ToString());
+                nuevo.Nombre = (String)unRegistro["descripcion"];
                 nuevo.ToleranciaEntrada=TimeSpan.Parse(unRegistro["toleranciaEntrada"].ToString());
                 nuevo.ToleranciaSalida = TimeSpan.Parse(unRegistro["toleranciaSalida"].ToString());
                 nuevo.TrabajaHorasExtras=Boolean.Parse(unRegistro["trabajaHorasExtras"].ToString());
                 if (cargarItem)
-                nuevo.Items = this.cargarItemsHorario(nuevo.IdHorario, cnn);
+                nuevo.Items = this.cargarItemsHorario(nuevo.Id, cnn);
                 return nuevo;
         }
 
         /// <summary>
-        /// Returns one ItemHorario per row of horasEntradaDelHorario, with only Hora set. The list
+        /// Returns one ItemHorario per row of horasEntradaDelHorario, with only Entra set. The list
         /// is empty when the schedule has no rows.
         /// </summary>
         private List<ItemHorario>HorasEntradaDelHorario(Int32 idHorario,SqlConnection cnn)
@@ -166,7 +309,7 @@ namespace AccessControl
                 while (registros.Read())
                 {
                     ItemHorario nuevo = new ItemHorario();
-                    nuevo.Hora=(DateTime)registros["hora"];
+                    nuevo.Entra=(DateTime)registros["hora"];
                     items.Add(nuevo);
                 }
             }
@@ -176,7 +319,8 @@ namespace AccessControl
         }
 
         /// <summary>
-        /// Same mapping as HorasEntradaDelHorario, applied to the rows of horasSalidaDelHorario.
+        /// Same mapping as HorasEntradaDelHorario, applied to the rows of horasSalidaDelHorario, with
+        /// only Sale set.
         /// </summary>
         private List<ItemHorario> HorasSalidaDelHorario(Int32 idHorario, SqlConnection cnn)
         {
@@ -196,7 +340,7 @@ namespace AccessControl
                 while (registros.Read())
                 {
                     ItemHorario nuevo = new ItemHorario();
-                    nuevo.Hora = (DateTime)registros["hora"];
+                    nuevo.Sale = (DateTime)registros["hora"];
                     items.Add(nuevo);
                 }
             }
@@ -229,8 +373,8 @@ namespace AccessControl
                 {
                     ItemHorario nuevo = new ItemHorario();
                     nuevo.IdItem = Int32.Parse(registros["iditemhorario"].ToString());
-                    nuevo.HoraDesde = (DateTime)registros["horaDesde"];
-                    nuevo.HoraHasta = (DateTime)registros["horaHasta"];
+                    nuevo.Entra = (DateTime)registros["horaDesde"];
+                    nuevo.Sale = (DateTime)registros["horaHasta"];
                     nuevo.TipoItem = (Int32)registros["idtipoItem"];
                     items.Add(nuevo);
                 }
@@ -241,10 +385,10 @@ namespace AccessControl
         }
 
         /// <summary>
-        /// Runs buscarHoraItem in the caller's transaction with the item's start time and type, and
-        /// returns the first column of the first result row. The start is rebased onto today's date
-        /// so only its time of day matters; for example, a HoraDesde of 08:30 on any day is sent as
-        /// today at 08:30. If no row comes back, ExecuteScalar returns null and the Int32 cast
+        /// Runs buscarHoraItem in the caller's transaction with the schedule's id and the item's
+        /// start, end and type, and returns the first column of the first result row (the new
+        /// item's id). Start and end are rebased onto today's date so only their time of day
+        /// matters; for example, an Entra of 08:30 on any day is sent as today at 08:30. If no row comes back, ExecuteScalar returns null and the Int32 cast
         /// throws.
         /// </summary>
         private Int32 agregarItem(ItemHorario item, Int32 idHorario, SqlConnection cnn,SqlTransaction transaccion)
@@ -254,14 +398,12 @@ namespace AccessControl
                 cmdInsert.Connection = cnn;
                 cmdInsert.CommandType = CommandType.StoredProcedure;
                 cmdInsert.Transaction = transaccion;
-                cmdInsert.Parameters.Add("@hora", SqlDbType.DateTime);
-                cmdInsert.Parameters.Add("@tipoItem", SqlDbType.Int);     
 
                 SqlParameter pHoraDesde = new SqlParameter();
                 pHoraDesde.ParameterName = "@hora";
                 pHoraDesde.SqlDbType = SqlDbType.DateTime;
                 pHoraDesde.Direction = ParameterDirection.Input;
-                pHoraDesde.Value = DateTime.Now.Date+item.HoraDesde.TimeOfDay;
+                pHoraDesde.Value = DateTime.Now.Date+item.Entra.TimeOfDay;
 
                 SqlParameter pTipoItem = new SqlParameter();
                 pTipoItem.ParameterName = "@tipoItem";
@@ -271,6 +413,8 @@ namespace AccessControl
 
                 cmdInsert.Parameters.Add(pHoraDesde);
                 cmdInsert.Parameters.Add(pTipoItem);
+                cmdInsert.Parameters.Add(new SqlParameter("@idHorario", idHorario));
+                cmdInsert.Parameters.Add(new SqlParameter("@horaHasta", DateTime.Now.Date + item.Sale.TimeOfDay));
 
                 Int32 salida= (Int32)cmdInsert.ExecuteScalar();
 
@@ -289,7 +433,6 @@ namespace AccessControl
                 cmdInsert.Connection = cnn;
                 cmdInsert.CommandType = CommandType.StoredProcedure;
                 cmdInsert.Transaction = transaccion;
-                cmdInsert.Parameters.Add("@id", SqlDbType.NVarChar);
                 
                 SqlParameter pId = new SqlParameter();
                 pId.ParameterName = "@id";
@@ -306,7 +449,7 @@ namespace AccessControl
 
 
         /// <summary>
-        /// Saves a schedule in one transaction. IdHorario -1 means a new schedule, and the result
+        /// Saves a schedule in one transaction. Id -1 means a new schedule, and the result
         /// is the id from insertarHorario; any other id is an update, and the result is the header
         /// update's row count. If a step throws, Commit is never reached and closing the connection
         /// rolls back the pending transaction, so the whole save happens or none of it does.
@@ -322,7 +465,7 @@ namespace AccessControl
                 // Every helper called below receives this transaction. SqlClient rejects a command
                 // on this connection that lacks it while the transaction is pending.
                 SqlTransaction transaccion = cnn.BeginTransaction();
-                if (unHorario.IdHorario == -1)
+                if (unHorario.Id == -1)
                     salida=this.insertarHorario(unHorario, cnn,transaccion);
                 else
                     salida=this.modificarHorario(unHorario, cnn,transaccion);
@@ -425,9 +568,9 @@ namespace AccessControl
                     // Leo los registros encontrados                
                     while (registros.Read())
                     {
-                        // Rows are loaded without items. One employee can span several rows, one
+                        // Rows are loaded with their items. One employee can span several rows, one
                         // per schedule.
-                        horariosAuxBusqueda.Add(this.cargarHorario(registros,false,cnn));
+                        horariosAuxBusqueda.Add(this.cargarHorario(registros,true,cnn));
 
                         // Keeps one Empleado per idlegajo. For example, three rows for legajo 7
                         // and two for legajo 9 give five schedules but two employees.
@@ -460,15 +603,15 @@ namespace AccessControl
                         // schedules decide.
                         if (fecha.Date >= DateTime.Now.Date && fecha.Date <= DateTime.Now.Date.AddDays(6))
                         {
-                            // A schedule belongs to the employee when its Descripcion parses to
-                            // the employee's legajo number. A Descripcion that is not an integer
+                            // A schedule belongs to the employee when its Nombre parses to
+                            // the employee's legajo number. A Nombre that is not an integer
                             // makes Int32.Parse throw.
-                            horariosDelEmpleado = horariosAuxBusqueda.Where(h => Int32.Parse(h.Descripcion) == actualEmpleado.IdLegajo).ToList();
+                            horariosDelEmpleado = horariosAuxBusqueda.Where(h => Int32.Parse(h.Nombre) == actualEmpleado.IdLegajo).ToList();
                             // If some candidate's first item starts on fecha's calendar day
                             // (compared as dd/MM/yyyy text), only those candidates are kept;
                             // otherwise all of the employee's schedules are kept.
-                            if (horariosDelEmpleado.Where(f => f.Items[0].HoraDesde.ToString("dd/MM/yyyy") == fecha.Date.ToString("dd/MM/yyyy")).Count() > 0)
-                                horariosDelEmpleado = horariosDelEmpleado.Where(f => f.Items[0].HoraDesde.ToString("dd/MM/yyyy") == fecha.Date.ToString("dd/MM/yyyy")).ToList();
+                            if (horariosDelEmpleado.Where(f => f.Items[0].Entra.ToString("dd/MM/yyyy") == fecha.Date.ToString("dd/MM/yyyy")).Count() > 0)
+                                horariosDelEmpleado = horariosDelEmpleado.Where(f => f.Items[0].Entra.ToString("dd/MM/yyyy") == fecha.Date.ToString("dd/MM/yyyy")).ToList();
                         }
                         else if (fecha.Date <= DateTime.Now.Date)
                         {
@@ -492,14 +635,14 @@ namespace AccessControl
                             // candidates, narrowed to fecha's day when one matches.
                             if (horariosDelEmpleado.Count == 0)
                             {
-                                horariosDelEmpleado = horariosAuxBusqueda.Where(h => Int32.Parse(h.Descripcion) == actualEmpleado.IdLegajo).ToList();
-                                if (horariosDelEmpleado.Where(fch => fch.Items[0].HoraDesde.ToString("dd/MM/yyyy") == fecha.Date.ToString("dd/MM/yyyy")).Count() > 0)
-                                    horariosDelEmpleado = horariosDelEmpleado.Where(f => f.Items[0].HoraDesde.ToString("dd/MM/yyyy") == fecha.Date.ToString("dd/MM/yyyy")).ToList();
+                                horariosDelEmpleado = horariosAuxBusqueda.Where(h => Int32.Parse(h.Nombre) == actualEmpleado.IdLegajo).ToList();
+                                if (horariosDelEmpleado.Where(fch => fch.Items[0].Entra.ToString("dd/MM/yyyy") == fecha.Date.ToString("dd/MM/yyyy")).Count() > 0)
+                                    horariosDelEmpleado = horariosDelEmpleado.Where(f => f.Items[0].Entra.ToString("dd/MM/yyyy") == fecha.Date.ToString("dd/MM/yyyy")).ToList();
                                 else
                                 {
                                     // When no candidate starts on fecha, a marker item with IdItem
                                     // 2 and TipoItem 3 is added to the candidates. It sits in a
-                                    // Horario whose IdHorario holds the legajo number.
+                                    // Horario whose Id holds the legajo number.
                                     itemsHorario = new List<ItemHorario>();
                                     ItemHorario atraso = new ItemHorario();
                                     atraso.IdItem = 2;
@@ -507,7 +650,7 @@ namespace AccessControl
                                     itemsHorario.Add(atraso);
                                     Horario atrasado = new Horario();
                                     atrasado.Items = itemsHorario;
-                                    atrasado.IdHorario = actualEmpleado.IdLegajo;
+                                    atrasado.Id = actualEmpleado.IdLegajo;
                                     horariosDelEmpleado.Add(atrasado);
                                 }
                             }
@@ -515,7 +658,7 @@ namespace AccessControl
                         else
                         {
                             // Dates later than today plus six days get only a marker item with
-                            // IdItem 1 and TipoItem 3, again with the legajo number in IdHorario.
+                            // IdItem 1 and TipoItem 3, again with the legajo number in Id.
                             itemsHorario = new List<ItemHorario>();
                             ItemHorario adelanto = new ItemHorario();
                             adelanto.IdItem = 1;
@@ -523,7 +666,7 @@ namespace AccessControl
                             itemsHorario.Add(adelanto);
                             Horario adelantado = new Horario();
                             adelantado.Items = itemsHorario;
-                            adelantado.IdHorario = actualEmpleado.IdLegajo;
+                            adelantado.Id = actualEmpleado.IdLegajo;
                             horariosDelEmpleado.Add(adelantado);
                         }
                        
@@ -670,9 +813,10 @@ namespace AccessControl
                     if (salida == null)
                     {
                         salida = new Horario();
+                        salida.Items = new List<ItemHorario>();
                         salida.HorarioEspecial = new HorarioEspecial();
                         salida.HorarioEspecial.Id = Int32.Parse(registros["idTipoHorarioEspecial"].ToString());
-                        salida.HorarioEspecial.Descripcion = (String)registros["descripcion"];
+                        salida.HorarioEspecial.Nombre = (String)registros["descripcion"];
                         salida.HorarioEspecial.FechaEspecial = (DateTime)registros["fecha"];
                         if (salida.HorarioEspecial.Id == 3)
                         {
@@ -748,10 +892,11 @@ namespace AccessControl
 
         /// <summary>
         /// Parses fechaTexto with the current culture and throws FormatException if it does not
-        /// parse. Element 0 of horariosAuxBusqueda is a placeholder with an empty HorarioEspecial,
-        /// and element 0 is what is returned in every case. Inside the seven-day window, rows from
-        /// buscarHorarioDeUnDia are appended after the placeholder. Outside it, the placeholder's
-        /// AdelantadoOAtrasado becomes 2 for a past date and 1 for a later one.
+        /// parse. Element 0 of horariosAuxBusqueda is a placeholder with an empty HorarioEspecial.
+        /// Inside the seven-day window, rows from buscarHorarioDeUnDia (without items) are appended
+        /// after it. Outside it, the placeholder's AdelantadoOAtrasado becomes 2 for a past date and
+        /// 1 for a later one. The last element is returned: the last row found (an entry for that
+        /// very date comes after the weekday's), or else the placeholder.
         /// </summary>
         public Horario buscarHorarioDeUnDia(Int32 idLegajo, String fechaTexto)
         {
@@ -804,14 +949,12 @@ namespace AccessControl
             }
             else
             {
-                horariosAuxBusqueda.Add(new Horario());
-                horariosAuxBusqueda[0].HorarioEspecial = new HorarioEspecial();
                 if (fecha.Date < DateTime.Now.Date)
                     horariosAuxBusqueda[0].HorarioEspecial.AdelantadoOAtrasado = 2;
                 else
                     horariosAuxBusqueda[0].HorarioEspecial.AdelantadoOAtrasado = 1;
             }
-            return horariosAuxBusqueda[0];
+            return horariosAuxBusqueda[horariosAuxBusqueda.Count - 1];
         }
 
         /// <summary>
@@ -882,20 +1025,30 @@ namespace AccessControl
         }
 
         /// <summary>
-        /// Deletes every schedule in horarios whose Descripcion differs from unHorario's but which
+        /// Deletes every schedule in horarios whose Nombre differs from unHorario's but which
         /// matches it under horariosIguales. The deletes run on the shared cn outside any
-        /// transaction, so each one stands on its own. cn must be open, which holds after the
-        /// second constructor or when an open connection was passed to the first, but not after
-        /// FindScheduleByMarks has disposed it. The result is the row count of the last delete, or
-        /// -1 when nothing matched.
+        /// transaction, so each one stands on its own. When cn is not open (the second
+        /// constructor, or after FindScheduleByMarks) it is opened here and closed at the end. The
+        /// result is the row count of the last delete, or -1 when nothing matched.
         /// </summary>
         public Int32 borrarHorariosRepetidos(Horario unHorario, List<Horario> horarios)
         {
             Int32 salida = -1;
-            foreach (Horario actual in horarios)
+            Boolean conexionPropia = cn == null || cn.State != ConnectionState.Open;
+            if (conexionPropia)
+                inicializarConConexion();
+            try
             {
-                if (actual.Descripcion!=unHorario.Descripcion && this.horariosIguales(actual, unHorario))
-                    salida = this.borrarHorario(actual.IdHorario, cn, null);
+                foreach (Horario actual in horarios)
+                {
+                    if (actual.Nombre!=unHorario.Nombre && this.horariosIguales(actual, unHorario))
+                        salida = this.borrarHorario(actual.Id, cn, null);
+                }
+            }
+            finally
+            {
+                if (conexionPropia)
+                    cerrarConexion();
             }
             return salida;
         }
@@ -913,7 +1066,6 @@ namespace AccessControl
             cmdInsert.Connection = cnn;
             cmdInsert.CommandType = CommandType.StoredProcedure;
             cmdInsert.Transaction = transaccion;
-            cmdInsert.Parameters.Add("@idHorario", SqlDbType.NVarChar);
 
             SqlParameter pIdHorario = new SqlParameter();
             pIdHorario.ParameterName = "@idHorario";
@@ -930,7 +1082,7 @@ namespace AccessControl
         /// Starts with seven empty items, one slot per weekday, and never returns null. The
         /// database is consulted when fecha lies between today and today plus six days, or when
         /// buscarPerdidaHorario returns true for the employee and date. Otherwise the empty
-        /// schedule comes back with AdelantadoOAtrasado set to 1.
+        /// schedule comes back with a HorarioEspecial whose AdelantadoOAtrasado is 1.
         /// </summary>
         public Horario obtenerHorario(Int32 idLegajo,DateTime fecha,SqlConnection cnn)
         {
@@ -939,7 +1091,7 @@ namespace AccessControl
             if ((fecha.Date>= DateTime.Now.Date && fecha.Date <= DateTime.Now.Date.AddDays(6))||(new PersistenciaHorarioEspecial(configuracion).buscarPerdidaHorario(idLegajo,fecha)))
                     salida = buscarHorarioDeUnDia(idLegajo, fecha, cnn, salida);
                 else
-                    salida.HorarioEspecial.AdelantadoOAtrasado = 1;
+                    salida.HorarioEspecial = new HorarioEspecial { AdelantadoOAtrasado = 1 };
 
             return salida;
         }
@@ -950,7 +1102,8 @@ namespace AccessControl
         /// in slot dia minus 1; for example, dia 1 fills Items[0] and dia 7 fills Items[6], while a
         /// dia outside 1 to 7 throws ArgumentOutOfRangeException. When several schedules appear,
         /// the last one's id and tolerances remain. If no row came back, a special schedule for
-        /// fecha replaces salida; if there is none, AdelantadoOAtrasado is set to 1.
+        /// fecha replaces salida; if there is none, salida gets a HorarioEspecial whose
+        /// AdelantadoOAtrasado is 1.
         /// </summary>
         private Horario buscarHorarioDeUnDia(Int32 idLegajo, DateTime fecha, SqlConnection cnn, Horario salida)
         {
@@ -972,11 +1125,11 @@ namespace AccessControl
                 {
                     if (anterior != Int32.Parse(registros["idHorario"].ToString()))
                     {
-                        salida.IdHorario = Int32.Parse(registros["idHorario"].ToString());
+                        salida.Id = Int32.Parse(registros["idHorario"].ToString());
                         salida.ToleranciaEntrada = TimeSpan.Parse(registros["toleranciaEntrada"].ToString());
                         salida.ToleranciaSalida = TimeSpan.Parse(registros["toleranciaSalida"].ToString());
                         salida.Items[(Int32)registros["dia"]-1] = this.cargarItemHorario(registros, cnn);
-                        anterior = salida.IdHorario;
+                        anterior = salida.Id;
                         seEncontroHorario = true;
                     }
                 }
@@ -990,7 +1143,7 @@ namespace AccessControl
                 if (horario != null)
                     salida = horario;
                 else
-                    salida.HorarioEspecial.AdelantadoOAtrasado = 1;
+                    salida.HorarioEspecial = new HorarioEspecial { AdelantadoOAtrasado = 1 };
             }
             return salida;
         }
@@ -1019,8 +1172,8 @@ namespace AccessControl
                 while (registros2.Read())
                 {
                     itemDefinitivo.IdItem = Int32.Parse(registros2["iditemhorario"].ToString());
-                    itemDefinitivo.HoraDesde = (DateTime)registros2["horaDesde"];
-                    itemDefinitivo.HoraHasta = (DateTime)registros2["horaHasta"];
+                    itemDefinitivo.Entra = (DateTime)registros2["horaDesde"];
+                    itemDefinitivo.Sale = (DateTime)registros2["horaHasta"];
                     itemDefinitivo.TipoItem = (Int32)registros2["idtipoItem"];
                 }
             }
@@ -1053,14 +1206,14 @@ namespace AccessControl
         }
 
         /// <summary>
-        /// Items match when start, end and Trabaja are equal. Start and end are compared as full
-        /// DateTime values, date part included.
+        /// Items match when start, end and Trabaja are equal. Start and end are compared by time
+        /// of day only, since the store saves them on the date of the save.
         /// </summary>
         private Boolean itemsIguales(ItemHorario uno, ItemHorario dos)
         {
             Boolean salida = false;
-            if ((uno.HoraDesde == dos.HoraDesde) &&
-                (uno.HoraHasta == dos.HoraHasta) &&
+            if ((uno.Entra.TimeOfDay == dos.Entra.TimeOfDay) &&
+                (uno.Sale.TimeOfDay == dos.Sale.TimeOfDay) &&
                 (uno.Trabaja == dos.Trabaja))
             {
                 salida = true;
@@ -1074,6 +1227,10 @@ namespace AccessControl
 
         
 
+        /// <summary>
+        /// Inserts the header through horarioInsert and then each item through agregarItem, in the
+        /// caller's transaction, and returns the new schedule's id.
+        /// </summary>
         private Int32 insertarHorario(Horario unHorario, SqlConnection cnn, SqlTransaction transaccion)
         {
             Int32 salida = -1;
@@ -1083,10 +1240,6 @@ namespace AccessControl
             cmdInsert.Connection = cnn;
             cmdInsert.CommandType = System.Data.CommandType.StoredProcedure;
             cmdInsert.Transaction = transaccion;
-            cmdInsert.Parameters.Add("@descripcion", System.Data.SqlDbType.NVarChar);
-            cmdInsert.Parameters.Add("@toleranciaEntrada", System.Data.SqlDbType.Time);
-            cmdInsert.Parameters.Add("@toleranciaSalida", System.Data.SqlDbType.Time);
-            cmdInsert.Parameters.Add("@trabajaHorasExtras", System.Data.SqlDbType.Bit);
             cmdInsert.Parameters.Add("@id", System.Data.SqlDbType.Int);
             cmdInsert.Parameters["@id"].Direction = ParameterDirection.Output;
 
@@ -1095,7 +1248,7 @@ namespace AccessControl
             pDescripcion.ParameterName = "@descripcion";
             pDescripcion.SqlDbType = System.Data.SqlDbType.NVarChar;
             pDescripcion.Direction = System.Data.ParameterDirection.Input;
-            pDescripcion.Value = unHorario.Descripcion;
+            pDescripcion.Value = unHorario.Nombre;
 
             //2do parámetro
             SqlParameter pToleranciaEntrada = new SqlParameter();
@@ -1130,6 +1283,11 @@ namespace AccessControl
             // there makes the cast throw.
             salida = (Int32)cmdInsert.Parameters["@id"].Value;
 
+            // The items follow in list order, so each keeps its index (its weekday) when read back.
+            if (unHorario.Items != null)
+                foreach (ItemHorario item in unHorario.Items)
+                    agregarItem(item, salida, cnn, transaccion);
+
             return salida;
         }
 
@@ -1156,9 +1314,9 @@ namespace AccessControl
             foreach (ItemHorario item in unHorario.Items)
             {
                 if (item.IdItem == -1)
-                    agregarItem(item, unHorario.IdHorario, cnn, transaccion);
+                    agregarItem(item, unHorario.Id, cnn, transaccion);
                 else
-                    modificarItem(item, unHorario.IdHorario, cnn, transaccion);
+                    modificarItem(item, unHorario.Id, cnn, transaccion);
             }
 
             // instrucción de actualización
@@ -1167,24 +1325,19 @@ namespace AccessControl
             cmdUpdate.Connection = cnn;
             cmdUpdate.CommandType = System.Data.CommandType.StoredProcedure;
             cmdUpdate.Transaction = transaccion;
-            cmdUpdate.Parameters.Add("@idHorario", System.Data.SqlDbType.Int);
-            cmdUpdate.Parameters.Add("@descripcion", System.Data.SqlDbType.NVarChar);
-            cmdUpdate.Parameters.Add("@toleranciaEntrada", System.Data.SqlDbType.Time);
-            cmdUpdate.Parameters.Add("@toleranciaSalida", System.Data.SqlDbType.Time);
-            cmdUpdate.Parameters.Add("@trabajaHorasExtras", System.Data.SqlDbType.Bit);
 
             SqlParameter pIdHorario = new SqlParameter();
             pIdHorario.ParameterName = "@idHorario";
             pIdHorario.SqlDbType = System.Data.SqlDbType.Int;
             pIdHorario.Direction = System.Data.ParameterDirection.Input;
-            pIdHorario.Value = unHorario.IdHorario;
+            pIdHorario.Value = unHorario.Id;
 
             //1er parámetro
             SqlParameter pDescripcion = new SqlParameter();
             pDescripcion.ParameterName = "@descripcion";
             pDescripcion.SqlDbType = System.Data.SqlDbType.NVarChar;
             pDescripcion.Direction = System.Data.ParameterDirection.Input;
-            pDescripcion.Value = unHorario.Descripcion;
+            pDescripcion.Value = unHorario.Nombre;
 
             //2do parámetro
             SqlParameter pToleranciaEntrada = new SqlParameter();
@@ -1232,9 +1385,6 @@ namespace AccessControl
             cmdUpdate.Connection = cnn;
             cmdUpdate.CommandType = System.Data.CommandType.StoredProcedure;
             cmdUpdate.Transaction = transaccion;
-            cmdUpdate.Parameters.Add("@id", System.Data.SqlDbType.NVarChar);
-            cmdUpdate.Parameters.Add("@horaDesde", System.Data.SqlDbType.DateTime);
-            cmdUpdate.Parameters.Add("@horaHasta", System.Data.SqlDbType.DateTime);
            
 
             SqlParameter pId = new SqlParameter();
@@ -1247,13 +1397,13 @@ namespace AccessControl
             pHoraDesde.ParameterName = "@horaDesde";
             pHoraDesde.SqlDbType = System.Data.SqlDbType.DateTime;
             pHoraDesde.Direction = System.Data.ParameterDirection.Input;
-            pHoraDesde.Value = DateTime.Now.Date+item.HoraDesde.TimeOfDay;
+            pHoraDesde.Value = DateTime.Now.Date+item.Entra.TimeOfDay;
             //3er parámetro
             SqlParameter pHoraHasta = new SqlParameter();
             pHoraHasta.ParameterName = "@horaHasta";
             pHoraHasta.SqlDbType = System.Data.SqlDbType.DateTime;
             pHoraHasta.Direction = System.Data.ParameterDirection.Input;
-            pHoraHasta.Value = DateTime.Now.Date + item.HoraHasta.TimeOfDay;           
+            pHoraHasta.Value = DateTime.Now.Date + item.Sale.TimeOfDay;           
 
             // Agregar parámetros a los comandos
             cmdUpdate.Parameters.Add(pId);
@@ -1279,13 +1429,6 @@ namespace AccessControl
             cmdInsert.Connection = cnn;
             cmdInsert.CommandType = System.Data.CommandType.StoredProcedure;
             cmdInsert.Transaction = transaccion;
-            cmdInsert.Parameters.Add("@idTipoHorarioeSPECIAL", System.Data.SqlDbType.Int);
-            cmdInsert.Parameters.Add("@fecha", System.Data.SqlDbType.DateTime);
-            cmdInsert.Parameters.Add("@idLegajo", System.Data.SqlDbType.DateTime);
-            cmdInsert.Parameters.Add("@horaDesde", System.Data.SqlDbType.DateTime);
-            cmdInsert.Parameters.Add("@horaHasta", System.Data.SqlDbType.DateTime);
-            cmdInsert.Parameters.Add("@tipoItem", System.Data.SqlDbType.Int);
-            cmdInsert.Parameters.Add("@soloFecha", System.Data.SqlDbType.DateTime);
             if (item.Trabaja)
                 cmdInsert.Parameters.Add("@trabaja", System.Data.SqlDbType.Bit).Value = 1;
             else
@@ -1314,13 +1457,13 @@ namespace AccessControl
             pHoraDesde.ParameterName = "@horaDesde";
             pHoraDesde.SqlDbType = System.Data.SqlDbType.DateTime;
             pHoraDesde.Direction = System.Data.ParameterDirection.Input;
-            pHoraDesde.Value = item.HoraDesde;
+            pHoraDesde.Value = item.Entra;
             //5to parámetro
             SqlParameter pHoraHasta = new SqlParameter();
             pHoraHasta.ParameterName = "@horaHasta";
             pHoraHasta.SqlDbType = System.Data.SqlDbType.DateTime;
             pHoraHasta.Direction = System.Data.ParameterDirection.Input;
-            pHoraHasta.Value = item.HoraHasta;
+            pHoraHasta.Value = item.Sale;
             //6to parámetro
             SqlParameter pTipoItem = new SqlParameter();
             pTipoItem.ParameterName = "@tipoItem";
@@ -1360,8 +1503,6 @@ namespace AccessControl
             cmdInsert.Connection = cnn;
             cmdInsert.CommandType = System.Data.CommandType.StoredProcedure;
             cmdInsert.Transaction = transaccion;            
-            cmdInsert.Parameters.Add("@idLegajo", System.Data.SqlDbType.Int);
-            cmdInsert.Parameters.Add("@fecha", System.Data.SqlDbType.DateTime);
             
             SqlParameter pIdLegajo = new SqlParameter();
             pIdLegajo.ParameterName = "@idLegajo";

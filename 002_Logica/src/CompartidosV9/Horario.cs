@@ -1,6 +1,7 @@
 /*
- * Declares a serializable schedule record with identity, active and night flags, a list of
- * ItemHorario entries, and break and night-time totals, each kept in its own field. Entrada1 to
+ * Declares a serializable schedule record with identity, active and night flags, entry and exit
+ * tolerances, a list of ItemHorario entries, and break and night-time totals, each kept in its own
+ * field. Entrada1 to
  * Salida2 read the entry and exit of the first two items. The other computed members still return
  * their type's default.
  */
@@ -70,6 +71,18 @@ namespace CompartidosV9
             get { return _activo; }
             set { _activo = value; }
         }
+
+        public TimeSpan ToleranciaEntrada { get; set; }
+
+        public TimeSpan ToleranciaSalida { get; set; }
+
+        public Boolean TrabajaHorasExtras { get; set; }
+
+        /// <summary>
+        /// Set only on a schedule that stands for a special schedule of one date (or a marker of a
+        /// date outside the weekly window); null on a plain schedule.
+        /// </summary>
+        public HorarioEspecial HorarioEspecial { get; set; }
 
         /// <summary>
         /// Both minute totals return zero, whatever Items holds.

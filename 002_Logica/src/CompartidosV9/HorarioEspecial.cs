@@ -52,6 +52,27 @@ namespace CompartidosV9
             get { return m_IdAutoriza; }
             set { m_IdAutoriza = value; }
         }
+
+        /// <summary>
+        /// The date the special schedule is stored for.
+        /// </summary>
+        public DateTime FechaEspecial { get; set; }
+
+        /// <summary>
+        /// Set by the store's lookups on a date they have no schedule for: 2 when public
+        /// buscarHorarioDeUnDia gets a date before the weekly window, 1 in the other cases.
+        /// </summary>
+        public int AdelantadoOAtrasado { get; set; }
+
+        /// <summary>
+        /// Start and end moved onto the special date by LogicaHorario; Superopuesto 1 keeps the end
+        /// on that date, any other value puts it on the next day.
+        /// </summary>
+        public DateTime Desde { get; set; }
+
+        public DateTime Hasta { get; set; }
+
+        public int Superopuesto { get; set; }
         #endregion Propiedades
     }
 }

@@ -58,6 +58,17 @@ namespace CompartidosV9
             get { return m_Entra; }
             set { m_Entra = value; }
         }
+
+        public int IdItem { get; set; }
+
+        public int TipoItem { get; set; }
+
+        /// <summary>
+        /// The date a special schedule's item belongs to, as the text the store read.
+        /// </summary>
+        public string SoloFecha { get; set; }
+
+        public bool Trabaja { get; set; }
         #endregion Propiedades
 
         #region Metodos
