@@ -1,8 +1,8 @@
 /*
- * Stores work schedules, their time items and per-day special schedules in SQL Server, and decides
- * which schedule applies to an employee on a given date. Public methods either open their own
- * connection or use the shared field cn. Writes go through abmHorario or abmHorarioEspecial, which
- * open a transaction; the private helpers take the caller's open connection and transaction, so
+ * Stores work schedules, their time items, each employee's weekly schedule and per-day special
+ * schedules in SQL Server, and decides which schedule applies to an employee on a given date.
+ * Public methods either open their own connection or use the shared field cn. Writes go through
+ * abmHorario, abmHorarioSemanal or abmHorarioEspecial, which open a transaction; the private helpers take the caller's open connection and transaction, so
  * all steps of one save commit or roll back together. Lookups depend on a seven-day window
  * starting today: dates inside it read the weekly schedule, earlier dates try special schedules
  * first, and later dates get a marker instead of data. Several readers are opened while another is
@@ -388,8 +388,8 @@ namespace AccessControl
         /// Runs buscarHoraItem in the caller's transaction with the schedule's id and the item's
         /// start, end and type, and returns the first column of the first result row (the new
         /// item's id). Start and end are rebased onto today's date so only their time of day
-        /// matters; for example, an Entra of 08:30 on any day is sent as today at 08:30. If no row comes back, ExecuteScalar returns null and the Int32 cast
-        /// throws.
+        /// matters; for example, an Entra of 08:30 on any day is sent as today at 08:30. If no row
+        /// comes back, ExecuteScalar returns null and the Int32 cast throws.
         /// </summary>
         private Int32 agregarItem(ItemHorario item, Int32 idHorario, SqlConnection cnn,SqlTransaction transaccion)
         {
