@@ -1,8 +1,9 @@
 /*
  * Describes one sent e-mail: an Id, a date, the IdFun value, the subject, the body, the recipient
- * and attachment lists, and a flag for whether it was sent. The constructor creates both lists
- * empty, so a new message can be filled with Add calls, and DestinatariosToString works before any
- * recipient is set.
+ * and attachment lists, and a flag (0 or 1) for whether it was sent; as a queued message it also has
+ * one recipient, a log, its attempts, update time, priority and the operation asked for. The
+ * constructor creates both lists empty, so a new message can be filled with Add calls, and
+ * DestinatariosToString works before any recipient is set.
  */
 using System;
 using System.Collections.Generic;
@@ -23,7 +24,7 @@ namespace CompartidosV9
         private string m_Titulo;
         private List<string> m_Destinatarios;
         private List<string> m_Adjuntos;
-        private bool m_Enviado;
+        private int m_Enviado;
         private string m_Cuerpo;
         #endregion Atributos
 
@@ -62,7 +63,7 @@ namespace CompartidosV9
                 m_Destinatarios = value;
             }
         }
-        public bool Enviado
+        public int Enviado
         {
             get
             {
@@ -111,6 +112,15 @@ namespace CompartidosV9
             get { return m_IdFun; }
             set { m_IdFun = value; }
         }
+        public string Destinatario { get; set; }
+        public string Log { get; set; }
+        public int Intentos { get; set; }
+        public DateTime Actualizado { get; set; }
+        public int Prioridad { get; set; }
+        /// <summary>
+        /// 'A' alta, 'B' baja or 'M' modificación: the action that abmComunicacionCorreo asks for.
+        /// </summary>
+        public char Operacion { get; set; }
 
         /// <summary>
         /// Joins the recipients by appending a semicolon after each one, so the result ends with

@@ -1,6 +1,7 @@
 /*
  * Describes one time clock: its name and id, how and where to reach it (connection type, IP and
- * port), its serial and make, whether it serves access control, and its connection history. Both
+ * port), its serial and make, whether it serves access control, its connection history, its state
+ * and the sentinel it is assigned to. Both
  * parameterised constructors pass their arguments to SetModel, together with fixed
  * ConstantsCompartidos.FALSESTRING values and a zero. The second constructor also picks the last
  * SetModel value from its registrado flag and then calls GenerarCodWeb. The status and history
@@ -269,6 +270,16 @@ namespace CompartidosV9
             get { return _UltimaNotificacion; }
             set { _UltimaNotificacion = value; }
         }
+        /// <summary>
+        /// Estado del reloj (terminalEstado), por ejemplo en línea o fuera de línea.
+        /// </summary>
+        public int Estado { get; set; }
+
+        /// <summary>
+        /// Centinela al que está asignado el reloj.
+        /// </summary>
+        public Centinela centinelaActual { get; set; }
+
         public override string ToString()
         {
             // Returns the bare name, which is null for a clock built with the empty constructor

@@ -421,6 +421,13 @@ namespace CompartidosV9
             get { return nombre; }
             set { nombre = value; }
         }
+
+        public int cantidadTerminales { get; set; }
+        /// <summary>
+        /// Terminales ya asignados al centinela (la columna ocupados de CENTINELAS).
+        /// </summary>
+        public int terminalesConectados { get; set; }
+        public DateTime fechaDesconexion { get; set; }
     }
 
     [Serializable]

@@ -18,7 +18,51 @@ namespace MailRepositories
 {
     class MailRepository : DalBase, Datos.InterfacesV9.IPersistenciaComunicacionCorreo
     {
-        public int crearTablasComunicacionCorreo() { throw new System.NotImplementedException(); } // PLACEHOLDER
+        /// <summary>
+        /// Creates the ComunicacionCorreo table and the AbmComunicacionCorreo procedure. Operation 'A'
+        /// inserts a message and returns its new id, 'M' rewrites it and 'B' deletes it, both
+        /// returning the rows changed; any other code returns 0. The @mm audit parameters are
+        /// accepted and not kept.
+        /// </summary>
+        public int crearTablasComunicacionCorreo()
+        {
+            string[] lotes = new string[]
+            {
+                "IF OBJECT_ID('ComunicacionCorreo') IS NULL CREATE TABLE ComunicacionCorreo(comunicacionCorreoId int IDENTITY(1,1) PRIMARY KEY NOT NULL, "
+                    + "comunicacionCorreoDestinatario varchar(500) NOT NULL, comunicacionCorreoAsunto varchar(500) NOT NULL, comunicacionCorreoCuerpo varchar(max) NOT NULL, "
+                    + "comunicacionCorreoEnviado int NOT NULL, comunicacionCorreoIntentos int NOT NULL, comunicacionCorreoCreado datetime NOT NULL, "
+                    + "comunicacionCorreoActualizado datetime NOT NULL, comunicacionCorreoLog varchar(max) NOT NULL, comunicacionCorreoPrioridad int NOT NULL)",
+                "IF OBJECT_ID('AbmComunicacionCorreo') IS NOT NULL DROP PROCEDURE AbmComunicacionCorreo",
+                "CREATE PROCEDURE AbmComunicacionCorreo @operacion char(1), @comunicacionCorreoId int, @comunicacionCorreoDestinatario varchar(500), "
+                    + "@comunicacionCorreoAsunto varchar(500), @comunicacionCorreoCuerpo varchar(max), @comunicacionCorreoEnviado int, @comunicacionCorreoIntentos int, "
+                    + "@comunicacionCorreoCreado datetime, @comunicacionCorreoActualizado datetime, @comunicacionCorreoLog varchar(max), @comunicacionCorreoPrioridad int, "
+                    + "@mmUser varchar(100) = NULL, @mmMembrana int = NULL, @mmAccion int = NULL AS "
+                    + "IF @operacion = 'A' BEGIN "
+                    + "INSERT INTO ComunicacionCorreo(comunicacionCorreoDestinatario, comunicacionCorreoAsunto, comunicacionCorreoCuerpo, comunicacionCorreoEnviado, "
+                    + "comunicacionCorreoIntentos, comunicacionCorreoCreado, comunicacionCorreoActualizado, comunicacionCorreoLog, comunicacionCorreoPrioridad) "
+                    + "VALUES(@comunicacionCorreoDestinatario, @comunicacionCorreoAsunto, @comunicacionCorreoCuerpo, @comunicacionCorreoEnviado, "
+                    + "@comunicacionCorreoIntentos, @comunicacionCorreoCreado, @comunicacionCorreoActualizado, @comunicacionCorreoLog, @comunicacionCorreoPrioridad) "
+                    + "RETURN CAST(SCOPE_IDENTITY() AS int) END "
+                    + "IF @operacion = 'M' BEGIN "
+                    + "UPDATE ComunicacionCorreo SET comunicacionCorreoDestinatario = @comunicacionCorreoDestinatario, comunicacionCorreoAsunto = @comunicacionCorreoAsunto, "
+                    + "comunicacionCorreoCuerpo = @comunicacionCorreoCuerpo, comunicacionCorreoEnviado = @comunicacionCorreoEnviado, comunicacionCorreoIntentos = @comunicacionCorreoIntentos, "
+                    + "comunicacionCorreoCreado = @comunicacionCorreoCreado, comunicacionCorreoActualizado = @comunicacionCorreoActualizado, "
+                    + "comunicacionCorreoLog = @comunicacionCorreoLog, comunicacionCorreoPrioridad = @comunicacionCorreoPrioridad WHERE comunicacionCorreoId = @comunicacionCorreoId "
+                    + "RETURN @@ROWCOUNT END "
+                    + "IF @operacion = 'B' BEGIN "
+                    + "DELETE FROM ComunicacionCorreo WHERE comunicacionCorreoId = @comunicacionCorreoId "
+                    + "RETURN @@ROWCOUNT END "
+                    + "RETURN 0"
+            };
+            using (SqlConnection cnn = conectarBD())
+            {
+                foreach (string lote in lotes)
+                {
+                    new SqlCommand(lote, cnn).ExecuteNonQuery();
+                }
+            }
+            return 1;
+        }
 
         /// <summary>
         /// Serializes the stored-procedure calls made through one instance; the connection is
@@ -41,11 +85,11 @@ namespace MailRepositories
             CompartidosV9.ComunicacionCorreo obj = new CompartidosV9.ComunicacionCorreo();
             obj.Id = (int)reader.GetInt32(0);
             obj.Destinatario = reader.GetString(1).Trim();
-            obj.Asunto = reader.GetString(2).Trim();
+            obj.Titulo = reader.GetString(2).Trim();
             obj.Cuerpo = reader.GetString(3).Trim();
             obj.Enviado = reader.GetInt32(4);
             obj.Intentos = reader.GetInt32(5);
-            obj.Creado = reader.GetDateTime(6);
+            obj.Fecha = reader.GetDateTime(6);
             obj.Actualizado = reader.GetDateTime(7);
             obj.Log = reader.GetString(8).Trim();
             obj.Prioridad = reader.GetInt32(9);
@@ -75,13 +119,13 @@ namespace MailRepositories
                 // Destinatario, Asunto, Cuerpo and Log must be non-null, because each is trimmed.
                 // Trimming also strips leading and trailing whitespace from the stored body.
                 cmd.Parameters.Add("@comunicacionCorreoDestinatario", System.Data.SqlDbType.VarChar).Value = c.Destinatario.Trim();
-                cmd.Parameters.Add("@comunicacionCorreoAsunto", System.Data.SqlDbType.VarChar).Value = c.Asunto.Trim();
+                cmd.Parameters.Add("@comunicacionCorreoAsunto", System.Data.SqlDbType.VarChar).Value = c.Titulo.Trim();
                 cmd.Parameters.Add("@comunicacionCorreoCuerpo", System.Data.SqlDbType.VarChar).Value = c.Cuerpo.Trim();
                 cmd.Parameters.Add("@comunicacionCorreoEnviado", System.Data.SqlDbType.Int).Value = Convert.ToInt32(c.Enviado);
                 cmd.Parameters.Add("@comunicacionCorreoIntentos", System.Data.SqlDbType.Int).Value = Convert.ToInt32(c.Intentos);
-                // Creado is stored as supplied, while the update time always comes from the local
-                // clock at the moment of the call; c.Actualizado is ignored.
-                cmd.Parameters.Add("@comunicacionCorreoCreado", System.Data.SqlDbType.DateTime).Value = c.Creado;
+                // Fecha, the creation time, is stored as supplied, while the update time always comes
+                // from the local clock at the moment of the call; c.Actualizado is ignored.
+                cmd.Parameters.Add("@comunicacionCorreoCreado", System.Data.SqlDbType.DateTime).Value = c.Fecha;
                 cmd.Parameters.Add("@comunicacionCorreoActualizado", System.Data.SqlDbType.DateTime).Value = DateTime.Now;
                 cmd.Parameters.Add("@comunicacionCorreoLog", System.Data.SqlDbType.VarChar).Value = c.Log.Trim(); ;
                 cmd.Parameters.Add("@comunicacionCorreoPrioridad", System.Data.SqlDbType.Int).Value = c.Prioridad;
@@ -153,14 +197,14 @@ namespace MailRepositories
                     // catch.
                     correo.Id = Convert.ToInt32(reader[0].ToString().Trim());
                     correo.Destinatario = Convert.ToString(reader[1].ToString().Trim());
-                    correo.Asunto = Convert.ToString(reader[2].ToString().Trim());
+                    correo.Titulo = Convert.ToString(reader[2].ToString().Trim());
                     correo.Cuerpo = Convert.ToString(reader[3].ToString().Trim());
                     correo.Enviado = Convert.ToInt32(reader[4].ToString().Trim());
                     correo.Intentos = Convert.ToInt32(reader[5].ToString().Trim());
                     // Dates make a round trip through DateTime.ToString() and Convert.ToDateTime,
                     // both in the current culture. The default format drops fractions of a second,
                     // so 10:15:30.250 comes back as 10:15:30.
-                    correo.Creado = Convert.ToDateTime(reader[6].ToString().Trim());
+                    correo.Fecha = Convert.ToDateTime(reader[6].ToString().Trim());
                     correo.Actualizado = Convert.ToDateTime(reader[7].ToString().Trim());
                     correo.Log = Convert.ToString(reader[8].ToString().Trim());
                     correo.Prioridad = Convert.ToInt32(reader[9].ToString().Trim());
@@ -226,11 +270,11 @@ namespace MailRepositories
                     correo = new CompartidosV9.ComunicacionCorreo();
                     correo.Id = Convert.ToInt32(reader[0].ToString().Trim());
                     correo.Destinatario = Convert.ToString(reader[1].ToString().Trim());
-                    correo.Asunto = Convert.ToString(reader[2].ToString().Trim());
+                    correo.Titulo = Convert.ToString(reader[2].ToString().Trim());
                     correo.Cuerpo = Convert.ToString(reader[3].ToString().Trim());
                     correo.Enviado = Convert.ToInt32(reader[4].ToString().Trim());
                     correo.Intentos = Convert.ToInt32(reader[5].ToString().Trim());
-                    correo.Creado = Convert.ToDateTime(reader[6].ToString().Trim());
+                    correo.Fecha = Convert.ToDateTime(reader[6].ToString().Trim());
                     correo.Actualizado = Convert.ToDateTime(reader[7].ToString().Trim());
                     correo.Log = Convert.ToString(reader[8].ToString().Trim());
                     correo.Prioridad = Convert.ToInt32(reader[9].ToString().Trim());
@@ -294,11 +338,11 @@ namespace MailRepositories
                     correo = new CompartidosV9.ComunicacionCorreo();
                     correo.Id = Convert.ToInt32(reader[0].ToString().Trim());
                     correo.Destinatario = Convert.ToString(reader[1].ToString().Trim());
-                    correo.Asunto = Convert.ToString(reader[2].ToString().Trim());
+                    correo.Titulo = Convert.ToString(reader[2].ToString().Trim());
                     correo.Cuerpo = Convert.ToString(reader[3].ToString().Trim());
                     correo.Enviado = Convert.ToInt32(reader[4].ToString().Trim());
                     correo.Intentos = Convert.ToInt32(reader[5].ToString().Trim());
-                    correo.Creado = Convert.ToDateTime(reader[6].ToString().Trim());
+                    correo.Fecha = Convert.ToDateTime(reader[6].ToString().Trim());
                     correo.Actualizado = Convert.ToDateTime(reader[7].ToString().Trim());
                     correo.Log = Convert.ToString(reader[8].ToString().Trim());
                     correo.Prioridad = Convert.ToInt32(reader[9].ToString().Trim());

@@ -1,7 +1,8 @@
 /*
  * Stores and reads sentinels and the terminals linked to them in a SQL Server database. Every
- * public method builds its own SqlConnection, whose connection string comes from running a fixed
- * encoded string through Codificacion.Decodificador and then Cifrado.Descifrador. Private helpers
+ * public method except crearTablasCentinela (which uses the Configuracion) builds its own
+ * SqlConnection, whose connection string comes from running a fixed encoded string through
+ * Codificacion.Decodificador and then Cifrado.Descifrador; both refuse. Private helpers
  * take the caller's open connection, and on the assignment path also its transaction, so the three
  * steps share one connection and the commit happens only after all report success. Rows are mapped
  * to Centinela and Terminal objects by column position, so the column order of CENTINELAS and
@@ -19,20 +20,39 @@ namespace Sentinels
 {
     internal class SentinelPersistence : IPersistenciaCentinela
     {
-        public int crearTablasCentinela() { throw new System.NotImplementedException(); } // PLACEHOLDER
+        /// <summary>
+        /// Creates CENTINELAS and TerminalesCentinela, in the column order that the readers use, on
+        /// the database of the Configuracion given to the constructor; tables that exist are kept.
+        /// </summary>
+        public int crearTablasCentinela()
+        {
+            string[] lotes = new string[]
+            {
+                "IF OBJECT_ID('CENTINELAS') IS NULL CREATE TABLE CENTINELAS(centinela varchar(50) PRIMARY KEY NOT NULL, cantidadTerminales int NOT NULL, "
+                    + "ocupados int NOT NULL, estado int NULL, activo bit NOT NULL, fechaConexion datetime NOT NULL, fechaDesconexion datetime NOT NULL, url varchar(200) NULL)",
+                "IF OBJECT_ID('TerminalesCentinela') IS NULL CREATE TABLE TerminalesCentinela(idTerminal varchar(50) NOT NULL, idCentinela varchar(50) NOT NULL, ip varchar(50) NULL)"
+            };
+            using (SqlConnection cnn = new SqlConnection(configuracion.MyConnectionString))
+            {
+                cnn.Open();
+                foreach (string lote in lotes)
+                {
+                    new SqlCommand(lote, cnn).ExecuteNonQuery();
+                }
+            }
+            return 1;
+        }
 
-        private object configuracion;
+        private Configuracion configuracion;
         private object conexion;
 
         /// <summary>
-        /// Keeps nothing from the Configuracion argument; connection details come only from the
-        /// decoded string in each method.
+        /// Keeps the Configuracion only for crearTablasCentinela; the other methods take their
+        /// connection details from the decoded string.
         /// </summary>
         public SentinelPersistence(Configuracion e)
         {
-        
-           
-
+            configuracion = e;
         }
         /// <summary>
         /// Opens a connection and delegates to listarTerminales; the connection stays open while
@@ -101,8 +121,7 @@ namespace Sentinels
                  {
                      return -1;
                  }
-                // e, a Reloj, is passed where a Terminal is expected, and its centinelaActual
-                // supplies the sentinel side of the link.
+                // e's centinelaActual, not h, supplies the sentinel side of the link.
                 int y =insertarTerminalCentinela(e, e.centinelaActual, o, t);
                 if (y == -1)
                 {
@@ -117,18 +136,19 @@ namespace Sentinels
         }
         private int actualizarOcupados(Centinela e,SqlConnection h,SqlTransaction o)
         {
-            string t = "UPDATE CENTINELAS SET ocupados =? WHERE centinela LIKE '"+e.IP+"';";
-              SqlCommand z = new SqlCommand();
+            string t = "UPDATE CENTINELAS SET ocupados =@ocupados WHERE centinela LIKE '"+e.Id+"';";
+              SqlCommand z = new SqlCommand(t, h, o);
             z.CommandType = CommandType.Text;
-            return -1;
+            z.Parameters.AddWithValue("@ocupados", e.terminalesConectados);
+            return z.ExecuteNonQuery();
         }
-        private int insertarTerminalCentinela(Terminal e,Centinela h,SqlConnection o,SqlTransaction t)
+        private int insertarTerminalCentinela(Reloj e,Centinela h,SqlConnection o,SqlTransaction t)
         {
             string z = "SELECT count(*) FROM TERMINALES";
-            SqlCommand p = new SqlCommand(z,o);
+            SqlCommand p = new SqlCommand(z,o,t);
             int l = (int)p.ExecuteScalar();
          
-             z = "INSERT INTO TerminalesCentinela (idTerminal, idCentinela) VALUES (?,?);";
+             z = "INSERT INTO TerminalesCentinela (idTerminal, idCentinela) VALUES (@idTerminal,@idCentinela);";
             p.CommandText = z;
             p.CommandType = System.Data.CommandType.Text;
             string zy = new Cifrado.Descifrador().descifrar(new Codificacion.Decodificador().descifrar("52XGmcbBUQ/4ZaYlskC35jvOe9/jutnXhqsQxQhJOE9+gCw="));
@@ -137,7 +157,7 @@ namespace Sentinels
             j.Value =zy+e.Ip;
              SqlParameter k = new SqlParameter("@idCentinela", DbType.String);
             k.Direction = ParameterDirection.Input;
-            k.Value = zy+h.IP;
+            k.Value = zy+h.Id;
             p.Parameters.Add(j);
             p.Parameters.Add(k);
 
@@ -157,7 +177,7 @@ namespace Sentinels
                     h.ConnectionString = new Cifrado.Descifrador().descifrar(new Codificacion.Decodificador().descifrar("52XGmcbBUQ/4ZaYlskC35jvOe9/jutnXhqsQxQhJOE9+gCw="));
                     string o = "INSERT INTO CENTINELAS "
                                 + "(centinela,cantidadTerminales, ocupados, estado,activo,fechaConexion,fechaDesconexion,url) "
-                                + "VALUES (?,?,?,?,?,?,?,?);";
+                                + "VALUES (@centinela,@cantidadTerminales,@ocupados,@estado,@activo,@fechaConexion,@fechaDesconexion,@url);";
 
                     h.Open();
 
@@ -167,6 +187,14 @@ namespace Sentinels
                     t.Transaction = z;
                     t.CommandType = System.Data.CommandType.Text;
                     t.CommandText = o;
+                    t.Parameters.AddWithValue("@centinela", e.Id);
+                    t.Parameters.AddWithValue("@cantidadTerminales", e.cantidadTerminales);
+                    t.Parameters.AddWithValue("@ocupados", e.terminalesConectados);
+                    t.Parameters.AddWithValue("@estado", DBNull.Value);
+                    t.Parameters.AddWithValue("@activo", e.Activo);
+                    t.Parameters.AddWithValue("@fechaConexion", e.UltimaConexion);
+                    t.Parameters.AddWithValue("@fechaDesconexion", e.fechaDesconexion);
+                    t.Parameters.AddWithValue("@url", DBNull.Value);
 
                     int p = t.ExecuteNonQuery();
                     z.Commit();
@@ -218,15 +246,15 @@ namespace Sentinels
                     {
 
                         z = new Centinela();
-                        z.IP= p.GetString(0);
+                        z.Id= p.GetString(0);
                         z.cantidadTerminales = p.GetInt32(1);
                         // Column 2 is the ocupados column in the insert's column list, read here
                         // into terminalesConectados.
                         z.terminalesConectados = p.GetInt32(2);
-                        z.activo = p.GetBoolean(4);
+                        z.Activo = p.GetBoolean(4);
                         // GetDateTime throws on a NULL date, so a row without fechaConexion or
                         // fechaDesconexion cannot be loaded.
-                        z.fechaConexion = p.GetDateTime(5);
+                        z.UltimaConexion = p.GetDateTime(5);
                         z.fechaDesconexion = p.GetDateTime(6);
                     }
                     h.Close();
@@ -259,11 +287,11 @@ namespace Sentinels
                         while (z.Read() == true)
                         {
                             l = new Centinela();
-                            l.IP = z.GetString(0);
+                            l.Id = z.GetString(0);
                             l.cantidadTerminales = z.GetInt32(1);
                             l.terminalesConectados = z.GetInt32(2);
-                            l.activo = z.GetBoolean(4);
-                            l.fechaConexion = z.GetDateTime(5);
+                            l.Activo = z.GetBoolean(4);
+                            l.UltimaConexion = z.GetDateTime(5);
                             l.fechaDesconexion = z.GetDateTime(6);
                             p.Add(l);
                             l = null;

@@ -20,7 +20,38 @@ namespace xGsVVvBuYQ1FpIQZdaU
 {
     class PersistenciaTerminales : DalBase, Datos.InterfacesV9.IPersistenciaTerminales, Datos.InterfacesV9.IPersistenciaInicio
     {
-        public int crearTablasTerminales() { throw new System.NotImplementedException(); } // PLACEHOLDER
+        /// <summary>
+        /// Creates the Terminal table and the AbmTerminalReloj procedure. Operation 0 inserts a
+        /// terminal (state 1 unless given) and returns its new id; 1 and 2 change only the fields
+        /// sent and return the rows changed. The @mm audit parameters are accepted and not kept.
+        /// </summary>
+        public int crearTablasTerminales()
+        {
+            string[] lotes = new string[]
+            {
+                "IF OBJECT_ID('Terminal') IS NULL CREATE TABLE Terminal(terminalId int IDENTITY(1,1) PRIMARY KEY NOT NULL, terminalNombre varchar(100) NOT NULL, "
+                    + "terminalIp varchar(50) NOT NULL, terminalUUID varchar(50) NOT NULL, terminalPuerto int NOT NULL, terminalEstado int NOT NULL)",
+                "IF OBJECT_ID('AbmTerminalReloj') IS NOT NULL DROP PROCEDURE AbmTerminalReloj",
+                "CREATE PROCEDURE AbmTerminalReloj @operacion int = NULL, @terminalId int = NULL, @terminalNombre varchar(100) = NULL, @terminalIp varchar(50) = NULL, "
+                    + "@terminalUUID varchar(50) = NULL, @terminalPuerto int = NULL, @terminalEstado int = NULL, @mmUser varchar(100) = NULL, @mmMembrana int = NULL, @mmAccion int = NULL AS "
+                    + "IF @operacion = 0 BEGIN "
+                    + "INSERT INTO Terminal(terminalNombre, terminalIp, terminalUUID, terminalPuerto, terminalEstado) "
+                    + "VALUES(@terminalNombre, @terminalIp, @terminalUUID, @terminalPuerto, ISNULL(@terminalEstado, 1)) "
+                    + "RETURN CAST(SCOPE_IDENTITY() AS int) END "
+                    + "UPDATE Terminal SET terminalNombre = ISNULL(@terminalNombre, terminalNombre), terminalIp = ISNULL(@terminalIp, terminalIp), "
+                    + "terminalUUID = ISNULL(@terminalUUID, terminalUUID), terminalPuerto = ISNULL(@terminalPuerto, terminalPuerto), "
+                    + "terminalEstado = ISNULL(@terminalEstado, terminalEstado) WHERE terminalId = @terminalId "
+                    + "RETURN @@ROWCOUNT"
+            };
+            using (SqlConnection cnn = conectarBD())
+            {
+                foreach (string lote in lotes)
+                {
+                    new SqlCommand(lote, cnn).ExecuteNonQuery();
+                }
+            }
+            return 1;
+        }
 
         /// <summary>
         /// Only inicioSistema fills this list, and only while it is empty; buscar and the other
@@ -57,7 +88,7 @@ namespace xGsVVvBuYQ1FpIQZdaU
             obj.Id = (int)reader.GetInt32(0);
             obj.Nombre = reader.GetString(1).Trim();
             obj.Ip = reader.GetString(2).Trim();
-            obj.Uuid = reader.GetString(3).Trim();
+            obj.CodWeb = reader.GetString(3).Trim();
             obj.Puerto = reader.GetInt32(4);
             obj.Estado = reader.GetInt32(5);
 
@@ -107,7 +138,7 @@ namespace xGsVVvBuYQ1FpIQZdaU
                     chofer.Id = Convert.ToInt32(reader[0].ToString().Trim());
                     chofer.Nombre = Convert.ToString(reader[1].ToString().Trim());
                     chofer.Ip = Convert.ToString(reader[2].ToString().Trim());
-                    chofer.Uuid = Convert.ToString(reader[3].ToString().Trim());
+                    chofer.CodWeb = Convert.ToString(reader[3].ToString().Trim());
                     chofer.Puerto = Convert.ToInt32(reader[4].ToString().Trim());
                     chofer.Estado = Convert.ToInt32(reader[5].ToString().Trim());
                     misRelojes.Add(chofer);
@@ -172,7 +203,7 @@ namespace xGsVVvBuYQ1FpIQZdaU
                     chofer.Id = Convert.ToInt32(reader[0].ToString().Trim());
                     chofer.Nombre = Convert.ToString(reader[1].ToString().Trim());
                     chofer.Ip = Convert.ToString(reader[2].ToString().Trim());
-                    chofer.Uuid = Convert.ToString(reader[3].ToString().Trim());
+                    chofer.CodWeb = Convert.ToString(reader[3].ToString().Trim());
                     chofer.Puerto = Convert.ToInt32(reader[4].ToString().Trim());
                     chofer.Estado = Convert.ToInt32(reader[5].ToString().Trim());
                     misRelojes.Add(chofer);
@@ -249,8 +280,8 @@ namespace xGsVVvBuYQ1FpIQZdaU
 
         public int AbmReloj(CompartidosV9.Reloj reloj)
         {
-            // Sends every terminal field to AbmTerminalReloj. The operation code follows
-            // reloj.Estado, while the audit action is always 1.
+            // Sends every terminal field but the state to AbmTerminalReloj. The operation code
+            // follows whether the terminal is new, while the audit action is always 1.
             int resultado = 0;
             SqlCommand cmd = new SqlCommand();
             log.Debug("PersistenciaTerminales 'AbmReloj'");
@@ -262,16 +293,15 @@ namespace xGsVVvBuYQ1FpIQZdaU
                 cmd.CommandType = System.Data.CommandType.StoredProcedure;
                 cmd.Parameters.Add("@return_value", System.Data.SqlDbType.Int).Direction =
                     System.Data.ParameterDirection.ReturnValue;
-                // Convert.ToBoolean on an int is true for any non-zero value: Estado 1 or 3 sends
-                // operation 0, and Estado 0 sends operation 1.
+                // A new terminal (Id 0) sends operation 0 (alta), an existing one operation 1.
                 cmd.Parameters.AddWithValue("@operacion",
-                    ((Convert.ToBoolean(reloj.Estado)) ? 0 : 1));
+                    ((reloj.Id == 0) ? 0 : 1));
                 cmd.Parameters.Add("@terminalId", System.Data.SqlDbType.Int).Value = Convert.ToInt32(reloj.Id);
                 // Nombre, Ip and Uuid must be non-null, as each is trimmed before being bound.
                 cmd.Parameters.Add("@terminalNombre", System.Data.SqlDbType.VarChar).Value = reloj.Nombre.Trim();
                 cmd.Parameters.Add("@terminalIp", System.Data.SqlDbType.VarChar).Value = reloj.Ip.Trim();
-                cmd.Parameters.Add("@terminalUUID", System.Data.SqlDbType.VarChar).Value = reloj.Uuid.Trim();
-                cmd.Parameters.Add("@terminalPuerto", System.Data.SqlDbType.VarChar).Value = Convert.ToInt32(reloj.Puerto);
+                cmd.Parameters.Add("@terminalUUID", System.Data.SqlDbType.VarChar).Value = reloj.CodWeb.Trim();
+                cmd.Parameters.Add("@terminalPuerto", System.Data.SqlDbType.Int).Value = Convert.ToInt32(reloj.Puerto);
                 cmd.Parameters.Add("@mmUser", System.Data.SqlDbType.VarChar).Value = memuseractivo.Trim();
                 cmd.Parameters.Add("@mmMembrana", System.Data.SqlDbType.Int).Value = IdMemranaGlobal;
                 cmd.Parameters.Add("@mmAccion", System.Data.SqlDbType.Int).Value = 1; // Alta
