@@ -113,7 +113,7 @@ namespace MailRepositories
                 cmd.Parameters.Add("@return_value", System.Data.SqlDbType.Int).Direction =
                     System.Data.ParameterDirection.ReturnValue;
                 // Operacion is bound twice, as @operacion and as @mmAccion, so the audit action
-                // always equals the requested operation.
+                // always carries the requested operation (as its character code, 65 for 'A').
                 cmd.Parameters.AddWithValue("@operacion", c.Operacion);
                 cmd.Parameters.Add("@comunicacionCorreoId", System.Data.SqlDbType.Int).Value = Convert.ToInt32(c.Id);
                 // Destinatario, Asunto, Cuerpo and Log must be non-null, because each is trimmed.
