@@ -1,10 +1,9 @@
 using System;
 using System.Data.SqlClient;
 using System.Linq;
-using Attendance;
-using Authentication;
-using ClientStorage;
 using CompartidosV9;
+using Datos;
+using Datos.InterfacesV9;
 using Xunit;
 
 namespace Logica.Tests
@@ -20,17 +19,17 @@ namespace Logica.Tests
 		{
 			BaseDeDatos.Ejecutar("master", "IF DB_ID('PruebaClientes') IS NOT NULL DROP DATABASE PruebaClientes");
 			BaseDeDatos.Ejecutar("master", "CREATE DATABASE PruebaClientes");
-			Assert.Equal(1, new ClientPersistence(Config).crearTablasCliente());
+			Assert.Equal(1, new FabricaDatosV9().getControladorCliente(Config).crearTablasCliente());
 		}
 	}
 
 	public class ClientAttendanceStoreTests : IClassFixture<BaseDeClientes>
 	{
-		private readonly ClientPersistence clientes;
+		private readonly IPersistenciaCliente clientes;
 
 		public ClientAttendanceStoreTests(BaseDeClientes bd)
 		{
-			clientes = new ClientPersistence(bd.Config);
+			clientes = new FabricaDatosV9().getControladorCliente(bd.Config);
 			BaseDeDatos.Ejecutar("PruebaClientes", "DELETE FROM cliente");
 		}
 
@@ -94,8 +93,8 @@ namespace Logica.Tests
 		public void AttendanceAndAccessSchemaStepsRunTwiceAndTheirViewsGroupTheMarks()
 		{
 			Configuracion config = BaseDeDatos.Config("PruebaClientes");
-			AttendanceRepository dias = new AttendanceRepository(config);
-			LoginService accesos = new LoginService(config);
+			IPersistenciaDiaDeTrabajo dias = new FabricaDatosV9().getControladorDia(config);
+			IPersistenciaAccesos accesos = new FabricaDatosV9().getControladorAcceso(config);
 			for (int vez = 0; vez < 2; vez++)
 			{
 				Assert.Equal(new[] { 1, 1, 1, 1, 1, 1, 1 }, new[] { dias.crearTablasResumen(), dias.crearTablasLarga(), dias.crearVistaAgrupada(),

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using AccessControl;
 using CompartidosV9;
+using Datos;
 using Xunit;
 
 namespace Logica.Tests
@@ -17,7 +18,7 @@ namespace Logica.Tests
 		{
 			BaseDeDatos.Ejecutar("master", "IF DB_ID('PruebaHorarios') IS NOT NULL DROP DATABASE PruebaHorarios");
 			BaseDeDatos.Ejecutar("master", "CREATE DATABASE PruebaHorarios");
-			new SchedulePersistence(BaseDeDatos.Config("PruebaHorarios")).crearTablasHorario();
+			new FabricaDatosV9().getControladorHorario(BaseDeDatos.Config("PruebaHorarios")).crearTablasHorario();
 		}
 	}
 
@@ -25,7 +26,7 @@ namespace Logica.Tests
 	{
 		private static readonly DateTime otroDia = new DateTime(2020, 1, 1);
 
-		private static SchedulePersistence Almacen() => new SchedulePersistence(BaseDeDatos.Config("PruebaHorarios"));
+		private static SchedulePersistence Almacen() => (SchedulePersistence)new FabricaDatosV9().getControladorHorario(BaseDeDatos.Config("PruebaHorarios"));
 
 		/// <summary>Seven items, one per weekday, from hora:0i to hora+8:0i on a day other than today.</summary>
 		private static Horario NuevoHorario(string nombre, int hora)

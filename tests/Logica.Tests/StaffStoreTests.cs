@@ -1,12 +1,13 @@
 /*
- * Tests of the staff store (AccessControl2.AccessRepository) on the SQL Server stand-in, in the
+ * Tests of the staff store (AccessControl2.AccessRepository, as FabricaDatosV9 hands it out) on the SQL Server stand-in, in the
  * PruebaPersonal database, whose tables the fixture creates twice (the schema step is re-runnable).
  */
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using AccessControl2;
 using CompartidosV9;
+using Datos;
+using Datos.InterfacesV9;
 using Xunit;
 
 namespace Logica.Tests
@@ -17,18 +18,18 @@ namespace Logica.Tests
 		{
 			BaseDeDatos.Ejecutar("master", "IF DB_ID('PruebaPersonal') IS NOT NULL DROP DATABASE PruebaPersonal");
 			BaseDeDatos.Ejecutar("master", "CREATE DATABASE PruebaPersonal");
-			new AccessRepository(BaseDeDatos.Config("PruebaPersonal")).crearTablasFuncionario();
-			new AccessRepository(BaseDeDatos.Config("PruebaPersonal")).crearTablasFuncionario();
+			new FabricaDatosV9().getControladorFuncionario(BaseDeDatos.Config("PruebaPersonal")).crearTablasFuncionario();
+			new FabricaDatosV9().getControladorFuncionario(BaseDeDatos.Config("PruebaPersonal")).crearTablasFuncionario();
 		}
 	}
 
 	public class StaffStoreTests : IClassFixture<BaseDePersonal>
 	{
-		private static AccessRepository Store(int diasAviso = 0)
+		private static IPersistenciaFuncionario Store(int diasAviso = 0)
 		{
 			Configuracion config = BaseDeDatos.Config("PruebaPersonal");
 			config.CadaCuantosDiasSeNotificaVencimientoDeDocumentos = diasAviso;
-			return new AccessRepository(config);
+			return new FabricaDatosV9().getControladorFuncionario(config);
 		}
 
 		private static Funcionario Nuevo(int id, string seccion, bool activo = true) => new Funcionario
@@ -42,7 +43,7 @@ namespace Logica.Tests
 		[Fact]
 		public void AddsAnEmployeeWithSectionDocumentAndFingerprintAndFindsThem()
 		{
-			AccessRepository store = Store();
+			IPersistenciaFuncionario store = Store();
 			Funcionario ana = Nuevo(10, "Taller");
 			ana.Documentos = new List<Documento> { Doc("Carné de salud", new DateTime(2030, 1, 31)) };
 			Assert.Equal(10, store.abmFuncionario(ana));
@@ -62,7 +63,7 @@ namespace Logica.Tests
 		[Fact]
 		public void LoginSucceedsOnlyWithThePasswordAsStored()
 		{
-			AccessRepository store = Store();
+			IPersistenciaFuncionario store = Store();
 			Funcionario jefe = Nuevo(20, "Login");
 			jefe.User = "jefe";
 			jefe.Clave = "Secreta1";
@@ -75,7 +76,7 @@ namespace Logica.Tests
 		[Fact]
 		public void AbmFuncionarioModifiesAnExistingIdAndDropsWhatTheRecordNoLongerHolds()
 		{
-			AccessRepository store = Store();
+			IPersistenciaFuncionario store = Store();
 			Funcionario fun = Nuevo(30, "Modifica");
 			fun.Documentos = new List<Documento> { Doc("A", new DateTime(2031, 1, 1)), Doc("B", new DateTime(2032, 1, 1)) };
 			store.abmFuncionario(fun);
@@ -96,7 +97,7 @@ namespace Logica.Tests
 		[Fact]
 		public void ActiveFilterLeavesOutInactiveEmployees()
 		{
-			AccessRepository store = Store();
+			IPersistenciaFuncionario store = Store();
 			store.abmFuncionario(Nuevo(40, "Filtro"));
 			store.abmFuncionario(Nuevo(41, "Filtro", activo: false));
 
@@ -109,7 +110,7 @@ namespace Logica.Tests
 		[Fact]
 		public void RepeatedCardNamesTheOtherEmployeeOnly()
 		{
-			AccessRepository store = Store();
+			IPersistenciaFuncionario store = Store();
 			store.abmFuncionario(Nuevo(50, "Tarjetas"));
 			store.abmFuncionario(Nuevo(51, "Tarjetas"));
 			store.abmInfoAnviz(new List<InfoUsuario> { new InfoUsuario(50, "", 777, 0, 0, 0, 0, 0), new InfoUsuario(51, "", 0, 0, 0, 0, 0, 0) });
@@ -122,7 +123,7 @@ namespace Logica.Tests
 		[Fact]
 		public void DocumentsAboutToExpireAreThoseDueWithinTheNoticeDaysAndNotNoticedLately()
 		{
-			AccessRepository store = Store(diasAviso: 10);
+			IPersistenciaFuncionario store = Store(diasAviso: 10);
 			Funcionario fun = Nuevo(60, "Vence");
 			fun.Documentos = new List<Documento> { Doc("Pronto", DateTime.Today.AddDays(5)), Doc("Lejos", DateTime.Today.AddDays(30)), Doc("SinFecha", DateTime.MinValue) };
 			store.abmFuncionario(fun);
@@ -139,7 +140,7 @@ namespace Logica.Tests
 		[Fact]
 		public void TerminalBackupCreatesMissingEmployeesAndTotalGivesTheClockMakesTemplates()
 		{
-			AccessRepository store = Store();
+			IPersistenciaFuncionario store = Store();
 			InfoUsuario info = new InfoUsuario(70, "", 0, 0, 0, 0, 0, 0, "Luis Martínez Sosa")
 			{
 				Huellas = new List<Huella> { new HuellaZTeko("ZK", 70, 1), new HuellaHyson(new byte[] { 1, 2 }, 70, 1) },

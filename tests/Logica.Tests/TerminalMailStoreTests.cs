@@ -2,9 +2,8 @@ using System;
 using System.Data.SqlClient;
 using System.Linq;
 using CompartidosV9;
-using MailRepositories;
-using Sentinels;
-using xGsVVvBuYQ1FpIQZdaU;
+using Datos;
+using Datos.InterfacesV9;
 using Xunit;
 
 namespace Logica.Tests
@@ -23,16 +22,16 @@ namespace Logica.Tests
 			BaseDeDatos.Ejecutar("master", "CREATE DATABASE PruebaTerminales");
 			for (int i = 0; i < 2; i++)
 			{
-				Assert.Equal(1, new PersistenciaTerminales(Config).crearTablasTerminales());
-				Assert.Equal(1, new MailRepository(Config).crearTablasComunicacionCorreo());
+				Assert.Equal(1, new FabricaDatosV9().getControladorTerminal(Config).crearTablasTerminales());
+				Assert.Equal(1, new FabricaDatosV9().getControladorComunicacionCorreo(Config).crearTablasComunicacionCorreo());
 			}
 		}
 	}
 
 	public class TerminalMailStoreTests : IClassFixture<BaseTerminales>
 	{
-		private readonly PersistenciaTerminales terminales = new PersistenciaTerminales(BaseTerminales.Config);
-		private readonly MailRepository correos = new MailRepository(BaseTerminales.Config);
+		private readonly IPersistenciaTerminales terminales = new FabricaDatosV9().getControladorTerminal(BaseTerminales.Config);
+		private readonly IPersistenciaComunicacionCorreo correos = new FabricaDatosV9().getControladorComunicacionCorreo(BaseTerminales.Config);
 		private static readonly DateTime Dia = new DateTime(2024, 3, 5);
 
 		public TerminalMailStoreTests(BaseTerminales bd)
@@ -134,7 +133,7 @@ namespace Logica.Tests
 		[Fact]
 		public void SentinelStoreRefusesItsDatabaseButCreatesItsTables()
 		{
-			SentinelPersistence centinelas = new SentinelPersistence(BaseTerminales.Config);
+			IPersistenciaCentinela centinelas = new FabricaDatosV9().getControladorCentinela(BaseTerminales.Config);
 			Assert.Throws<NotSupportedException>(() => centinelas.listarTodosLosCentinelas());
 			Assert.Throws<NotSupportedException>(() => centinelas.buscarCentinela("C1"));
 			Assert.Throws<NotSupportedException>(() => centinelas.abmCentinela(new Centinela { Id = "C1" }));
