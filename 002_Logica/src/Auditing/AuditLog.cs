@@ -1,13 +1,12 @@
 /*
- * Implements ILogicaAuditoria without any data access: agregarAuditoria returns 0 for any entry,
- * and buscarAuditorias returns null for any date range and integer argument, so callers must
- * handle a null list.
+ * Implements ILogicaAuditoria over the audit store: on first use it gets the store from
+ * FabricaDatosV9 for the Configuracion the start loaded (Sistema.Configuracion) and hands each call
+ * to it. buscarAuditorias passes its third argument on as the store's error code filter.
  */
 using System;
 using System.Collections.Generic;
 using Datos.InterfacesV9;
 using CompartidosV9;
-using Authentication2;
 using Logica.InterfacesV9;
 using System.Data.SqlClient;
 
@@ -15,15 +14,27 @@ namespace Auditing
 {
 class AuditLog:ILogicaAuditoria
     {
-        private object persistencia;
-        private object fabrica;
-        private object configuracion;
+        private IPersistenciaAuditoria persistencia;
+        private Datos.FabricaDatosV9 fabrica;
+        private Configuracion configuracion;
         private bool iniciado;
+
+        private IPersistenciaAuditoria iniciar()
+        {
+            if (!iniciado)
+            {
+                configuracion = Sistema.Configuracion;
+                fabrica = new Datos.FabricaDatosV9();
+                persistencia = fabrica.getControladorAuditoria(configuracion);
+                iniciado = true;
+            }
+            return persistencia;
+        }
 
         public  int agregarAuditoria(Auditoria e)
         {
        
-            return 0;    
+            return iniciar().agregarAuditoria(e);    
 
         }
 
@@ -32,7 +43,7 @@ class AuditLog:ILogicaAuditoria
         {
             
             
-                       return null;
+                       return iniciar().buscarAuditorias(e, h, o);
                     
         }
     }

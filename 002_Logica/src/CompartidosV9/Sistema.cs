@@ -32,6 +32,7 @@ namespace CompartidosV9
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static void cargarSistema(Configuracion config)
         {
+            Configuracion = config;
             SerialWorky = config.SerialWorky;
             RutaWorky = config.RutaWorky;
             DireccionSitioWeb = config.DireccionSitioWeb;
@@ -131,6 +132,11 @@ namespace CompartidosV9
         /// These three connection values have private setters, so only code inside Sistema can
         /// assign them, while any other code can read them.
         /// </summary>
+        /// <summary>
+        /// The Configuracion that cargarSistema was last given: the one the logic classes hand to
+        /// FabricaDatosV9 for their stores.
+        /// </summary>
+        public static Configuracion Configuracion { get; private set; }
         public static String PassBdEspejo { get; private set; }
         public static String ServidorSqlEspejo { get; private set; }
         public static String UsuarioBaseDeDatosEspejo { get; private set; }
