@@ -1,6 +1,6 @@
 /*
- * Sends every schedule read and write to a Persistencia obtained fresh from
- * ControladorAccesoDatosV9 on each call, and holds an instance lock around the data-access call so
+ * Sends every schedule read and write to the schedule store obtained fresh from FabricaDatosV9
+ * (for the Configuracion the start loaded) on each call, and holds an instance lock around the data-access call so
  * calls on one LogicaHorario run one at a time. Daily, weekly, lookup and duplicate-removal calls
  * all share bloqueoHorario, while special schedules take bloqueoHorarioEspecial, so a
  * special-schedule write can overlap any of the others. Only special schedules are changed here
@@ -8,11 +8,10 @@
  */
 namespace ScheduleManagement
 {
-    using CAccesoDatosV9;
     using CompartidosV9;
+    using Datos;
+    using Datos.InterfacesV9;
     using Excepciones;
-    using HelperChequeoV9;
-    using HelperDescansoV9;
     using Logica.InterfacesV9;
     using System;
     using System.Collections.Generic;
@@ -30,7 +29,7 @@ namespace ScheduleManagement
 
         public int abmHorario(CompartidosV9.Horario horario)
         {
-            Persistencia persistencia = new ControladorAccesoDatosV9().getPersistencia();
+            IPersistenciaHorario persistencia = new FabricaDatosV9().getControladorHorario(Sistema.Configuracion);
             lock (this.bloqueoHorario)
             {
                 return persistencia.abmHorario(horario);
@@ -39,7 +38,7 @@ namespace ScheduleManagement
 
         public CompartidosV9.Horario buscarHorarioDeUnDia(int id, string dia)
         {
-            Persistencia persistencia = new ControladorAccesoDatosV9().getPersistencia();
+            IPersistenciaHorario persistencia = new FabricaDatosV9().getControladorHorario(Sistema.Configuracion);
             lock (this.bloqueoHorario)
             {
                 return persistencia.buscarHorarioDeUnDia(id, dia);
@@ -48,7 +47,7 @@ namespace ScheduleManagement
 
         public CompartidosV9.Horario buscarHorarioEspecial(int id, DateTime fecha)
         {
-            Persistencia persistencia = new ControladorAccesoDatosV9().getPersistencia();
+            IPersistenciaHorario persistencia = new FabricaDatosV9().getControladorHorario(Sistema.Configuracion);
             lock (this.bloqueoHorario)
             {
                 return persistencia.buscarHorarioEspecial(id, fecha);
@@ -57,7 +56,7 @@ namespace ScheduleManagement
 
         public List<CompartidosV9.Horario> buscarHorarios()
         {
-            Persistencia persistencia = new ControladorAccesoDatosV9().getPersistencia();
+            IPersistenciaHorario persistencia = new FabricaDatosV9().getControladorHorario(Sistema.Configuracion);
             lock (this.bloqueoHorario)
             {
                 // The fetched list is stored in the shared static field and that same field is
@@ -69,7 +68,7 @@ namespace ScheduleManagement
 
         public List<CompartidosV9.Horario> buscarHorariosRepetidos(CompartidosV9.Horario horario)
         {
-            Persistencia persistencia = new ControladorAccesoDatosV9().getPersistencia();
+            IPersistenciaHorario persistencia = new FabricaDatosV9().getControladorHorario(Sistema.Configuracion);
             lock (this.bloqueoHorario)
             {
                 return persistencia.buscarHorariosRepetidos(horario);
@@ -78,14 +77,14 @@ namespace ScheduleManagement
 
         public CompartidosV9.HorarioSemanal buscarHorarioSemanal(int id)
         {
-            Persistencia persistencia = new ControladorAccesoDatosV9().getPersistencia();
+            IPersistenciaHorario persistencia = new FabricaDatosV9().getControladorHorario(Sistema.Configuracion);
             lock (this.bloqueoHorario)
             {
                 return persistencia.buscarHorarioSemanal(id);
             }
         }
 
-        public int abmHorarioEspecial(CompartidosV9.HorarioEspecial horarioEspecial, DateTime fecha, int operacion)
+        public int abmHorarioEspecial(CompartidosV9.HorarioEspecial horarioEspecial, DateTime fecha, int idFun)
         {
             lock (this.bloqueoHorarioEspecial)
             {
@@ -109,12 +108,12 @@ namespace ScheduleManagement
                     especial.Hasta = new DateTime(fecha.Year, fecha.Month, fecha.Day, horarioEspecial.Hasta.Hour, horarioEspecial.Hasta.Minute, 0);
                     especial.Hasta = especial.Hasta.AddDays(1.0);
                 }
-                Persistencia persistencia = new ControladorAccesoDatosV9().getPersistencia();
+                IPersistenciaHorario persistencia = new FabricaDatosV9().getControladorHorario(Sistema.Configuracion);
                 try
                 {
-                    // operacion is passed through unchanged, and the value persistence returns
-                    // becomes this method's result.
-                    return persistencia.abmHorarioEspecial(especial, operacion);
+                    // The store keeps the special schedule for that employee and date, and its
+                    // result becomes this method's result.
+                    return persistencia.abmHorarioEspecial(especial, fecha, idFun);
                 }
                 catch (ExceptionHorarios exceptionHorarios)
                 {
@@ -128,7 +127,7 @@ namespace ScheduleManagement
 
         public int abmHorarioSemanal(CompartidosV9.HorarioSemanal horarioSemanal, int operacion)
         {
-            Persistencia persistencia = new ControladorAccesoDatosV9().getPersistencia();
+            IPersistenciaHorario persistencia = new FabricaDatosV9().getControladorHorario(Sistema.Configuracion);
             lock (this.bloqueoHorario)
             {
                 return persistencia.abmHorarioSemanal(horarioSemanal, operacion);
@@ -141,7 +140,7 @@ namespace ScheduleManagement
         /// </summary>
         public int borrarHorariosRepetidos(CompartidosV9.Horario horario, List<CompartidosV9.Horario> repetidos)
         {
-            Persistencia persistencia = new ControladorAccesoDatosV9().getPersistencia();
+            IPersistenciaHorario persistencia = new FabricaDatosV9().getControladorHorario(Sistema.Configuracion);
             lock (this.bloqueoHorario)
             {
                 return persistencia.borrarHorariosRepetidos(horario, repetidos);
