@@ -7,6 +7,7 @@ using Xunit;
 
 namespace Logica.Tests
 {
+	[Collection("Sistema")]
 	public class StartTests
 	{
 		[Fact]

@@ -882,10 +882,10 @@ namespace Audits
             // cargo horarios
             List<PeriodoLaboral> nListaPeriodosAuxiliar = this.levantaPeriodos(conexion);
 
-            // A null list means the period query threw. An empty table gives an empty list, not
-            // null.
+            // A null list means the period query threw; an empty table gives an empty list. Either
+            // way the placeholder period below is used.
             int resultadoHorarios = 0;
-            if (nListaPeriodosAuxiliar != null)
+            if (nListaPeriodosAuxiliar != null && nListaPeriodosAuxiliar.Count > 0)
                 resultadoHorarios = 1;
 
             if (resultadoHorarios == 0)
