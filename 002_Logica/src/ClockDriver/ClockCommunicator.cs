@@ -1,105 +1,89 @@
 /*
- * Implements IComunicacion for one clock terminal brand. Each public operation returns a fixed
- * value at once and never reaches the device. Connection checks answer true, while validation and
- * readiness checks answer false. Numeric operations answer -1, lookups answer null, and clock
- * reads answer DateTime.MinValue. Nothing is read or written between calls, so the methods can be
- * called in any order and each result is the same on every call.
+ * Implements IComunicacion for the SIERA and ZKTECO clocks, over the same ZKTeco SDK
+ * (zkemkeeper.CZKEM) as the Hyson controller: each operation is done by a
+ * Comunicacion.Implementacion.ClockTerminalClient kept in objetoLector, set to this brand so that
+ * fingerprints and faces are read as HuellaZteko/FaceZTeko (ZKTECO) or HuellaSiera/FaceZTeko
+ * (SIERA); objetoDispositivo is its CZKEM. Statuses follow this class's convention: -1 for an error,
+ * the controller's positive status for success. Counts are -1, lookups null and clock reads
+ * DateTime.MinValue when the clock does not answer. ApplyDeviceMode, ApplyRelayState and
+ * validarTerminal have no SDK call behind them and do nothing (validarTerminal accepts nothing).
  */
 using System;
 using System.Collections.Generic;
 using Comunicacion.Interfaces;
 using Comunicacion.Compartidos;
+using Comunicacion.Implementacion;
 using System.Windows.Forms;
+using zkemkeeper;
 
 namespace ClockDriver
 {
     internal class ClockCommunicator : IComunicacion
     {
         private static List<Reloj> relojes;
-        private object objetoLector;
-        private object objetoDispositivo;
+        private ClockTerminalClient objetoLector;
+        private CZKEM objetoDispositivo;
         private Int32 resultado;
 
         public ClockCommunicator(string marca)
         {
+            objetoLector = new ClockTerminalClient(null) { marca = (Reloj.MarcasSoportadas)Enum.Parse(typeof(Reloj.MarcasSoportadas), marca) };
+            objetoDispositivo = objetoLector.SDKHyson;
         }
 
-
-
-
         /// <summary>
-        /// Reports a successful connection for any Reloj, null included, because the argument is
-        /// never dereferenced.
+        /// El estado del controlador en la convencion de esta clase: -1 si hubo un error.
         /// </summary>
+        private int estado(int estadoLector)
+        {
+            return estadoLector > 0 ? estadoLector : -1;
+        }
+
         private bool conectarReloj(Reloj Reloj)
         {
-            return true;
-        }
-        /// <summary>
-        /// The -1 result is the same value every other int operation in this class returns.
-        /// </summary>
-        private int desconectarReloj(Reloj Reloj)
-        {
-            return -1;
+            return objetoLector.getConexion(Reloj);
         }
 
-        /// <summary>
-        /// Always true, so a caller that checks getConexion and then IsTerminalReady sees a
-        /// terminal that is connected but not ready.
-        /// </summary>
+        private int desconectarReloj(Reloj Reloj)
+        {
+            return estado(objetoLector.desconectarLector(Reloj));
+        }
+
         public bool getConexion(Reloj Reloj)
         {
-            return true;
+            return conectarReloj(Reloj);
         }
 
         public int borrarTodosLosRegistros(Reloj Reloj)
         {
-            return -1;
+            return estado(objetoLector.borrarTodosLosRegistros(Reloj));
         }
 
         public InfoTerminal getInfoTerminal(Reloj Reloj)
         {
-            // The result is null rather than an InfoTerminal, so callers must check for null
-            // before reading any property.
-            return null;
-
-
-        }
-
-        private InfoTerminal obtenerInfoTerminal(Reloj Reloj)
-        {
-            return null;
-        }
-
-        private long obtenerInfoDispositivo(long version, ref string deviceInfo)
-        {
-            // The ref deviceInfo is never assigned, so the caller's string comes back unchanged,
-            // and the result is -1 as a long.
-            return -1;
+            return objetoLector.getInfoTerminal(Reloj);
         }
 
         public int guardarPresicionDeHUella(Reloj Reloj, int nivelPresicion)
         {
-            return -1;
+            return estado(objetoLector.guardarPresicionDeHUella(Reloj, nivelPresicion));
         }
 
         public int desactivarRelee(Reloj Reloj, bool activarRelee)
         {
-            return -1;
+            return estado(objetoLector.desactivarRelee(Reloj, activarRelee));
         }
 
         public int activaHuellaInteligente(Reloj Reloj, bool activarHuellaInteligente)
         {
-            return -1;
+            return estado(objetoLector.activaHuellaInteligente(Reloj, activarHuellaInteligente));
         }
 
         public List<PreMarca> cargarPremarcas(Reloj Reloj)
         {
-            // Null, not an empty list, so a foreach over the result throws NullReferenceException.
-            return null;
+            // Null when the clock does not answer, so a foreach over the result must check first.
+            return objetoLector.cargarPremarcas(Reloj);
         }
-
-
 
         public void ApplyDeviceMode(int idUsuario)
         {
@@ -114,182 +98,149 @@ namespace ClockDriver
 
         public int desconectarLector(Reloj Reloj)
         {
-            return -1;
+            return desconectarReloj(Reloj);
         }
 
+        /// <summary>
+        /// The SDK's code (GetLastError) of the last failed call, whatever idUsuario is.
+        /// </summary>
         public Int32 GetStatusCode(int idUsuario)
         {
-            // The status code is -1 for every idUsuario.
-            return -1;
+            objetoDispositivo.GetLastError(ref resultado);
+            return resultado;
         }
 
         public int setFechaYHora(Reloj Reloj, DateTime FechaHora)
         {
-            return -1;
+            return estado(objetoLector.setFechaYHora(Reloj, FechaHora));
         }
 
         public DateTime GetClockTimeSnapshot(Reloj Reloj)
         {
-            // new DateTime() equals DateTime.MinValue with an Unspecified Kind, which is the same
-            // value getFechaYHoraDelReloj returns.
-            return new DateTime();
+            return getFechaYHoraDelReloj(Reloj);
         }
 
         public DateTime getFechaYHoraDelReloj(Reloj Reloj)
         {
-            return new DateTime();
+            return objetoLector.getFechaYHoraDelReloj(Reloj);
         }
 
+        /// <summary>
+        /// Sets the clock's date and keeps its time of day.
+        /// </summary>
         public int SetClockDate(Reloj Reloj, DateTime fecha)
         {
-            return -1;
+            DateTime actual = getFechaYHoraDelReloj(Reloj);
+            return actual == DateTime.MinValue ? -1 : setFechaYHora(Reloj, fecha.Date + actual.TimeOfDay);
         }
 
+        /// <summary>
+        /// Sets the clock's time of day and keeps its date.
+        /// </summary>
         public int SetSyncTime(Reloj Reloj, DateTime hora)
         {
-            return -1;
+            DateTime actual = getFechaYHoraDelReloj(Reloj);
+            return actual == DateTime.MinValue ? -1 : setFechaYHora(Reloj, actual.Date + hora.TimeOfDay);
         }
 
         public int setNumeroDeIntervaloDeMarcas(Reloj Reloj, int numeroDeIntervaloDeMarcas)
         {
-            return -1;
+            return estado(objetoLector.setNumeroDeIntervaloDeMarcas(Reloj, numeroDeIntervaloDeMarcas));
         }
 
         public int setVolumen(Reloj Reloj, int volumen)
         {
-            return -1;
+            return estado(objetoLector.setVolumen(Reloj, volumen));
         }
 
         public int getCantidadDeRegistros(Reloj Reloj)
         {
-            // The record count comes back as -1, so code that sizes a buffer from it must reject
-            // negatives.
-            return -1;
+            return objetoLector.getCantidadDeRegistros(Reloj);
         }
 
         public int getCantidadDeUsuariosRegistrados(Reloj Reloj)
         {
-            return -1;
+            return objetoLector.getCantidadDeUsuariosRegistrados(Reloj);
         }
 
         public int abrirPuerta(Reloj Reloj, int tiempoAbrirCerrar)
         {
-            return -1;
+            return estado(objetoLector.abrirPuerta(Reloj, tiempoAbrirCerrar));
         }
 
         public int getConexionConPuertoTCIP(Reloj Reloj, int puerto)
         {
-            return -1;
+            return estado(objetoLector.getConexionConPuertoTCIP(Reloj, puerto));
         }
 
         public int borrarAdministradorDeTerminal(Reloj Reloj)
         {
-            return -1;
+            return estado(objetoLector.borrarAdministradorDeTerminal(Reloj));
         }
 
         public int resetearTerminal(Reloj Reloj)
         {
-            return -1;
+            return estado(objetoLector.resetearTerminal(Reloj));
         }
 
         public List<Huella> obtenerHuellasDeUnFuncionario(Reloj Reloj, int numeroFuncionario, string nombreFuncionario)
         {
-            // Null is returned whatever numeroFuncionario and nombreFuncionario are.
-            return null;
+            return objetoLector.obtenerHuellasDeUnFuncionario(Reloj, numeroFuncionario, nombreFuncionario);
         }
 
         public int altaHuella(Reloj reloj, Huella huella)
         {
-            return -1;
+            return estado(objetoLector.altaHuella(reloj, huella));
         }
 
         public List<InfoUsuario> obtenerInfoDeLosFuncionariosDeUnReloj(Reloj Reloj)
         {
-            return null;
-        }
-
-        private bool validarCantidadDeRegistros(List<InfoUsuario> iUsuarios, int cantidadRegistros)
-        {
-            // Accepts any list and count, including a null list or a negative count, and returns
-            // true.
-            return true;
+            return objetoLector.obtenerInfoDeLosFuncionariosDeUnReloj(Reloj);
         }
 
         public int guardarInfoUsuarioDeUnFuncionario(Reloj reloj, InfoUsuario infoUsuario)
         {
-            return -1;
+            return estado(objetoLector.guardarInfoUsuarioDeUnFuncionario(reloj, infoUsuario));
         }
 
         public int guardarInfoUsuarios(Reloj reloj, List<InfoUsuario> lisInfoUsuarios)
         {
-            return -1;
+            return estado(objetoLector.guardarInfoUsuarios(reloj, lisInfoUsuarios));
         }
-
-        private int escribirHuella(int sLot, Huella h)
-        {
-            // Returns -1 for every slot and fingerprint, as escribirFace and leerRegistros do for
-            // their inputs.
-            return -1;
-        }
-
-        private int escribirFace(int sLot, Face face)
-        {
-            return -1;
-        }
-
-        private int leerRegistros(int sLot, int sNrOfRec)
-        {
-            return -1;
-        }
-
 
         public List<InfoUsuario> obtenerInfoDeLosFuncionariosDeUnRelojTotal(Reloj Reloj, string filtrarPorGrupo)
         {
-            return null;
-        }
-
-        private Face leerFace(int cantRegistrosUsr)
-        {
-            return null;
-        }
-
-        // Traemos la cantidad de huellas que se le pidan al reloj
-        private List<Huella> leerHuellas(int cantRegistrosUsr)
-        {
-            // Returns null whatever count is requested, including zero.
-            return null;
+            return objetoLector.obtenerInfoDeLosFuncionariosDeUnRelojTotal(Reloj, filtrarPorGrupo);
         }
 
         public int borrarFuncionarios(Reloj Reloj, List<int> funcionario)
         {
-            // Returns -1 even for an empty or null funcionario list.
-            return -1;
+            return estado(objetoLector.borrarFuncionarios(Reloj, funcionario));
         }
 
         public int borrarFuncionario(Reloj Reloj, int idFucionario)
         {
-            return -1;
+            return estado(objetoLector.borrarFuncionario(Reloj, idFucionario));
         }
 
         public List<PreMarca> cargarPremarcasDesdeArchivo(Reloj Reloj, string ruta)
         {
-            // The path in ruta is never opened, and the result is null.
-            return null;
+            return objetoLector.cargarPremarcasDesdeArchivo(Reloj, ruta);
         }
 
         public Face obtenerFacesDeUnFuncionario(Reloj Reloj, int idFuncionario)
         {
-            return null;
+            return objetoLector.obtenerFacesDeUnFuncionario(Reloj, idFuncionario);
         }
 
         public InfoUsuario GetUserInfo(Reloj Reloj, int idFuncionario)
         {
-            return null;
+            return objetoLector.obtenerInfoDeLosFuncionariosDeUnReloj(Reloj)?.Find(u => u.Persona == idFuncionario);
         }
 
         public int altaFace(Reloj Reloj, Face face)
         {
-            return -1;
+            return estado(objetoLector.altaFace(Reloj, face));
         }
 
         public bool validarTerminal(Reloj Reloj, string nombre, string clave)
@@ -298,21 +249,22 @@ namespace ClockDriver
             return false;
         }
 
+        /// <summary>
+        /// Ready when the clock answers with its serial and version.
+        /// </summary>
         public bool IsTerminalReady(Reloj Reloj)
         {
-            // False, regardless of what getConexion reports for the same Reloj.
-            return false;
+            return getInfoTerminal(Reloj) != null;
         }
 
         public int setTiempoPuertaAbierta(Reloj Reloj, int tiempo)
         {
-            return -1;
+            return estado(objetoLector.setTiempoPuertaAbierta(Reloj, tiempo));
         }
 
         public int setIp(Reloj Reloj, string ip)
         {
-            // The ip string is not parsed or checked, and -1 is returned for any value.
-            return -1;
+            return estado(objetoLector.setIp(Reloj, ip));
         }
 
     }

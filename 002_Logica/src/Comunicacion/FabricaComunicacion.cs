@@ -6,6 +6,7 @@
  * expected to report to the server.
  */
 using System;
+using System.Runtime.InteropServices;
 using Comunicacion.Compartidos;
 using Comunicacion.Interfaces;
 
@@ -53,11 +54,39 @@ namespace Comunicacion
             return getControladorComunicacion(nameof(Reloj.MarcasSoportadas.HYSON));
         }
 
+        /// <summary>
+        /// Dice si el SDK del sistema nombrado se puede cargar: para los de zkemkeeper (HYSON, SIERA,
+        /// ZKTECO) si se crea su CZKEM; para los nativos si carga su libreria con la llamada con que
+        /// su controlador se conecta. Falso para un nombre que no es de ningun sistema.
+        /// </summary>
         public static Boolean testSDK(string nombreSistema)
         {
-            // Reports true for any nombreSistema, so a caller gating controller creation on this
-            // check always proceeds.
-            return true;
+            switch (nombreSistema)
+            {
+                case nameof(Reloj.MarcasSoportadas.HYSON):
+                case nameof(Reloj.MarcasSoportadas.SIERA):
+                case nameof(Reloj.MarcasSoportadas.ZKTECO): return carga(() => new zkemkeeper.CZKEM());
+                case nameof(Reloj.MarcasSoportadas.ANVIZ): return carga(() => Marshal.Prelink(typeof(global::Interop.Tc400Native).GetMethod(nameof(global::Interop.Tc400Native.RegisterNet))));
+                case "HIKVISION": return carga(() => Marshal.Prelink(typeof(global::DvrClient.DvrSdk).GetMethod(nameof(global::DvrClient.DvrSdk.NET_DVR_Init))));
+                default: return false;
+            }
+        }
+
+        /// <summary>
+        /// Prueba una carga (Marshal.Prelink carga la libreria y busca la llamada sin llamarla):
+        /// false si falta la libreria, su llamada o la clase COM.
+        /// </summary>
+        internal static bool carga(Action cargar)
+        {
+            try
+            {
+                cargar();
+                return true;
+            }
+            catch (Exception)
+            {
+                return false;
+            }
         }
     }
 }

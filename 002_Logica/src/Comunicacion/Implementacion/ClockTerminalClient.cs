@@ -1,11 +1,14 @@
 /*
- * Talks to the staff clock terminals through the IComunicacion contract: each operation names the
- * Reloj it acts on and answers with either data (punch records, users, fingerprints, faces, clock
- * time, counts) or an int status. Status follows one convention throughout: a value above 0 means
- * success, and 0 or anything negative means an error. The class keeps a list of clocks and untyped
- * handles for the SDK and for read errors, but the methods shown do not read or change them, so
- * calls carry no shared state and may be made in any order. Each method returns a fixed value for
- * every input.
+ * Talks to the staff clock terminals through the IComunicacion contract, over the ZKTeco SDK's COM
+ * class zkemkeeper.CZKEM (stubs/zkemkeeper stands in for it under Mono): each operation names the
+ * Reloj it acts on, connects to it unless it is the connected one (Connect_Net on its Ip and Puerto,
+ * its Password as the communication key) and answers with either data (punch records, users,
+ * fingerprints, faces, clock time, counts) or an int status. Status follows one convention
+ * throughout: a value above 0 means success, and 0 or anything negative means an error, whose SDK
+ * code (GetLastError) is kept in error. When the clock does not answer, counts are -1, lists and
+ * InfoTerminal null and its time DateTime.MinValue. What the SDK gives no documented call for
+ * (fingerprint precision, relay, smart fingerprint, punch interval, volume, door-open time, a
+ * scheduled date, punches from a file, the reader count) is not done: 0 or null.
  */
 namespace Comunicacion.Implementacion
 {
@@ -13,6 +16,7 @@ namespace Comunicacion.Implementacion
     using global::Comunicacion.Interfaces;
     using System;
     using System.Collections.Generic;
+    using zkemkeeper;
 
     /// <summary>
     /// Internal, so outside code only reaches it through IComunicacion, as handed out by the
@@ -26,19 +30,30 @@ namespace Comunicacion.Implementacion
         private object generico;
 
         /// <summary>
-        /// Contiene si existio un error de lectura en la hyson(Que traia la info pero salta el error)
+        /// Contiene si existio un error de lectura en la hyson(Que traia la info pero salta el error):
+        /// el codigo de GetLastError del SDK.
         /// </summary>
-        private object error;
+        private int error;
 
         /// <summary>
-        /// Lista de relojs
+        /// Lista de relojs conectados: uno o ninguno, el SDK habla con un equipo a la vez.
         /// </summary>
-        private List<Reloj> relojes;
+        private List<Reloj> relojes = new List<Reloj>();
 
         /// <summary>
-        /// el SDKHyson.
+        /// el SDKHyson; ClockDriver.ClockCommunicator usa el de su controlador.
         /// </summary>
-        private object SDKHyson;
+        internal CZKEM SDKHyson = new CZKEM();
+
+        /// <summary>
+        /// Marca de los relojes: da el tipo de las huellas y caras leidas.
+        /// </summary>
+        internal Reloj.MarcasSoportadas marca = Reloj.MarcasSoportadas.HYSON;
+
+        /// <summary>
+        /// Numero de equipo que piden las llamadas del SDK; por TCP/IP no se usa.
+        /// </summary>
+        private const int maquina = 1;
 
         /// <summary>
         /// Initializes a new instance of the <see cref="ClockTerminalClient"/> class. 
@@ -56,9 +71,70 @@ namespace Comunicacion.Implementacion
         /// <returns>true si se estableció la conexion</returns>
         private bool conectar(Reloj reloj)
         {
-            // Private helper behind the public connection calls; it reports true for every Reloj,
-            // null included, without contacting a device.
-            return true;
+            // Un CZKEM habla con un equipo a la vez: relojes tiene el conectado.
+            if (relojes.Contains(reloj))
+            {
+                return true;
+            }
+            SDKHyson.Disconnect();
+            relojes.Clear();
+            SDKHyson.SetCommPassword(reloj.Password);
+            if (resultado(SDKHyson.Connect_Net(reloj.Ip, reloj.Puerto)) > 0)
+            {
+                relojes.Add(reloj);
+            }
+            return relojes.Count > 0;
+        }
+
+        /// <summary>
+        /// 1 si la llamada al SDK salio bien; si no 0, y el codigo de GetLastError queda en error.
+        /// </summary>
+        private int resultado(bool hecho)
+        {
+            if (!hecho)
+            {
+                SDKHyson.GetLastError(ref error);
+            }
+            return hecho ? 1 : 0;
+        }
+
+        /// <summary>
+        /// Valor de GetDeviceStatus (2: usuarios, 6: marcas); -1 si el reloj no contesta.
+        /// </summary>
+        private int estadoDelEquipo(Reloj reloj, int estado)
+        {
+            int valor = 0;
+            return conectar(reloj) && resultado(SDKHyson.GetDeviceStatus(maquina, estado, ref valor)) > 0 ? valor : -1;
+        }
+
+        /// <summary>
+        /// El reloj en otra direccion, con su clave y su serie.
+        /// </summary>
+        private static Reloj enDireccion(Reloj reloj, string ip, int puerto)
+        {
+            return new Reloj(reloj.Marca, reloj.Nombre, reloj.Id, ip, reloj.TipoCone, puerto, reloj.Serial) { Password = reloj.Password };
+        }
+
+        /// <summary>
+        /// La huella de la marca con la plantilla en texto del SDK (Base64 de sus bytes).
+        /// </summary>
+        private Huella aHuella(int idFuncionario, int dedo, string plantilla)
+        {
+            switch (marca)
+            {
+                case Reloj.MarcasSoportadas.HYSON: return new HuellaHyson(idFuncionario, dedo, Convert.FromBase64String(plantilla));
+                case Reloj.MarcasSoportadas.ZKTECO: return new HuellaZteko(idFuncionario, dedo, plantilla);
+                default: return new HuellaSiera { Funcionario = idFuncionario, Numero = dedo, Dactilar = plantilla };
+            }
+        }
+
+        /// <summary>
+        /// La plantilla en texto del SDK de una huella de cualquier marca.
+        /// </summary>
+        private static string aPlantilla(Huella huella)
+        {
+            HuellaHyson hyson = huella as HuellaHyson;
+            return hyson?.Dactilar != null ? Convert.ToBase64String(hyson.Dactilar) : (huella as HuellaZteko)?.Dactilar ?? (huella as HuellaSiera)?.Dactilar;
         }
 
         /// <summary>
@@ -68,9 +144,7 @@ namespace Comunicacion.Implementacion
         /// <returns>true si se estableció la conexion</returns>
         public bool getConexion(Reloj reloj)
         {
-            // Callers that test this before other operations always see a successful connection,
-            // whatever reloj is passed.
-            return true;
+            return conectar(reloj);
         }
 
         /// <summary>
@@ -80,9 +154,7 @@ namespace Comunicacion.Implementacion
         /// <returns>Retorna un numero > 0 si todo esta bien, retorna 0 si hubo un error o retorna < 0 si hubo un error.</returns>
         public int borrarTodosLosRegistros(Reloj reloj)
         {
-            // Returns 0, which under the status convention reads as an error, so a caller checking
-            // for > 0 will treat the clearing of records as not done.
-            return 0;
+            return conectar(reloj) ? resultado(SDKHyson.ClearGLog(maquina)) : 0;
         }
 
         /// <summary>
@@ -94,9 +166,17 @@ namespace Comunicacion.Implementacion
         /// <returns>true si el terminal es valido</returns>
         public bool validarTerminal(Reloj reloj, string ip, string puerto)
         {
-            // Neither ip nor puerto is examined; the terminal is accepted for any values,
-            // including empty strings or null.
-            return true;
+            // Valido si en ip:puerto contesta un terminal con la clave del reloj y, si el reloj tiene serie,
+            // con esa serie.
+            int numeroPuerto;
+            if (!int.TryParse(puerto, out numeroPuerto))
+            {
+                return false;
+            }
+            Reloj terminal = enDireccion(reloj, ip, numeroPuerto);
+            InfoTerminal info = getInfoTerminal(terminal);
+            desconectarLector(terminal);
+            return info != null && (reloj.Serial == null || reloj.Serial == info.Serial);
         }
 
         /// <summary>
@@ -106,9 +186,12 @@ namespace Comunicacion.Implementacion
         /// <returns>InfoTerminal con la info solicitada.</returns>
         public InfoTerminal getInfoTerminal(Reloj reloj)
         {
-            // Returns null, so callers must guard before reading fields of the InfoTerminal
-            // result.
-            return null;
+            string serie, version = "";
+            if (!conectar(reloj) || resultado(SDKHyson.GetSerialNumber(maquina, out serie) && SDKHyson.GetFirmwareVersion(maquina, ref version)) == 0)
+            {
+                return null;
+            }
+            return new InfoTerminal { Id = reloj.Id, Serial = serie, Version = version };
         }
 
         /// <summary>
@@ -155,10 +238,20 @@ namespace Comunicacion.Implementacion
         /// <returns>Lista todas las premarcas del equipo</returns>
         public List<PreMarca> cargarPremarcas(Reloj reloj)
         {
-            // A new list is built on each call, so callers never share an instance between calls.
+            // null si el reloj no contesta; sin marcas ReadGeneralLogData falla con el código 0 y la lista
+            // queda vacía.
+            if (!conectar(reloj) || resultado(SDKHyson.ReadGeneralLogData(maquina)) == 0 && error != 0)
+            {
+                return null;
+            }
             List<PreMarca> premarcas = new List<PreMarca>();
-            // The list comes back empty but never null, so callers can iterate it directly;
-            // cargarPremarcasDesdeArchivo differs and returns null.
+            string usuario;
+            int verificacion, estado, anio, mes, dia, hora, minuto, segundo, codigoTrabajo = 0;
+            while (SDKHyson.SSR_GetGeneralLogData(maquina, out usuario, out verificacion, out estado, out anio, out mes, out dia, out hora, out minuto, out segundo, ref codigoTrabajo))
+            {
+                DateTime fecha = new DateTime(anio, mes, dia, hora, minuto, segundo);
+                premarcas.Add(new PreMarca(fecha.Date, fecha, int.Parse(usuario), reloj.Id));
+            }
             return premarcas;
         }
 
@@ -169,9 +262,11 @@ namespace Comunicacion.Implementacion
         /// <returns>Retorna un numero > 0 si todo esta bien, retorna 0 si hubo un error o retorna < 0 si hubo un error.</returns>
         public int desconectarLector(Reloj reloj)
         {
-            // A 0 here is read as an error, so code that disconnects and then checks for > 0 will
-            // not see a confirmed disconnection.
-            return 0;
+            if (relojes.Remove(reloj))
+            {
+                SDKHyson.Disconnect();
+            }
+            return 1;
         }
 
         /// <summary>
@@ -182,8 +277,7 @@ namespace Comunicacion.Implementacion
         /// <returns>Retorna un numero > 0 si todo esta bien, retorna 0 si hubo un error o retorna < 0 si hubo un error.</returns>
         public int setFechaYHora(Reloj reloj, DateTime fecha)
         {
-            // fecha is not applied or validated; past, future or default values all give status 0.
-            return 0;
+            return conectar(reloj) ? resultado(SDKHyson.SetDeviceTime2(maquina, fecha.Year, fecha.Month, fecha.Day, fecha.Hour, fecha.Minute, fecha.Second)) : 0;
         }
 
         /// <summary>
@@ -195,8 +289,7 @@ namespace Comunicacion.Implementacion
         /// <returns>Retorna un numero > 0 si todo esta bien, retorna 0 si hubo un error o retorna < 0 si hubo un error.</returns>
         public int SetDeviceSetting(Reloj reloj, string parametro, int valor)
         {
-            // parametro may be null or unknown and valor any int; the status is 0 in every case.
-            return 0;
+            return conectar(reloj) ? resultado(SDKHyson.SetSysOption(maquina, parametro, valor.ToString())) : 0;
         }
 
         /// <summary>
@@ -206,12 +299,7 @@ namespace Comunicacion.Implementacion
         /// <returns>Fecha y hora del reloj</returns>
         public DateTime GetCurrentDateTime(Reloj reloj)
         {
-            // new DateTime() equals DateTime.MinValue, midnight at the start of year 1 with Kind
-            // Unspecified.
-            DateTime fechaYHora = new DateTime();
-            // Callers comparing this against real times will always find the clock's time earlier
-            // than any current moment.
-            return fechaYHora;
+            return getFechaYHoraDelReloj(reloj);
         }
 
         /// <summary>
@@ -221,11 +309,13 @@ namespace Comunicacion.Implementacion
         /// <returns>Fecha y hora del reloj</returns>
         public DateTime getFechaYHoraDelReloj(Reloj reloj)
         {
-            // Same result as GetCurrentDateTime: DateTime.MinValue for every reloj.
-            DateTime fechaYHora = new DateTime();
-            // Callers computing drift, for example DateTime.Now minus this value, get a span of
-            // nearly the whole calendar range.
-            return fechaYHora;
+            int anio = 0, mes = 0, dia = 0, hora = 0, minuto = 0, segundo = 0;
+            if (!conectar(reloj) || resultado(SDKHyson.GetDeviceTime(maquina, ref anio, ref mes, ref dia, ref hora, ref minuto, ref segundo)) == 0)
+            {
+                // DateTime.MinValue: el reloj no contestó.
+                return new DateTime();
+            }
+            return new DateTime(anio, mes, dia, hora, minuto, segundo);
         }
 
         /// <summary>
@@ -248,9 +338,9 @@ namespace Comunicacion.Implementacion
         /// <returns>Cantidad de registros.</returns>
         public int CountRecordsSince(Reloj reloj, DateTime fecha)
         {
-            // The count is 0 for any fecha, so a caller deciding whether to download new punches
-            // since a date finds nothing to fetch.
-            return 0;
+            // -1 si el reloj no contesta.
+            List<PreMarca> premarcas = cargarPremarcas(reloj);
+            return premarcas == null ? -1 : premarcas.FindAll(p => p.Hora >= fecha).Count;
         }
 
         /// <summary>
@@ -284,10 +374,7 @@ namespace Comunicacion.Implementacion
         /// <returns>Retorna la cantidad de marcas que hay en el reloj.</returns>
         public int getCantidadDeRegistros(Reloj reloj)
         {
-            // Starts and stays at 0, so an empty clock and an unreachable one look alike to the
-            // caller.
-            int registros = 0;
-            return registros;
+            return estadoDelEquipo(reloj, 6);
         }
 
         /// <summary>
@@ -307,10 +394,7 @@ namespace Comunicacion.Implementacion
         /// <returns>Cantidad de usuarios registrados</returns>
         public int getCantidadDeUsuariosRegistrados(Reloj reloj)
         {
-            // A result of 0 here tells the caller no users are enrolled, which callers may use to
-            // skip user downloads.
-            int registros = 0;
-            return registros;
+            return estadoDelEquipo(reloj, 2);
         }
 
         /// <summary>
@@ -319,8 +403,8 @@ namespace Comunicacion.Implementacion
         /// <returns>Cantidad de relojes</returns>
         public int GetClockCount()
         {
-            // Reports 0 clocks on every call, whatever the list of clocks holds.
-            return 0;
+            // Los relojes conectados: uno o ninguno.
+            return relojes.Count;
         }
 
         /// <summary>
@@ -331,9 +415,8 @@ namespace Comunicacion.Implementacion
         /// <returns>Retorna un numero > 0 si todo esta bien, retorna 0 si hubo un error o retorna < 0 si hubo un error.</returns>
         public int abrirPuerta(Reloj reloj, int tiempo)
         {
-            // tiempo is not checked for zero or negative values; the door request yields status 0
-            // in all cases.
-            return 0;
+            // tiempo en segundos; ACUnlock cuenta en unidades de 10 ms.
+            return conectar(reloj) ? resultado(SDKHyson.ACUnlock(maquina, tiempo * 100)) : 0;
         }
 
         /// <summary>
@@ -344,9 +427,7 @@ namespace Comunicacion.Implementacion
         /// <returns>Retorna un numero > 0 si todo esta bien, retorna 0 si hubo un error o retorna < 0 si hubo un error.</returns>
         public int getConexionConPuertoTCIP(Reloj reloj, int puerto)
         {
-            // puerto is not range-checked, so values outside 0 to 65535 get the same 0 status as
-            // valid ports.
-            return 0;
+            return conectar(enDireccion(reloj, reloj.Ip, puerto)) ? 1 : 0;
         }
 
         /// <summary>
@@ -356,8 +437,7 @@ namespace Comunicacion.Implementacion
         /// <returns>Retorna un numero > 0 si todo esta bien, retorna 0 si hubo un error o retorna < 0 si hubo un error.</returns>
         public int borrarAdministradorDeTerminal(Reloj reloj)
         {
-            // Status 0, read as an error, so callers cannot confirm the administrator was removed.
-            return 0;
+            return conectar(reloj) ? resultado(SDKHyson.ClearAdministrators(maquina)) : 0;
         }
 
         /// <summary>
@@ -367,8 +447,8 @@ namespace Comunicacion.Implementacion
         /// <returns>Retorna un numero > 0 si todo esta bien, retorna 0 si hubo un error o retorna < 0 si hubo un error.</returns>
         public int resetearTerminal(Reloj reloj)
         {
-            // A reset reports 0 like the other settings calls, so callers treat it as failed.
-            return 0;
+            // ClearKeeperData borra todos los datos del equipo (usuarios, huellas, caras y marcas).
+            return conectar(reloj) ? resultado(SDKHyson.ClearKeeperData(maquina)) : 0;
         }
 
         /// <summary>
@@ -380,9 +460,22 @@ namespace Comunicacion.Implementacion
         /// <returns>Lista con las huellas del funcionario</returns>
         public List<Huella> obtenerHuellasDeUnFuncionario(Reloj reloj, int idFuncionario, string codigoUsuario)
         {
-            // Returns null, not an empty list, for any idFuncionario or codigoUsuario; callers
-            // must null-check before counting fingerprints.
-            return null;
+            if (!conectar(reloj))
+            {
+                return null;
+            }
+            List<Huella> huellas = new List<Huella>();
+            int bandera, largo;
+            string plantilla;
+            // El SDK numera los dedos de 0 a 9.
+            for (int dedo = 0; dedo < 10; dedo++)
+            {
+                if (SDKHyson.GetUserTmpExStr(maquina, idFuncionario.ToString(), dedo, out bandera, out plantilla, out largo))
+                {
+                    huellas.Add(aHuella(idFuncionario, dedo, plantilla));
+                }
+            }
+            return huellas;
         }
 
         /// <summary>
@@ -393,8 +486,8 @@ namespace Comunicacion.Implementacion
         /// <returns>Retorna un numero > 0 si todo esta bien, retorna 0 si hubo un error o retorna < 0 si hubo un error.</returns>
         public int altaHuella(Reloj reloj, Huella huella)
         {
-            // huella may be null; the status is 0 regardless.
-            return 0;
+            // La bandera 1 marca la plantilla como válida.
+            return huella != null && conectar(reloj) ? resultado(SDKHyson.SetUserTmpExStr(maquina, huella.Funcionario.ToString(), huella.Numero, 1, aPlantilla(huella))) : 0;
         }
 
         /// <summary>
@@ -404,9 +497,25 @@ namespace Comunicacion.Implementacion
         /// <returns>Lista con la informaicion de todos los funcionarios</returns>
         public List<InfoUsuario> obtenerInfoDeLosFuncionariosDeUnReloj(Reloj reloj)
         {
-            // Unlike cargarPremarcas, this returns null rather than an empty list, so loops over
-            // the result need a guard.
-            return null;
+            if (!conectar(reloj) || resultado(SDKHyson.ReadAllUserID(maquina)) == 0)
+            {
+                return null;
+            }
+            List<InfoUsuario> usuarios = new List<InfoUsuario>();
+            string numero, nombre, clave, tarjeta;
+            int privilegio;
+            bool habilitado;
+            while (SDKHyson.SSR_GetAllUserInfo(maquina, out numero, out nombre, out clave, out privilegio, out habilitado))
+            {
+                SDKHyson.GetStrCardNumber(out tarjeta);
+                usuarios.Add(new InfoUsuario(int.Parse(numero), clave, int.Parse(tarjeta), 0, 0, 0, 0, privilegio, nombre) { EsBaja = !habilitado });
+            }
+            foreach (InfoUsuario usuario in usuarios)
+            {
+                usuario.Huellas = obtenerHuellasDeUnFuncionario(reloj, usuario.Persona, null);
+                usuario.Cara = obtenerFacesDeUnFuncionario(reloj, usuario.Persona);
+            }
+            return usuarios;
         }
 
         /// <summary>
@@ -417,8 +526,22 @@ namespace Comunicacion.Implementacion
         /// <returns>Retorna un numero > 0 si todo esta bien, retorna 0 si hubo un error o retorna < 0 si hubo un error.</returns>
         public int guardarInfoUsuarioDeUnFuncionario(Reloj reloj, InfoUsuario infoUsuario)
         {
-            // infoUsuario is not examined, so a null entry gives the same 0 status as a full one.
-            return 0;
+            if (infoUsuario == null || !conectar(reloj))
+            {
+                return 0;
+            }
+            // La tarjeta se da antes del usuario; después van sus huellas y su cara.
+            SDKHyson.SetStrCardNumber(infoUsuario.CardNo.ToString());
+            int estado = resultado(SDKHyson.SSR_SetUserInfo(maquina, infoUsuario.Persona.ToString(), infoUsuario.Nombre, infoUsuario.Pass, infoUsuario.Admin, !infoUsuario.EsBaja));
+            foreach (Huella huella in estado > 0 && infoUsuario.Huellas != null ? infoUsuario.Huellas : new List<Huella>())
+            {
+                estado = Math.Min(estado, altaHuella(reloj, huella));
+            }
+            if (estado > 0 && infoUsuario.Cara != null)
+            {
+                estado = altaFace(reloj, infoUsuario.Cara);
+            }
+            return infoUsuario.ResultadoOperacion = estado;
         }
 
         /// <summary>
@@ -429,9 +552,13 @@ namespace Comunicacion.Implementacion
         /// <returns>Retorna un numero > 0 si todo esta bien, retorna 0 si hubo un error o retorna < 0 si hubo un error.</returns>
         public int guardarInfoUsuarios(Reloj reloj, List<InfoUsuario> lInfoUsuario)
         {
-            // The list is not walked; an empty, null or duplicated list all give status 0, with no
-            // per-user outcome reported.
-            return 0;
+            // 1 si se guardaron todos; cada uno deja su estado en ResultadoOperacion.
+            int estado = lInfoUsuario == null ? 0 : 1;
+            foreach (InfoUsuario infoUsuario in lInfoUsuario ?? new List<InfoUsuario>())
+            {
+                estado = Math.Min(estado, guardarInfoUsuarioDeUnFuncionario(reloj, infoUsuario));
+            }
+            return estado;
         }
 
         /// <summary>
@@ -442,8 +569,8 @@ namespace Comunicacion.Implementacion
         /// <returns>Retorna un numero > 0 si todo esta bien, retorna 0 si hubo un error o retorna < 0 si hubo un error.</returns>
         public int borrarFuncionario(Reloj reloj, int idFuncionario)
         {
-            // idFuncionario is not looked up, so a missing or repeated id still returns 0.
-            return 0;
+            // 12: el SDK borra el usuario con todos sus datos.
+            return conectar(reloj) ? resultado(SDKHyson.SSR_DeleteEnrollData(maquina, idFuncionario.ToString(), 12)) : 0;
         }
 
         /// <summary>
@@ -467,9 +594,14 @@ namespace Comunicacion.Implementacion
         /// <returns>Face de un funcionario, null si hubo un error</returns>
         public Face obtenerFacesDeUnFuncionario(Reloj reloj, int idfuncionario)
         {
-            // The base Face type is returned, so callers needing the bytes of a FaceHyson would
-            // cast; here the value is null for any idfuncionario.
-            return null;
+            string plantilla = "";
+            int largo = 0;
+            // La cara va en el índice 50 del SDK; null también si el funcionario no tiene cara.
+            if (!conectar(reloj) || !SDKHyson.GetUserFaceStr(maquina, idfuncionario.ToString(), 50, ref plantilla, ref largo))
+            {
+                return null;
+            }
+            return marca == Reloj.MarcasSoportadas.HYSON ? new FaceHyson(idfuncionario, Convert.FromBase64String(plantilla)) : (Face)new FaceZTeko(idfuncionario, plantilla);
         }
 
         /// <summary>
@@ -480,8 +612,9 @@ namespace Comunicacion.Implementacion
         /// <returns>Retorna un numero > 0 si todo esta bien, retorna 0 si hubo un error o retorna < 0 si hubo un error.</returns>
         public int altaFace(Reloj reloj, Face face)
         {
-            // face may be null or any Face subtype; the status is 0 in every case.
-            return 0;
+            FaceHyson hyson = face as FaceHyson;
+            string plantilla = hyson?.Cara != null ? Convert.ToBase64String(hyson.Cara) : (face as FaceZTeko)?.Cara;
+            return plantilla != null && conectar(reloj) ? resultado(SDKHyson.SetUserFaceStr(maquina, face.Funcionario.ToString(), 50, plantilla, plantilla.Length)) : 0;
         }
 
         /// <summary>
@@ -492,9 +625,12 @@ namespace Comunicacion.Implementacion
         /// <returns>Retorna un numero > 0 si todo esta bien, retorna 0 si hubo un error o retorna < 0 si hubo un error.</returns>
         public int borrarFuncionarios(Reloj reloj, List<int> lIdFuncionarios)
         {
-            // Duplicates and unknown ids in lIdFuncionarios are not inspected; the whole batch
-            // reports one 0 status.
-            return 0;
+            int estado = lIdFuncionarios == null ? 0 : 1;
+            foreach (int idFuncionario in lIdFuncionarios ?? new List<int>())
+            {
+                estado = Math.Min(estado, borrarFuncionario(reloj, idFuncionario));
+            }
+            return estado;
         }
 
         /// <summary>
@@ -505,9 +641,9 @@ namespace Comunicacion.Implementacion
         /// <returns>Lista con la informacion de los funcionarios con los permisso</returns>
         public List<InfoUsuario> obtenerInfoDeLosFuncionariosDeUnRelojTotal(Reloj reloj, string permiso)
         {
-            // permiso is a string and is not parsed, so non-numeric text is accepted; the result
-            // is null.
-            return null;
+            // Los que tienen el privilegio del SDK dado en permiso (0 usuario, 1 registrador, 2 administrador,
+            // 3 superadministrador).
+            return obtenerInfoDeLosFuncionariosDeUnReloj(reloj)?.FindAll(u => u.Admin.ToString() == permiso);
         }
 
         /// <summary>
@@ -530,8 +666,14 @@ namespace Comunicacion.Implementacion
         /// <returns>Retorna un numero > 0 si todo esta bien, retorna 0 si hubo un error o retorna < 0 si hubo un error.</returns>
         public int setIp(Reloj reloj, string ip)
         {
-            // ip is not parsed as an address; malformed, empty or null values give status 0.
-            return 0;
+            if (!conectar(reloj) || resultado(SDKHyson.SetDeviceIP(maquina, ip)) == 0)
+            {
+                return 0;
+            }
+            // Desde ahora el reloj se conecta en la ip nueva.
+            desconectarLector(reloj);
+            reloj.Ip = ip;
+            return 1;
         }
     }
 }
