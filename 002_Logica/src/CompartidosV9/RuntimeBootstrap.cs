@@ -428,6 +428,19 @@ namespace CompartidosV9
         /// </summary>
         public int terminalesConectados { get; set; }
         public DateTime fechaDesconexion { get; set; }
+        /// <summary>
+        /// The sentinel's record in the attendance web service (TerminalData.TerminalRepository):
+        /// the terminal it runs on, its domains and base, its last login and message, and whether
+        /// it is at work (Curso).
+        /// </summary>
+        public string Terminal { get; set; }
+        public string Dominioremoto { get; set; }
+        public string Base { get; set; }
+        public string Dominiobase { get; set; }
+        public string UltimoLogueo { get; set; }
+        public string UltimoMensaje { get; set; }
+        public int Curso { get; set; }
+        public string DireccionFisica { get; set; }
     }
 
     [Serializable]

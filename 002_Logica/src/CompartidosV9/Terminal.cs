@@ -105,5 +105,15 @@ namespace CompartidosV9
         public Terminal() {
        
         }
+
+        /// <summary>
+        /// The terminal's record in the attendance web service (TerminalData.TerminalRepository):
+        /// its till, physical address, state, date of that state and notes.
+        /// </summary>
+        public int Caja { get; set; }
+        public string DireccionFisica { get; set; }
+        public string Estado { get; set; }
+        public DateTime Fecha { get; set; }
+        public string Observaciones { get; set; }
     }
 }

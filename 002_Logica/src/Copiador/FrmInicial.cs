@@ -35,6 +35,7 @@ namespace Copiador
 				PassBd = configuracion.leerValor("PassBd")
 			};
 			Sistema.cargarSistema(sistema);
+			CACHE.PROPIEDADES.Instancia.Guardar("WS", new ObvanorMentorWS.ServicicMentorV9v2(configuracion.leerValor("ServicioWS")));
 			Idatos datos = new DatabaseManager(sistema);
 			lstParametros.Items.Add(datos.testConexion() ? "Base de datos: version " + datos.getVersion() : "Base de datos: sin conexion");
 		}

@@ -139,7 +139,7 @@ namespace TerminalData
             p[2].Value = d.Dominioremoto;
             p[3].Value = d.Base;
             p[4].Value = d.Dominiobase;
-            p[5].Value = d.UltimoAcceso;
+            p[5].Value = d.UltimaConexion;
             p[6].Value = d.UltimoLogueo;
             p[7].Value = d.UltimoMensaje;
             p[8].Value = d.Curso;
@@ -176,15 +176,15 @@ namespace TerminalData
             {
                 foreach (DataRow dr in data.Tables[0].Rows)
                 {
-                    // Direct casts mean a DBNull in any column except DireccionFisica throws.
-                    // DireccionFisica alone is checked, and keeps its default when it is null.
-                    d.Id = (int)dr["Codigo"];
+                    // Direct casts mean a DBNull in any column except Codigo and DireccionFisica
+                    // throws. DireccionFisica alone is checked, and keeps its default when it is null.
+                    d.Id = dr["Codigo"].ToString();
                     d.Terminal = (string)dr["Terminal"];
                     d.Nombre = (string)dr["Nombre"];
                     d.Dominioremoto = (string)dr["DominioRemoto"];
-                    d._Base = (string)dr["Base"];
+                    d.Base = (string)dr["Base"];
                     d.Dominiobase = (string)dr["DominioBase"];
-                    d.UltimoAcceso = (DateTime)dr["UltimoAcceso"];
+                    d.UltimaConexion = (DateTime)dr["UltimoAcceso"];
                     d.UltimoLogueo = (string)dr["UltimoLogueo"];
                     d.UltimoMensaje = (string)dr["UltimoMensaje"];
                     d.Curso = (int)dr["Curso"];
@@ -219,13 +219,13 @@ namespace TerminalData
                 {
                     Centinela d = new Centinela();
 
-                    d.Id = (int)dr["Codigo"];
+                    d.Id = dr["Codigo"].ToString();
                     d.Terminal = (string)dr["Terminal"];
                     d.Nombre = (string)dr["Nombre"];
                     d.Dominioremoto = (string)dr["DominioRemoto"];
-                    d._Base = (string)dr["Base"];
+                    d.Base = (string)dr["Base"];
                     d.Dominiobase = (string)dr["DominioBase"];
-                    d.UltimoAcceso = (DateTime)dr["UltimoAcceso"];
+                    d.UltimaConexion = (DateTime)dr["UltimoAcceso"];
                     d.UltimoLogueo = (string)dr["UltimoLogueo"];
                     d.UltimoMensaje = (string)dr["UltimoMensaje"];
                     d.Curso = (int)dr["Curso"];

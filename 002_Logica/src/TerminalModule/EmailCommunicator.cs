@@ -1,7 +1,8 @@
 /*
  * Sends HTML e-mail over SMTP, and stores, updates and queries mail records through stored
  * procedures run by the web service client kept in the shared cache under the key "WS". Sending
- * uses only the SMTP settings, recipient and content carried by the ComunicacionCorreo passed in.
+ * uses the mail settings of Sistema (account, password, SMTP server, port and SSL) and the
+ * recipient and content carried by the ComunicacionCorreo passed in.
  * The ABM method picks a stored procedure from a one-letter operation code. The three search
  * methods map each returned row onto a new ComunicacionCorreo. They return null instead of a list
  * when anything fails, so callers must test for null as well as for an empty list.
@@ -37,16 +38,17 @@ namespace TerminalModule
 				MailMessage mail = new MailMessage();
 
 				// Setear servidor de correo
-				mail.From = new MailAddress(c.SMTP_USER);
+				mail.From = new MailAddress(Sistema.CuentaDeCorreoConfigurada);
 				// The sender address is also the SMTP login user. Default credentials are turned
-				// off so that this user and ClaveSMTP are the ones sent to the server.
-				SmtpClient client = new SmtpClient(c.SMTP_Servidor);
+				// off so that this user and ClaveCorreo are the ones sent to the server.
+				SmtpClient client = new SmtpClient(Sistema.ServidorSmtp, Sistema.PuertoCuentaCorreo);
+				client.EnableSsl = Sistema.SslActiva;
 				client.UseDefaultCredentials = false;
-				client.Credentials = new NetworkCredential(c.SMTP_USER,c.ClaveSMTP);
+				client.Credentials = new NetworkCredential(Sistema.CuentaDeCorreoConfigurada, Sistema.ClaveCorreo);
 
 				// Setear contenido
-				mail.To.Add(new MailAddress(c.TO.ToString()));
-				mail.Subject = c.Asunto.ToString();
+				mail.To.Add(new MailAddress(c.Destinatario.ToString()));
+				mail.Subject = c.Titulo.ToString();
 				// The body is sent as HTML, so Cuerpo must already be markup or escaped text.
 				mail.IsBodyHtml = true;
 
@@ -103,10 +105,10 @@ namespace TerminalModule
 					new SqlParameter("@operacion", SqlDbType.VarChar, 1)
 				};
               
-			p[0].Value = c.Asunto;
+			p[0].Value = c.Titulo;
 			p[1].Value = c.Cuerpo;
-			p[2].Value = c.TO;
-			p[3].Value = c.Enviados;
+			p[2].Value = c.Destinatario;
+			p[3].Value = c.Enviado;
 			p[4].Value = c.Operacion;
 
             // This method has no try/catch, so web service exceptions reach the caller. The result
@@ -139,11 +141,11 @@ namespace TerminalModule
 						// These are direct casts, so a DBNull in any of these columns throws. The
 						// catch then turns that into a null result for the whole search, not just
 						// a skipped row.
-						_comunicacion.Asunto = (string)row["Asunto"];
+						_comunicacion.Titulo = (string)row["Asunto"];
 						_comunicacion.Cuerpo = (string)row["Cuerpo"];
 						_comunicacion.Id = (int)row["ID"];
-						_comunicacion.TO = (string)row["To"];
-						_comunicacion.Enviados = (int)row["Enviados"];
+						_comunicacion.Destinatario = (string)row["TO"];
+						_comunicacion.Enviado = (int)row["Enviados"];
 						_comunicacion.Fecha = (DateTime)row["Fecha"];
 
 						_comunicaciones.Add(_comunicacion);
@@ -189,11 +191,11 @@ namespace TerminalModule
 					{
 						_comunicacion = new ComunicacionCorreo();
 
-						_comunicacion.Asunto = (string)row["Asunto"];
+						_comunicacion.Titulo = (string)row["Asunto"];
 						_comunicacion.Cuerpo = (string)row["Cuerpo"];
 						_comunicacion.Id = (int)row["ID"];
-						_comunicacion.TO = (string)row["TO"];
-						_comunicacion.Enviados = (int)row["Enviados"];
+						_comunicacion.Destinatario = (string)row["TO"];
+						_comunicacion.Enviado = (int)row["Enviados"];
 						_comunicacion.Fecha = (DateTime)row["Fecha"];
 
 						_comunicaciones.Add(_comunicacion);
@@ -212,7 +214,7 @@ namespace TerminalModule
 		/// <summary>
 		/// Buscar correos por periodo.
 		/// </summary>
-		public List<ComunicacionCorreo> buscarCorreosPorPeriodo(DateTime f1, DateTime f2, string estado)
+		public List<ComunicacionCorreo> buscarCorreosPorPeriodo(DateTime f1, DateTime f2, string destinatarioBuscado)
 		{
 			ObvanorMentorWS.ServicicMentorV9v2 _ws = CACHE.PROPIEDADES.Instancia.Obtener<ObvanorMentorWS.ServicicMentorV9v2>("WS");
 			List<ComunicacionCorreo> _comunicaciones = new List<ComunicacionCorreo>();
@@ -224,14 +226,14 @@ namespace TerminalModule
 					{
 						new SqlParameter("@Fecha1", SqlDbType.DateTime),
 						new SqlParameter("@Fecha2", SqlDbType.DateTime),
-						new SqlParameter("@Estado", SqlDbType.VarChar, 30)
+						new SqlParameter("@TO", SqlDbType.VarChar, 100)
 					};
 		
 				p[0].Value = f1;
 				p[1].Value = f2;
-				p[2].Value = estado;
+				p[2].Value = destinatarioBuscado;
 
-                DataSet data = _ws.EjecutarSPOut("SP_ComunicacionCorreoBuscarPorFechaEstado", p);
+                DataSet data = _ws.EjecutarSPOut("SP_ComunicacionCorreoBuscarPorFechaDestinatario", p);
 
 				if (data.Tables[0].Rows.Count > 0)
 				{
@@ -239,11 +241,11 @@ namespace TerminalModule
 					{
 						_comunicacion = new ComunicacionCorreo();
 
-						_comunicacion.Asunto = (string)row["Asunto"];
+						_comunicacion.Titulo = (string)row["Asunto"];
 						_comunicacion.Cuerpo = (string)row["Cuerpo"];
 						_comunicacion.Id = (int)row["ID"];
-						_comunicacion.TO = (string)row["TO"];
-						_comunicacion.Enviados = (int)row["Enviados"];
+						_comunicacion.Destinatario = (string)row["TO"];
+						_comunicacion.Enviado = (int)row["Enviados"];
 						_comunicacion.Fecha = (DateTime)row["Fecha"];
 
 						_comunicaciones.Add(_comunicacion);
