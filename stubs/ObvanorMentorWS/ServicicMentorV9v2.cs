@@ -59,7 +59,7 @@ namespace ObvanorMentorWS
                 + "RETURN @@ROWCOUNT",
             "IF OBJECT_ID('AltaCentinela') IS NOT NULL DROP PROCEDURE AltaCentinela",
             "CREATE PROCEDURE AltaCentinela @Terminal varchar(20), @Nombre varchar(20), @DominioRemoto varchar(20), @Base varchar(20), @DominioBase varchar(20), "
-                + "@UltimoAcceso datetime, @UltimoLogueo varchar(30), @UltimoMensaje varchar(30), @Curso int, @DireccionFisica varchar(20) AS "
+                + "@UltimoAcceso datetime, @UltimoLogueo varchar(30), @UltimoMensaje varchar(30), @Curso int, @DireccionFisica varchar(20) = NULL AS "
                 + "INSERT INTO ServicioCentinela(Terminal, Nombre, DominioRemoto, Base, DominioBase, UltimoAcceso, UltimoLogueo, UltimoMensaje, Curso, DireccionFisica) "
                 + "VALUES(@Terminal, @Nombre, @DominioRemoto, @Base, @DominioBase, @UltimoAcceso, @UltimoLogueo, @UltimoMensaje, @Curso, @DireccionFisica) "
                 + "RETURN CAST(SCOPE_IDENTITY() AS int)",

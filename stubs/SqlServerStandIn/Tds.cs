@@ -241,6 +241,16 @@ class TR
             if (!chars) return b;
             return uni ? Encoding.Unicode.GetString(b) : Encoding.GetEncoding(1252).GetString(b);
         }
+        if (type == 0x23 || type == 0x63 || type == 0x22)
+        {
+            // text, ntext, image: a 4-byte maximum (and a collation for text), then a 4-byte length (-1 for NULL).
+            I32(); bool chars = type != 0x22; if (chars) P += 5;
+            t = new TType(chars ? K.Str : K.Bin, -1);
+            int n = I32(); if (n == -1) return null;
+            byte[] b = Take(n);
+            if (!chars) return b;
+            return type == 0x63 ? Encoding.Unicode.GetString(b) : Encoding.GetEncoding(1252).GetString(b);
+        }
         throw new SqlErr(8016, "The stand-in does not take parameters of TDS type 0x" + type.ToString("X2") + ".");
     }
     DateTime DateTime8() { int days = I32(); long t300 = (uint)I32(); return new DateTime(1900, 1, 1).AddDays(days).AddTicks(t300 * 100000 / 3); }

@@ -1,0 +1,122 @@
+using System;
+using System.Linq;
+using System.Net;
+using System.Text.RegularExpressions;
+using App.Configuration;
+using CompartidosV9;
+using Copiador;
+using Logica.InterfacesV9;
+using TerminalData;
+using TerminalModule;
+using Xunit;
+
+namespace Logica.Tests
+{
+	/// <summary>
+	/// The PruebaCorreo database named by the ServicioWS parameter, and the main window built once,
+	/// so that the web service's client is in the cache under "WS" as the start leaves it. Mail goes
+	/// to the smtp4dev server that tests/run.sh starts (SMTP_PORT, its web API on SMTP_WEB_PORT).
+	/// </summary>
+	public class BaseCorreo
+	{
+		public static readonly int PuertoSmtp = int.Parse(Environment.GetEnvironmentVariable("SMTP_PORT") ?? "2525");
+		public static readonly string Web = "http://127.0.0.1:" + (Environment.GetEnvironmentVariable("SMTP_WEB_PORT") ?? "5025") + "/api/messages";
+
+		public BaseCorreo()
+		{
+			BaseDeDatos.Ejecutar("master", "IF DB_ID('PruebaCorreo') IS NOT NULL DROP DATABASE PruebaCorreo");
+			BaseDeDatos.Ejecutar("master", "CREATE DATABASE PruebaCorreo");
+			ConfigurationProvider.Create().abmParametro("ServicioWS", "Data Source=" + BaseDeDatos.Servidor + ";Initial Catalog=PruebaCorreo;User ID=sa;Password=");
+			new FrmInicial().Dispose();
+		}
+	}
+
+	[Collection("Sistema")]
+	public class MailTests : IClassFixture<BaseCorreo>
+	{
+		private readonly ILogicaComunicacionCorreo correos = new EmailCommunicator();
+		private readonly TerminalRepository terminales = new TerminalRepository();
+
+		public MailTests(BaseCorreo bd)
+		{
+			Configuracion config = BaseDeDatos.Config("PruebaCorreo");
+			config.ServidorSmtp = "127.0.0.1";
+			config.PuertoCuentaCorreo = BaseCorreo.PuertoSmtp;
+			config.CuentaDeCorreoConfigurada = "horarios@prueba.uy";
+			config.ClaveCorreo = "clave";
+			Sistema.cargarSistema(config);
+		}
+
+		private int Abm(char operacion, string cuerpo, int enviado)
+		{
+			return correos.abmComunicacionCorreo(new ComunicacionCorreo { Operacion = operacion, Titulo = "Aviso", Cuerpo = cuerpo, Destinatario = "jefe@prueba.uy", Enviado = enviado });
+		}
+
+		[Fact]
+		public void RegistroAgregadoModificadoNoEnviadoYPorPeriodo()
+		{
+			Assert.True(Abm('A', "<p>uno</p>", 0) > 0);
+			Assert.Equal(1, Abm('M', "<p>dos</p>", 0));
+			ComunicacionCorreo pendiente = correos.buscarCorreosNoEnviados().Single();
+			Assert.Equal(new object[] { "Aviso", "<p>dos</p>", "jefe@prueba.uy", 0 }, new object[] { pendiente.Titulo, pendiente.Cuerpo, pendiente.Destinatario, pendiente.Enviado });
+
+			Assert.Equal(1, Abm('M', "<p>dos</p>", 1));
+			Assert.Empty(correos.buscarCorreosNoEnviados());
+			Assert.Equal(pendiente.Id, correos.buscarCorreosPorPeriodo(DateTime.Today, DateTime.Today.AddDays(1)).Single().Id);
+			Assert.Empty(correos.buscarCorreosPorPeriodo(DateTime.Today.AddDays(-2), DateTime.Today.AddDays(-1)));
+			Assert.Single(correos.buscarCorreosPorPeriodo(DateTime.Today, DateTime.Today.AddDays(1), "jefe@prueba.uy"));
+			Assert.Empty(correos.buscarCorreosPorPeriodo(DateTime.Today, DateTime.Today.AddDays(1), "otro@prueba.uy"));
+			Assert.Equal(1, Abm('B', "", 1));
+		}
+
+		[Fact]
+		public void CorreoEnviadoLlegaAlServidorSmtp()
+		{
+			string asunto = "Marcas " + Guid.NewGuid();
+			Assert.Equal(1, correos.envioDeCorreo(new ComunicacionCorreo { Destinatario = "jefe@prueba.uy", Titulo = asunto, Cuerpo = "<p>Falta la salida</p>" }));
+
+			using (WebClient web = new WebClient())
+			{
+				string lista = web.DownloadString(BaseCorreo.Web + "?searchTerms=" + Uri.EscapeDataString(asunto));
+				Assert.Contains("\"from\":\"horarios@prueba.uy\"", lista);
+				Assert.Contains("\"to\":[\"jefe@prueba.uy\"]", lista);
+				string id = Regex.Match(lista, "\"id\":\"([^\"]+)\"").Groups[1].Value;
+				Assert.Equal("<p>Falta la salida</p>", web.DownloadString(BaseCorreo.Web + "/" + id + "/html"));
+			}
+		}
+
+		[Fact]
+		public void CorreoSinServidorSmtpDevuelveCero()
+		{
+			Sistema.PuertoCuentaCorreo = 1;
+			Assert.Equal(0, correos.envioDeCorreo(new ComunicacionCorreo { Destinatario = "jefe@prueba.uy", Titulo = "Aviso", Cuerpo = "<p>x</p>" }));
+		}
+
+		[Fact]
+		public void TerminalesPorDireccionFisicaConSuEstado()
+		{
+			Assert.Empty(terminales.FindTerminals("00-1A-2B-3C-4D-5E"));
+			BaseDeDatos.Ejecutar("PruebaCorreo", "INSERT INTO ServicioTerminal(Codigo, Caja, DireccionFisica, Estado, Fecha, Observaciones) VALUES "
+				+ "(7, 2, '00-1A-2B-3C-4D-5E', 'EnLinea', '2024-03-05', 'Entrada'), (8, 3, '00-1A-2B-3C-4D-FF', 'EnLinea', '2024-03-05', 'Salida')");
+
+			Assert.Equal(1, terminales.RegisterClock(new Reloj { Id = 7 }, "FueraDeLinea"));
+			Terminal t = terminales.FindTerminals("00-1A-2B-3C-4D-5E").Single();
+			Assert.Equal(new object[] { 7, 2, "FueraDeLinea", "Entrada" }, new object[] { t.Id, t.Caja, t.Estado, t.Observaciones });
+			Assert.Equal(DateTime.Today, t.Fecha.Date);
+		}
+
+		[Fact]
+		public void CentinelaAgregadoBuscadoYListado()
+		{
+			Centinela nuevo = new Centinela { Terminal = "PC-CAJA1", Nombre = "Caja 1", Dominioremoto = "remoto", Base = "Horarios", Dominiobase = "empresa",
+				UltimaConexion = new DateTime(2024, 3, 5, 8, 30, 0), UltimoLogueo = "admin", UltimoMensaje = "sin novedad", Curso = 1 };
+			int id = terminales.AddSentinel(nuevo);
+			Assert.True(id > 0);
+
+			Centinela hallado = terminales.GetSentinel("PC-CAJA1");
+			Assert.Equal(new object[] { id.ToString(), "Caja 1", "remoto", "Horarios", "empresa", nuevo.UltimaConexion, "admin", "sin novedad", 1, null },
+				new object[] { hallado.Id, hallado.Nombre, hallado.Dominioremoto, hallado.Base, hallado.Dominiobase, hallado.UltimaConexion, hallado.UltimoLogueo, hallado.UltimoMensaje, hallado.Curso, hallado.DireccionFisica });
+			Assert.Contains(terminales.ListSentinels(), c => c.Id == hallado.Id && c.Terminal == "PC-CAJA1");
+		}
+	}
+}
