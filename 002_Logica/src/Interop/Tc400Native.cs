@@ -523,14 +523,15 @@ internal class Tc400Native
     }
 
     /// <summary>
-    /// Ticks sits at 0, Milliseconds at 4 and 5, and the five single bytes at 6 to 10. Size 18
-    /// extends the block past the fields, leaving bytes 11 to 17 with no managed field.
+    /// Year sits at 0 (as in tc4005's copy of this struct), Milliseconds at 4 and 5, and the five
+    /// single bytes at 6 to 10. Size 18 extends the block past the fields, leaving bytes 11 to 17
+    /// with no managed field.
     /// </summary>
     [Serializable]
     [StructLayout(LayoutKind.Sequential, Size = 18, Pack = 1)]
     public struct DeviceClock
     {
-        public int Ticks;
+        public int Year;
 
         public ushort Milliseconds;
 
