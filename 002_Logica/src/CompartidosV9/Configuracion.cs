@@ -207,5 +207,73 @@ namespace CompartidosV9
         }
         public int indiceNovedadLarga;
         public int numeroNovedad;
+
+        // The day's hour calculation (DiaDeTrabajo): break (merienda) lengths and the waiting
+        // time taken off them, in minutes; the real-time average in hours; the manual punch search.
+        public int Merienda { get; set; }
+        public int Merienda2 { get; set; }
+        public int Merienda3 { get; set; }
+        public int TiempoEspera { get; set; }
+        public int DescanZoneNecesesito { get; set; }
+        public int ZonaLibreDeDescansoIntermedio { get; set; }
+        public double CantidadDePromedioMinutosSegunTiempoReal { get; set; }
+        public Boolean BuscarMarcasManual { get; set; }
+        public int TiempoRetroceder { get; set; }
+
+        /// <summary>
+        /// Named settings the period calculation (PeriodoLaboral) reads, kept as text, for
+        /// example "MinutosJornadaLaboralDeLunesAViernes" = "480".
+        /// </summary>
+        public Dictionary<string, string> Variables { get; set; } = new Dictionary<string, string>();
+
+        /// <summary>
+        /// The setting's text, "" when it is not set.
+        /// </summary>
+        public string Get(string nombre)
+        {
+            string valor;
+            return Variables.TryGetValue(nombre, out valor) ? valor : "";
+        }
+
+        /// <summary>
+        /// The setting as a number, 0 when it is not set or not a number.
+        /// </summary>
+        public int GetI(string nombre)
+        {
+            int valor;
+            return int.TryParse(Get(nombre), out valor) ? valor : 0;
+        }
+
+        public int getI(string nombre)
+        {
+            return GetI(nombre);
+        }
+
+        /// <summary>
+        /// True for "1" or "true" (any case).
+        /// </summary>
+        public bool getBool(string nombre)
+        {
+            string valor = Get(nombre);
+            return valor == "1" || valor.Equals("true", StringComparison.OrdinalIgnoreCase);
+        }
+
+        public void SetVariable(string nombre, string valor)
+        {
+            Variables[nombre] = valor;
+        }
+
+        /// <summary>
+        /// The staff the settings know, looked up by GetFuncionario.
+        /// </summary>
+        public List<Funcionario> Funcionarios { get; set; } = new List<Funcionario>();
+
+        /// <summary>
+        /// The employee whose NombreMaqReloj is nombreMaqReloj, or null.
+        /// </summary>
+        public Funcionario GetFuncionario(string nombreMaqReloj)
+        {
+            return Funcionarios.Find(f => f.NombreMaqReloj == nombreMaqReloj);
+        }
     }
 }

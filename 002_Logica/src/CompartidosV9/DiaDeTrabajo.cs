@@ -40,7 +40,7 @@ namespace CompartidosV9
         private bool _esPago;
         private float _hscg;
         /// <summary>
-        /// _hse accumulates extra minutes through marcarLasExtras1 by ref, _hsne receives
+        /// _hse receives the extra minutes from marcarLasExtras1 by ref, _hsne receives
         /// CalcularExtras' night total, and _hsng mirrors the night total; chained schedules later
         /// subtract _hsng from _hsc and _hsne from _hse.
         /// </summary>
@@ -62,9 +62,8 @@ namespace CompartidosV9
         private int _minutosQueFaltanDeLaSalida;
         private int _minutosdeDescuento;
         /// <summary>
-        /// The calculations read this field, which is separate storage from the Horario
-        /// auto-property; assigning one leaves the other unchanged. The same holds for _config
-        /// versus Config and _estado versus Estado.
+        /// The calculations read this field, which the Horario property reads and writes; the
+        /// same holds for _config with Config and _estado with Estado.
         /// </summary>
         private Horario _horario;
         private int _minutosDeParo;
@@ -111,21 +110,16 @@ namespace CompartidosV9
 
 
 
-        /// <summary>
-        /// conf is not stored, so Config and the private configuration field still have to be
-        /// assigned separately.
-        /// </summary>
         public DiaDeTrabajo(Configuracion conf)
         {
-         
-
+            this._config = conf;
         }
 
         public bool EsVisto { get; set; }
 
         public bool YaTuvoMediaHora { get; set; }
 
-        public Configuracion Config { get; set; }
+        public Configuracion Config { get { return _config; } set { _config = value; } }
 
         /// <summary>
         /// Early-leave minutes: zero without a scheduled exit, without punches, or when the
@@ -317,7 +311,7 @@ namespace CompartidosV9
         
         public List<Marca> MarcasActivas { get; set; }
 
-        public Horario Horario { get; set; }
+        public Horario Horario { get { return _horario; } set { _horario = value; } }
 
 
         public int MinutosParaRestarDelPresntismox  { get; set;     }
@@ -348,7 +342,7 @@ namespace CompartidosV9
 
         public bool YaSeLiquido { get; set; }
 
-        public Estado Estado { get; set; }
+        public Estado Estado { get { return _estado; } set { _estado = value; } }
 
         public Funcionario Funcionario { get; set; }
         /// <summary>
@@ -373,7 +367,7 @@ namespace CompartidosV9
             get
             {
                 if (this.Marcas != null && this.Marcas.Count > 0)
-                    return this.Marcas[0].Terminal;
+                    return this.Marcas[0].TerminalTexto;
 
                 return null;
             }
@@ -416,7 +410,7 @@ namespace CompartidosV9
                     observacion += EnviarReporte.CalcularObservacion(this.estadoTexto, this.Estado.Observacion);
 
 
-                observacion += EnviarReporte.CalcularObservacion(this.Horario.Texto, null);
+                observacion += EnviarReporte.CalcularObservacion(this.Horario.Nombre, null);
                 observacion += EnviarReporte.CalcularObservacion("Horas comunes" + (this.MinutosQueSalio > 0 ? " Salida anticipada de: " + this.MinutosQueSalio + " minutos" : ""), null);
                 observacion += EnviarReporte.CalcularObservacion("Descuento de " + this.MinutosTotalesDeRestaFueraDelPresentismof + " minutos", null);
                 // Minutes split into hours and remainder, for example 135 gives "2:15".
@@ -501,7 +495,7 @@ namespace CompartidosV9
         {
             get
             {
-                return (this.Estado == null)?"NO POSEE":this.Estado.Texto;
+                return (this.Estado == null)?"NO POSEE":this.Estado.Nombre;
             }
         }
 
@@ -509,7 +503,7 @@ namespace CompartidosV9
         {
             get
             {
-                return (this.Horario == null) ? "NO POSEE" : this.Horario.Texto;
+                return (this.Horario == null) ? "NO POSEE" : this.Horario.Nombre;
             }
         }
 
@@ -664,13 +658,14 @@ namespace CompartidosV9
         }
 
         /// <summary>
-        /// This and the following getTotal* properties return 0 whatever the day's values are.
+        /// This and the following getTotal* properties give the day's generated hours (set by
+        /// calcularHoras, or as stored) in minutes or hours.
         /// </summary>
         public int getTotalMinutosComunes
         {
             get
             {
-                return 0;
+                return (int)Math.Round(this.HorasComunesGeneradas * 60);
             }
         }
 
@@ -678,7 +673,7 @@ namespace CompartidosV9
         {
             get
             {
-                return 0;
+                return (int)Math.Round(this.HorasExtrasGeneradas * 60);
             }
         }
 
@@ -686,28 +681,28 @@ namespace CompartidosV9
         {
             get
             {
-                return 0;
+                return (int)Math.Round(this.HorasNocturnasGeneradas * 60);
             }
         }
         public int getTotalMinutosNocturnasExtras
         {
             get
             {
-                return 0;
+                return (int)Math.Round(this.HorasNocturnasExtras * 60);
             }
         }
         public float getTotalHorasExtras
         {
             get
             {
-                return 0;
+                return this.HorasExtrasGeneradas;
             }
         }
         public float getTotalHorasNocturnasExtras
         {
             get
             {
-                return 0;
+                return this.HorasNocturnasExtras;
             }
         }
 
@@ -783,7 +778,7 @@ namespace CompartidosV9
                 // Rounding mode 2 applies only if at least one of the three schedule times is
                 // non-zero, for example a TiempoHastaDeSalida of 00:10; otherwise CalcularPromedio
                 // derives the values from the schedule.
-                if (this._config.LestarORedondear == 2 && (this._horario.TiempoHastaDeSalida.Hour > 0 || this._horario.TiempoHastaDeSalida.Minute > 0
+                if (this._config.Redondeo == 2 && (this._horario.TiempoHastaDeSalida.Hour > 0 || this._horario.TiempoHastaDeSalida.Minute > 0
                    || this._horario.TiempoDDesdeRD.Hour > 0 || this._horario.TiempoDDesdeRD.Minute > 0 || this._horario.TiempoHDesdeRH.Hour > 0
                     || this._horario.TiempoHDesdeRH.Minute > 0))
                 {
@@ -807,11 +802,11 @@ namespace CompartidosV9
                 if (this.MarcasActivas!=null)
                 if (this.MarcasActivas.Count > 0)
                 {
-                    _marcasTexto = _marcas[0].Hora;
+                    _marcasTexto = _marcas[0].Hora.ToString("HH:mm");
 
                     for (int i = 1; i < _marcas.Count; i++)
                     {
-                        _marcasTexto += " - " + _marcas[i].Hora;
+                        _marcasTexto += " - " + _marcas[i].Hora.ToString("HH:mm");
                     }
                 }
             }
@@ -887,7 +882,7 @@ namespace CompartidosV9
             int auxTotal= CalcularPromedio.calcularDiferenciaEnMinutos(this._horario.MinutosCorridosN, this._horario.MinutosCorridosStringN);
 
             DateTime fechaNocturnasDesdeAux = _horario.NocturnasDesde;
-            aux4 =Marca.calcularMinutosTanto2(fechaNocturnasDesdeAux, fechaHEntrada, this.Funcionario, "calcularMinutosTanto2", this._marcas[_horario.MarcaMaxima-1].Terminal);
+            aux4 =Marca.calcularMinutosTanto2(fechaNocturnasDesdeAux, fechaHEntrada, this.Funcionario, "calcularMinutosTanto2", this._marcas[_horario.MarcaMaxima-1].TerminalTexto);
 
             // The threshold is Merienda minus TiempoEspera, for example 30 - 5 = 25. Below it, the
             // stretch from the computed exit to the scheduled exit also counts as night.
@@ -900,13 +895,13 @@ namespace CompartidosV9
                 // measured again into total2 and that value alone becomes the total.
                 if (total < auxTotal)
                 {
-                    Marca.calcularMinutosTanto2(fechaNocturnasDesdeAux, fechaHEntrada, this.Funcionario, "calcularMinutosTanto2", this._marcas[_horario.MarcaMaxima - 1].Terminal);
+                    Marca.calcularMinutosTanto2(fechaNocturnasDesdeAux, fechaHEntrada, this.Funcionario, "calcularMinutosTanto2", this._marcas[_horario.MarcaMaxima - 1].TerminalTexto);
                     marcarLasNocturnas(ref total2, this._horario.SalidaCalculada, this._horario.Salida.Value);
                     total = total2;
                 }
             }
 
-            Marca.calcularMinutosTanto2(fechaNocturnasDesdeAux, fechaHEntrada, this.Funcionario, "calcularMinutosTanto2", this._marcas[_horario.MarcaMaxima - 1].Terminal);
+            Marca.calcularMinutosTanto2(fechaNocturnasDesdeAux, fechaHEntrada, this.Funcionario, "calcularMinutosTanto2", this._marcas[_horario.MarcaMaxima - 1].TerminalTexto);
             _hsn = total;
             _hsng = total;
 		
@@ -1003,7 +998,7 @@ namespace CompartidosV9
                     marcarLasNocturnas(ref total2, this._horario.SalidaCalculada, this._horario.Salida.Value);
                     total += total2;
                 }
-                Marca.calcularMinutosTanto2(this.Horario.NocturnasDesde, fechaHEntrada, this.Funcionario, "calcularMinutosTanto2", this._marcas[_horario.MarcaMaxima-1].Terminal);
+                Marca.calcularMinutosTanto2(this.Horario.NocturnasDesde, fechaHEntrada, this.Funcionario, "calcularMinutosTanto2", this._marcas[_horario.MarcaMaxima-1].TerminalTexto);
                     _hsne = total;
             
            
@@ -1038,7 +1033,7 @@ namespace CompartidosV9
                 if (this.HastaCuandoHayMarcasMobile.Hour<10)
                 this._hastaCuando = Marca.juntarHoraConFecha("0"+this.HastaCuandoHayMarcasMobile.Hour+":"+this.HastaCuandoHayMarcasMobile.Minute, this._fecha);
                 else
-                this._hastaCuando = Marca.juntarHoraConFecha(this._marcasMobile[this._marcasMobile.Count - 1].Hora, this._fecha);
+                this._hastaCuando = Marca.juntarHoraConFecha(this._marcasMobile[this._marcasMobile.Count - 1].Hora.ToString("HH:mm"), this._fecha);
             }
 
             else
@@ -1181,7 +1176,7 @@ namespace CompartidosV9
                     }
 
                     this.PuntoDeControl();
-                    minutosFaltantes = CalcularPromedio.CalcularMinutosDeMerienda(this.Config.ZonaLibreDeDescansoIntermedio, this._horario.Descanso, ref horaFin, this,meriendaConsiderada, ref horaInicio, ref _minutosDescansoIntermedioTrabajado ,i);
+                    minutosFaltantes = CalcularPromedio.CalcularMinutosDeMerienda(this.Config.ZonaLibreDeDescansoIntermedio, this._horario.CantidadDescanso, ref horaFin, this,meriendaConsiderada, ref horaInicio, ref _minutosDescansoIntermedioTrabajado ,i);
 
                     // Subtracts whatever the worked break field holds after each pass, so a value
                     // left at 30 through all three passes removes 90.
@@ -1198,13 +1193,14 @@ namespace CompartidosV9
         }
         /// <summary>
         /// Returns false only for an unchained day with no active punches, where _hs takes the seed
-        /// value and every other total is zeroed. Night and extra minutes are always computed, so
+        /// value (the minutes from the first to the closing punch, so 0) and every other total is
+        /// zeroed. Night and extra minutes are always computed, so
         /// _marcas must hold MarcaMaxima punches even then.
         /// </summary>
         private bool CalcularMinutos()
         {
             int dec = 0;
-            int minutos = _horario.MarcaAuxCalculoDia(this);
+            int minutos = (int)(_horario.CalcularMarcaSalida(this) - _horario.MarcaAuxCalculoDia(this)).TotalMinutes;
             int minutosEntrada;
             
 
@@ -1276,7 +1272,7 @@ namespace CompartidosV9
             // night, and late minutes at most Merienda. In two-break sections with a non-zero
             // employee Merienda, that value times 60 is deducted (0.5 gives 30); otherwise
             // Merienda minus TiempoEspera is deducted.
-            if (this._estado != null && this._esPago == false && this.EsFeriado == false && this._horario.MinutosDeHaberEntradoTarde(this._fecha) <= this._config.Merienda && _horario.nocheFeriado == false)
+            if (this._estado != null && this.EstadoEsPago == false && this.EsFeriado == false && this._horario.MinutosDeHaberEntradoTarde(this._fecha) <= this._config.Merienda && _horario.nocheFeriado == false)
             {
                     bool dosDescansos = false;
                     if (this.Horario.Seccion!=null)
@@ -1404,7 +1400,7 @@ namespace CompartidosV9
                         }
 
                         this.PuntoDeControl();
-                        int fa = CalcularPromedio.CalcularMinutosDeMerienda(this.Config.ZonaLibreDeDescansoIntermedio, this._horario.Descanso, ref horaFin, this, meriendaConsiderada, ref horaInicio, ref this._minutosDescansoIntermedio, i);
+                        int fa = CalcularPromedio.CalcularMinutosDeMerienda(this.Config.ZonaLibreDeDescansoIntermedio, this._horario.CantidadDescanso, ref horaFin, this, meriendaConsiderada, ref horaInicio, ref this._minutosDescansoIntermedio, i);
                         if (fa == 0 && (horaFin - this.Horario.CalcularMarcaSalida(this)).TotalMinutes >= meriendaConsiderada && horaInicio < this.Horario.CalcularMarcaSalida(this))
                         {
                             this.ActualizarTotales();
@@ -1418,9 +1414,15 @@ namespace CompartidosV9
             this._horario.TieneCalculoDescanso = aux;
         }
 
+        /// <summary>
+        /// Publishes the day's minutes as hours: common, extra, night and night extra.
+        /// </summary>
         private void ActualizarTotales()
         {
-          
+            this.HorasComunesGeneradas = this._hsc / 60f;
+            this.HorasExtrasGeneradas = this._hse / 60f;
+            this.HorasNocturnasGeneradas = this._hsn / 60f;
+            this.HorasNocturnasExtras = this._hsne / 60f;
         }
         
         

@@ -51,6 +51,11 @@ namespace CompartidosV9
 
         private List<string> _valores;
 
+        /// <summary>
+        /// Remark printed with the state in a day's Observacion.
+        /// </summary>
+        public string Observacion { get; set; }
+
         public bool esEstadoActivo { get { return true; } }
 
         public bool pagaDiasAJornalero { get { return true; } }

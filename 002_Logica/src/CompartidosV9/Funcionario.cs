@@ -476,5 +476,86 @@ namespace CompartidosV9
         private void Inicializar()
         {
         }
+
+        /// <summary>
+        /// Breaks in hours (0.5 is 30 minutes): Merienda, and Descansofijo in two-break sections.
+        /// </summary>
+        public float Merienda { get; set; }
+
+        public float Descansofijo { get; set; }
+
+        /// <summary>
+        /// Amount a day's discount minutes are priced from, and the daytime extra half-hours.
+        /// </summary>
+        public float MontoDescuentoR { get; set; }
+
+        public float Cantmediasextradiurna { get; set; }
+
+        public string NombreCorto { get; set; }
+
+        /// <summary>
+        /// Load: 1 on a 5-day week moves the half days to Wednesday-Friday.
+        /// </summary>
+        public int getCarga { get; set; }
+
+        /// <summary>
+        /// Working days a week (5, 6 or 7).
+        /// </summary>
+        public int Dias { get; set; }
+
+        /// <summary>
+        /// The name the clocks know the employee by.
+        /// </summary>
+        public string NombreMaqReloj { get; set; }
+
+        /// <summary>
+        /// The staff type's entries (name, value); the one at APELLIDOS holds the type, such as
+        /// "COPES".
+        /// </summary>
+        public List<KeyValuePair<string, string>> TipoPersonal { get; set; }
+
+        public const int APELLIDOS = 0;
+
+        /// <summary>
+        /// Hours the period calculation takes: compensations (permits), late arrivals and other
+        /// discounts.
+        /// </summary>
+        public float SumatorioCompensaciones { get; set; }
+
+        public float SumatorioTarde { get; set; }
+
+        public float SumatorioDescuento { get; set; }
+
+        public float ObtenerSumatorio()
+        {
+            return SumatorioCompensaciones;
+        }
+
+        public float ObtenerSumatorioTarde()
+        {
+            return SumatorioTarde;
+        }
+
+        public float ObtenerSumatorioDescuento()
+        {
+            return SumatorioDescuento;
+        }
+
+        /// <summary>
+        /// Salary deductions and earnings, as PeriodoLaboral lists them.
+        /// </summary>
+        public List<Importe> DescuentosSueldo { get; set; } = new List<Importe>();
+
+        public List<Importe> HaberesSueldo { get; set; } = new List<Importe>();
+
+        public List<Importe> getDescuentosSueldo()
+        {
+            return DescuentosSueldo;
+        }
+
+        public List<Importe> getHaberesSueldo()
+        {
+            return HaberesSueldo;
+        }
     }
 }

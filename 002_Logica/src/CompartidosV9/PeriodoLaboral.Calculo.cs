@@ -1,7 +1,7 @@
 /*
- * The hour calculation of PeriodoLaboral (calcularHoras and what it rests on), kept apart from the
- * record so that the record builds while this half waits for the members it needs (README,
- * "Left out of the build").
+ * The hour calculation of PeriodoLaboral (calcularHoras and what it rests on), the record's other
+ * half: it reads each day's hours, attendance and missing minutes (DiaDeTrabajo), the named
+ * settings (Configuracion.Get) and the employee's week and sums.
  */
 using System;
 using System.Collections.Generic;
@@ -34,42 +34,42 @@ namespace CompartidosV9
         {
             get
             {
-                return funcionario.Cargo;
+                return funcionario.CargoTexto;
             }
         }
         public string FuncionarioSeccion
         {
             get
             {
-                return funcionario.Seccion;
+                return funcionario.Seccion?.Nombre;
             }
         }
         public string FuncionarioAdministracion
         {
             get
             {
-                return funcionario.Administracion;
+                return funcionario.Administracion?.Nombre;
             }
         }
 		public string FuncionarioTexto
 		{
 			get
 			{
-				return funcionario.Texto;
+				return funcionario.NombreApellido;
 			}
 		}
 		public string FuncionarioId
 		{
 			get
 			{
-				return funcionario.Id;
+				return funcionario.Id.ToString();
 			}
 		}
 		public string FuncionarioLegajo
 		{
 			get
 			{
-				return funcionario.Legajo;
+				return funcionario.Legajo.ToString();
 			}
 		}
 
@@ -77,9 +77,8 @@ namespace CompartidosV9
 		public void calcularHoras()
         {
             // Every total is reset so a repeated call starts from scratch.
-            // arregloDeHorasDescontadas is not in this list, so each call adds to its previous
-            // value.
             cantHorasComunes = 0;
+            arregloDeHorasDescontadas = 0;
             cantHorasNoc = 0;
             cantHorasExtras = 0;
             cantidadMinutosFaltantes = 0;
@@ -166,6 +165,9 @@ namespace CompartidosV9
                 {
                     cantHorasComunes += dia.CalcularHorasComunes();
                 }
+                // Night hours, and days neither worked nor on leave as absences, add up as well.
+                cantHorasNoc += dia.HorasNocturnasGeneradas;
+                inassistencias += dia.CantidadDeInasistencias;
                 // Marks the day against the bonus end date from configuration, moved three days
                 // earlier.
                 dia.actualizarFechaEspecial(Conversiones.StringToDateTime(conf.Get("FechaFinAguinaldo")).AddDays(-3));
@@ -192,9 +194,9 @@ namespace CompartidosV9
                     || (int)dia.Desde.DayOfWeek == diaQueTrabajoMedioTiempo2
                     || (int)dia.Desde.DayOfWeek == diaQueTrabajoMedioTiempo3)
                     && dia != liq.getDiaAguinaldo 
-                    && dia.CantidadDeMinutosComunes < jornadaLaboral/2-30)
+                    && dia.getTotalMinutosComunes < jornadaLaboral/2-30)
                 {//medio dia por jueves
-                    porDescFinDeSemHsImpar+=  (jornadaLaboral / 2) - (dia.CantidadDeMinutosComunes + dia.CantidadDeMinutosDeDescanso);
+                    porDescFinDeSemHsImpar+=  (jornadaLaboral / 2) - (dia.getTotalMinutosComunes + dia.CantidadDeMinutosDeDescanso);
                 }
                 // Counts days worked (or on leave) that are also flagged to add to the bonus. The
                 // total is compared later with the number of days.
@@ -227,7 +229,7 @@ namespace CompartidosV9
                 }
                 else if (dia.TrabajoElDiaOPermiso == true && dia.HorasFaltantesDescontables == 0
                     && dia.CantidadDeInasistencias == 0
-                    && (dia.CantMinutosFaltantes > 0 && dia.Salio == 0)//con esta condicion se cuenta los días que se anime a ir a la mitad del día y nunca desps vuelve
+                    && (dia.CantMinutosFaltantes > 0 && dia.MinutosQueSalio == 0)//con esta condicion se cuenta los días que se anime a ir a la mitad del día y nunca desps vuelve
                 )
                 {
                     cantidaDiasParaObtenerPresentismo++;
@@ -314,8 +316,7 @@ namespace CompartidosV9
                 this.cantidadPresentismoTrabajado = 0;
             }
             // Starts the missed-day text as empty so agregaDiasQueNoTrabajo can append to it.
-            if (arregloDePresentismo == null)
-                arregloDePresentismo = "";
+            arregloDePresentismo = "";
             cantidadHorasDeParo = 0;
             agregaDiasQueNoTrabajo();
             //Calculando Compensación a partir de los permisos y llegadas tardes (Viene del personal de salud)
@@ -453,7 +454,7 @@ namespace CompartidosV9
                 // Returns an empty string when no employee is set, instead of reading Id.
                 if (funcionario == null)
                     return "";
-                return funcionario.Id;
+                return funcionario.Id.ToString();
             }
         }
         public bool TrabajoDescanso
@@ -495,7 +496,7 @@ namespace CompartidosV9
         {
             int hora = 0;
             // Each pass sets hora to the largest CantMinutosFaltantes among the days, so the
-            // result is that maximum. An empty list skips the loop and adds 0.
+            // result is that maximum. An empty list skips the loop and gives 0.
             foreach (int dia in this.dias.Select(j => (int)j.Desde.DayOfWeek))
             {
                 if (hora <= dias.Select(j => (int)j.CantMinutosFaltantes).Max())
@@ -503,9 +504,7 @@ namespace CompartidosV9
                     hora = dias.Select(j => (int)j.CantMinutosFaltantes).Max();
                 }
             }
-            // Adds to the running total instead of replacing it, so each call raises the value
-            // again.
-            minutosDescontadosDeLosDescansos += hora;
+            minutosDescontadosDeLosDescansos = hora;
         }
 
         public int MinutosDescontadosDeLosDescansos

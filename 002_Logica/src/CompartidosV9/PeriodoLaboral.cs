@@ -568,6 +568,16 @@ namespace CompartidosV9
                 hasta = value;
             }
         }
+		/// <summary>
+		/// Days that earn the attendance bonus, as calcularHoras leaves them.
+		/// </summary>
+		public int CantidadPresentismoTrabajado
+		{
+			get
+			{
+				return cantidadPresentismoTrabajado;
+			}
+		}
 		public string Presentismo
 		{
 			get

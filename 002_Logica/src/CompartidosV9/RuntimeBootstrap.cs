@@ -186,6 +186,48 @@ namespace CompartidosV9
         {
             get { return terminalTexto; }
         }
+
+        /// <summary>
+        /// Minutes from desde to this punch when it falls between desde and hasta, else 0.
+        /// </summary>
+        public int Minutos(DateTime desde, DateTime hasta)
+        {
+            return (hora >= desde && hora <= hasta) ? (int)(hora - desde).TotalMinutes : 0;
+        }
+
+        /// <summary>
+        /// Minutes from the later of horaEntrada and desde to marca, never below 0.
+        /// </summary>
+        public static int MinutosWrapCalculate(DateTime horaEntrada, DateTime desde, DateTime marca)
+        {
+            return calcularMinutosTanto2(horaEntrada > desde ? horaEntrada : desde, marca, null, "MinutosWrapCalculate", null);
+        }
+
+        /// <summary>
+        /// Minutes worked inside the schedule: from the later of entrada and marcaEntrada to the
+        /// earlier of salida and marcaSalida, never below 0. 08:00-17:00 punched 07:58-17:45 gives 540.
+        /// </summary>
+        public static int calcularMinutosTotal(DateTime entrada, DateTime salida, DateTime marcaSalida, DateTime marcaEntrada)
+        {
+            return calcularMinutosTanto2(entrada > marcaEntrada ? entrada : marcaEntrada, salida < marcaSalida ? salida : marcaSalida, null, "calcularMinutosTotal", null);
+        }
+
+        /// <summary>
+        /// Minutes from desde to hasta, never below 0; funcionario, origen and terminal only say
+        /// who asks.
+        /// </summary>
+        public static int calcularMinutosTanto2(DateTime desde, DateTime hasta, Funcionario funcionario, string origen, string terminal)
+        {
+            return hasta > desde ? (int)(hasta - desde).TotalMinutes : 0;
+        }
+
+        /// <summary>
+        /// The time of day hora ("HH:mm") on fecha's date: "07:05" on 2024-03-11 gives 2024-03-11 07:05.
+        /// </summary>
+        public static DateTime juntarHoraConFecha(string hora, DateTime fecha)
+        {
+            return fecha.Date + TimeSpan.Parse(hora, System.Globalization.CultureInfo.InvariantCulture);
+        }
     }
     [Serializable]
     public class MarcaMovil : Marca

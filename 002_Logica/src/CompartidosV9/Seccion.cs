@@ -15,5 +15,10 @@ namespace CompartidosV9
             get { return _nombre; }
             set { _nombre = value; }
         }
+
+        /// <summary>
+        /// The section takes two breaks (its staff's Merienda and Descansofijo).
+        /// </summary>
+        public bool Activo2ca1 { get; set; }
     }
 }

@@ -1,0 +1,96 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using CompartidosV9;
+using Xunit;
+
+namespace Logica.Tests
+{
+	/// <summary>
+	/// DiaDeTrabajo.calcularHoras and PeriodoLaboral.calcularHoras on days given as the workday
+	/// logic gives them: date, schedule, settings, employee, state and punches. Settings: 30-minute
+	/// meal (Merienda), no waiting time, night hours 22 to 6.
+	/// </summary>
+	public class HourCalculationTests
+	{
+		private static readonly DateTime Lunes = new DateTime(2024, 3, 11);
+		private readonly Configuracion conf = new Configuracion { Merienda = 30, HoraNocurnaAPartir = 22, HoraNocturnaHastaQueHora = 6 };
+
+		/// <summary>A day of schedule desde-hasta (hours from the date's midnight) and punches ("d.HH:mm" from it);
+		/// with more than two punches the schedule has a 30-minute break. Calculated when it has punches.</summary>
+		private DiaDeTrabajo Dia(DateTime fecha, int desde, int hasta, params string[] marcas)
+		{
+			Horario horario = new Horario { Nombre = "Comun", CantidadDescanso = marcas.Length > 2 ? 30 : 0, Items = new List<ItemHorario> { new ItemHorario(fecha.AddHours(desde), fecha.AddHours(hasta)) } };
+			DiaDeTrabajo dia = new DiaDeTrabajo(conf) { Fecha = fecha, Horario = horario, Funcionario = new Funcionario(),
+				Marcas = marcas.Select(m => new Marca { Hora = fecha + TimeSpan.Parse(m), Activa = true }).ToList() };
+			if (marcas.Length > 0)
+			{
+				dia.Estado = new Estado("Trabajado");
+				dia.calcularHoras();
+			}
+			return dia;
+		}
+
+		[Fact]
+		public void DiaComunDaMinutosComunesYExtras()
+		{
+			DiaDeTrabajo dia = Dia(Lunes, 8, 17, "07:58", "12:00", "12:30", "17:45");
+			// Inside the schedule 08:00-17:00 (the early 07:58 does not count) = 540, less the meal 30 = 510;
+			// the exit punch 17:45 is 45 minutes past 17:00.
+			Assert.Equal(new object[] { 510, 45, 0, 8.5f }, new object[] { dia.getTotalMinutosComunes, dia.getTotalMinutosExtras, dia.getTotalMinutosNocturnas, dia.HorasComunesGeneradas });
+		}
+
+		[Fact]
+		public void HorarioNocturnoDaMinutosNocturnos()
+		{
+			DiaDeTrabajo dia = Dia(Lunes.AddDays(1), 22, 30, "22:00", "1.06:00");
+			// 22:00 to 06:00 next day, all within the night hours 22-6 = 480; common 480 less the meal 30 = 450.
+			Assert.Equal(new object[] { 480, 450, 0 }, new object[] { dia.getTotalMinutosNocturnas, dia.getTotalMinutosComunes, dia.getTotalMinutosExtras });
+		}
+
+		[Fact]
+		public void EntradaTardeMasAllaDeLaGracia()
+		{
+			// 08:00-16:00 is 8 hours (not over 8h30), so entry has 5 minutes of grace (up to 08:05).
+			DiaDeTrabajo enGracia = Dia(Lunes, 8, 16, "08:04", "12:00", "12:30", "16:00");
+			DiaDeTrabajo tarde = Dia(Lunes, 8, 16, "08:10", "12:00", "12:30", "16:00");
+			// In grace: 08:04-16:00 = 476 less meal 30 = 446, nothing missing, counts for attendance.
+			Assert.Equal(new object[] { 446, 0, true }, new object[] { enGracia.getTotalMinutosComunes, enGracia.CantMinutosFaltantes, enGracia.AgregarAlPresentismo });
+			// Late: 10 minutes past 08:00 missing; 08:10-16:00 = 470 less meal 30 = 440; not on time.
+			Assert.Equal(new object[] { 440, 10, false }, new object[] { tarde.getTotalMinutosComunes, tarde.CantMinutosFaltantes, tarde.AgregarAlPresentismo });
+			// 08:00-17:00 is over 8h30: no grace, 08:04 is 4 minutes late.
+			Assert.Equal(4, Dia(Lunes, 8, 17, "08:04", "12:00", "12:30", "17:00").CantMinutosFaltantes);
+		}
+
+		[Fact]
+		public void SemanaDaTotalesPresentismoYFalta()
+		{
+			foreach (var v in new Dictionary<string, string> { { "FinesDeSemanaaTrabajar", "0" }, { "FechaFinAguinaldo", "2024-12-20" },
+				{ "MinutosJornadaLaboralDeLunesAViernes", "480" }, { "PorcentajePorFinDeSemTrabajado", "50" }, { "Horario", "Comun" },
+				{ "DiasATiempoSirvenPresentismo", "1" }, { "LiquidacionesIncluirSabadoDomingoFeriado", "1" } })
+				conf.SetVariable(v.Key, v.Value);
+			Funcionario ana = new Funcionario { Dias = 5, NombreMaqReloj = "ana", SumatorioTarde = 1.5f,
+				TipoPersonal = new List<KeyValuePair<string, string>> { new KeyValuePair<string, string>("Tipo", "COPES") } };
+			conf.Funcionarios.Add(ana);
+			DiaDeTrabajo lunes = Dia(Lunes, 8, 17, "07:58", "12:00", "12:30", "17:45");
+			List<DiaDeTrabajo> dias = new List<DiaDeTrabajo> {
+				Dia(Lunes.AddDays(4), 7, 18, "07:00", "12:00", "12:30", "18:00"), // Fri: 660 - 30 = 630 = 10.5 h: 9 common + 1.5 extra
+				Dia(Lunes.AddDays(3), 22, 30, "22:00", "1.06:00"),                 // Thu night: 7.5 common, 8 night
+				Dia(Lunes.AddDays(2), 8, 17),                                      // Wed: no punches, absent
+				Dia(Lunes.AddDays(1), 8, 17, "07:58", "12:00", "12:30", "17:45"), // Tue: 8.5 common
+				lunes };                                                           // Mon: 8.5 common
+			PeriodoLaboral periodo = new PeriodoLaboral(conf) { Funcionario = ana, Liquidacion = new Liquidacion(), Dias = dias, Desde = Lunes, Hasta = Lunes.AddDays(4) };
+			periodo.calcularHoras();
+			periodo.calcularHoras();
+			// Common 8.5 + 8.5 + 7.5 + 9 = 33.5; 1 absence, so presentismo "no" and the 4 qualifying days less 1 = 3;
+			// the COPES late sum 1.5 is discounted once however many times it runs.
+			Assert.Equal(new object[] { 33.5f, 1.5f, 8f, 1, "no", 3, 1.5f, "Falto |13/03| el dia: Wednesday" },
+				new object[] { periodo.CantHorasComunes, periodo.CantHorasExtras, periodo.CantHorasNoc, periodo.Inascistencias, periodo.Presentismo,
+					periodo.CantidadPresentismoTrabajado, periodo.ArregloDeHorasDescontadas, periodo.ArregloDePresentismo });
+			// Fewer than two days: every total back to zero.
+			periodo.Dias = new List<DiaDeTrabajo> { lunes };
+			periodo.calcularHoras();
+			Assert.Equal(new object[] { 0f, 0f, 0f, 0, 0f }, new object[] { periodo.CantHorasComunes, periodo.CantHorasExtras, periodo.CantHorasNoc, periodo.Inascistencias, periodo.ArregloDeHorasDescontadas });
+		}
+	}
+}
