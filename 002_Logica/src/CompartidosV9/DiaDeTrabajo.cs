@@ -797,8 +797,8 @@ namespace CompartidosV9
                 
                     this.limpiarMarcas();
 
-                // The guard checks MarcasActivas but the loop reads _marcas, and this text
-                // replaces the id-annotated version built by ArmarMarcasTexto.
+                // MarcasActivas is _marcas after limpiarMarcas; this text replaces the
+                // id-annotated version built by ArmarMarcasTexto.
                 if (this.MarcasActivas!=null)
                 if (this.MarcasActivas.Count > 0)
                 {
