@@ -163,6 +163,18 @@ namespace CompartidosV9
                     + entotexto + " / Reloj donde marcó: " + TerminalNombre;
             }
         }
+
+        /// <summary>
+        /// WcfAbm.Baja when the record is to be deleted.
+        /// </summary>
+        public WcfAbm eAbm { get; set; }
+
+        public TipoAcceso Status { get; set; }
+
+        /// <summary>
+        /// Position of the record on the access clock it was read from; 0 for a rule.
+        /// </summary>
+        public int PosicionInterna { get; set; }
         #endregion Propiedades
 
     }

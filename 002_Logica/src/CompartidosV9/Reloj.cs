@@ -280,6 +280,16 @@ namespace CompartidosV9
         /// </summary>
         public Centinela centinelaActual { get; set; }
 
+        /// <summary>
+        /// Clave de comunicación del reloj.
+        /// </summary>
+        public int Clave { get; set; }
+
+        /// <summary>
+        /// Modelo de plataforma con que se usa el reloj (ModelosDeReloj); 0 ninguno.
+        /// </summary>
+        public int UsoPlataforma { get; set; }
+
         public override string ToString()
         {
             // Returns the bare name, which is null for a clock built with the empty constructor

@@ -88,6 +88,11 @@ namespace CompartidosV9
             set { _Marca = value; }
         }
 
+        /// <summary>
+        /// El reloj del terminal, con su dirección y su clave.
+        /// </summary>
+        public Reloj Reloj { get; set; }
+
         public Terminal(string pMarca, int pId, string pIp, string pTipoConexion, int pPuerto){
             _Marca = pMarca;
             _Id = pId;

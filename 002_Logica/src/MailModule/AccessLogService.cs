@@ -1,17 +1,21 @@
 /*
  * Serves access records and access marks through the access-logic interface, passing saves,
- * deletes and date, terminal, person or remarks queries to the data layer. Its polling path,
- * procesarAccesos, runs only while temporary accesses exist. It first moves one pending record to
- * host-started, and only when nothing is pending or started does it connect to each active time
- * clock, read the logged positions, store them and clear the device. Other terminal methods open a
- * connection per terminal and either build a status line or read and clear the log. Each call
- * builds its own connection objects, so no connection is kept between calls.
+ * deletes and date, terminal, person or remarks queries to the access store (FabricaDatosV9's
+ * getControladorAcceso, for Sistema.Configuracion). Its polling path, procesarAccesos, runs only
+ * while temporary accesses exist. It first moves one pending rule in force to host-started, and
+ * only when no rule in force is pending or started does it connect to each active clock of the
+ * terminal store, read the logged positions, store the records not stored yet and clear the
+ * device, with one message per clock. Other terminal methods open a connection per terminal and
+ * either build a status line or process its clock the same way. Each call builds its own
+ * connection objects, so no connection is kept between calls.
  */
 using System;
 using System.Collections.Generic;
 using Comunicacion.Compartidos;
 using CompartidosV9;
 using Comunicacion;
+using Datos;
+using Datos.InterfacesV9;
 using Logica.InterfacesV9;
 
 namespace MailModule
@@ -22,36 +26,51 @@ namespace MailModule
         private object currentTerminal;
         private object currentConnection;
         private object currentAcceso;
-        private List<string> processMessages;
+        /// <summary>
+        /// One message per clock of the last processing, which getRetormoDeProcesarAccesos returns.
+        /// </summary>
+        private List<string> processMessages = new List<string>();
+        /// <summary>
+        /// True while a processing runs (under syncRoot), so a second one at the same time does nothing.
+        /// </summary>
         private bool isProcessing;
         public static List<int> sharedEventIds;
-        private object pendingAccesses;
-        private object processedAccesses;
+        /// <summary>
+        /// The records read from the clock being processed, and those of them stored.
+        /// </summary>
+        private List<CompartidosV9.ControlAcceso> pendingAccesses = new List<CompartidosV9.ControlAcceso>();
+        private List<CompartidosV9.ControlAcceso> processedAccesses = new List<CompartidosV9.ControlAcceso>();
         private object accessTimer;
         private bool isSoftMode;
-        private object syncRoot;
+        private object syncRoot = new object();
 
         public AccessLogService()
         {
         }
 
+        private static IPersistenciaAccesos controladorAccesos()
+        {
+            return new FabricaDatosV9().getControladorAcceso(Sistema.Configuracion);
+        }
+
+        private static IPersistenciaTerminales controladorTerminales()
+        {
+            return new FabricaDatosV9().getControladorTerminal(Sistema.Configuracion);
+        }
+
         #region Voids de acceso
         /// <summary>
-        /// Saves the record, or deletes it when esBaja is true, and returns the data layer's result
-        /// unchanged; any exception is rethrown to the caller.
+        /// Saves the record, or deletes it when its eAbm is WcfAbm.Baja, and returns the data layer's
+        /// result unchanged (a new record's id); an urgent rule is saved as started by the host
+        /// rather than pending. Any exception is rethrown to the caller.
         /// </summary>
-        public int abmAccesos(CompartidosV9.ControlAcceso acceso, bool esBaja)
+        public int abmAccesos(CompartidosV9.ControlAcceso acceso, bool urgente)
         {
-            try
+            if (urgente)
             {
-                // acceso is passed by ref, but the data layer can reassign only this method's
-                // local parameter; the caller's variable keeps its original reference.
-                return Logica_EF_V9.EFManejadorAccesos.abmCambioAccesos(ref acceso, esBaja);
+                acceso.Status = CompartidosV9.TipoAcceso.IniciadoPorHost;
             }
-            catch (Exception ex)
-            {
-                throw ex;
-            }
+            return guardarAcceso(acceso);
         }
         /// <summary>
         /// Same as abmAccesos, except the delete flag comes from the record itself: it is a delete
@@ -62,30 +81,30 @@ namespace MailModule
             int resultado = 0;
             try
             {
-                resultado = Logica_EF_V9.EFManejadorAccesos.abmCambioAccesos(ref acceso, acceso.eAbm == CompartidosV9.WcfAbm.Baja);
+                resultado = controladorAccesos().abmCambioAccesos(ref acceso, acceso.eAbm == CompartidosV9.WcfAbm.Baja);
             }
             catch (Exception ex) { throw ex; }
             return resultado;
         }
         /// <summary>
-        /// Returns true for every id, so every clock is treated as an access clock.
+        /// True for a clock of the terminal store: those are the clocks procesarAccesos reads.
         /// </summary>
         private bool esRelojDeAccesos(int relojId)
         {
-            return true;
+            return controladorTerminales().buscar(relojId) != null;
         }
         #endregion
         /// <summary>
         /// Connects with the clock's IP, port and password, and turns on the CM707 platform flag
-        /// only when UsoPlataforma equals that model's value. It then returns the users the
-        /// connection finds for relojId.
+        /// only when UsoPlataforma equals that model's value. It then returns the fingerprints the
+        /// connection finds for the person idPersona.
         /// </summary>
-        public List<CompartidosV9.Huella> buscarHuellasEnRelojAccesso(int relojId, Comunicacion.Compartidos.Reloj reloj)
+        public List<CompartidosV9.Huella> buscarHuellasEnRelojAccesso(int idPersona, Comunicacion.Compartidos.Reloj reloj)
         {
-            if (esRelojDeAccesos(relojId))
+            if (esRelojDeAccesos(reloj.Id))
             {
-                Comunicacion.Conexion conexion = new Comunicacion.Conexion(reloj.Ip, reloj.Puerto, reloj.Clave, reloj.UsoPlataforma == (int)ModelosDeReloj.CM707_Plataforma);
-                return conexion.encontrarUsuariosEnRelojAccesos(relojId);
+                Comunicacion.Conexion conexion = new Comunicacion.Conexion(reloj.Ip, reloj.Puerto, reloj.Password, reloj.UsoPlataforma == (int)ModelosDeReloj.CM707_Plataforma);
+                return conexion.encontrarUsuariosEnRelojAccesos(idPersona);
             }
             else
             {
@@ -93,23 +112,23 @@ namespace MailModule
             }
         }
         /// <summary>
-        /// A terminal greater than zero limits the search to that terminal; zero or a negative
-        /// value searches every terminal.
+        /// A person greater than zero limits the search to that person; zero or a negative
+        /// value searches everyone.
         /// </summary>
-        public List<CompartidosV9.ControlAcceso> buscarAccesosFecha(DateTime desde, DateTime hasta, int terminal)
+        public List<CompartidosV9.ControlAcceso> buscarAccesosFecha(DateTime desde, DateTime hasta, int persona)
         {
             try
             {
-                if (terminal > 0)
+                if (persona > 0)
                 {
                     return
-                     Logica_EF_V9.EFManejadorAccesos.buscarEntreFechasPorTerminal(
-                            desde, hasta, terminal);
+                     controladorAccesos().buscarEntreFechasPorPersona(
+                            desde, hasta, persona);
                 }
                 else
                 {
                     return
-                         Logica_EF_V9.EFManejadorAccesos.buscarEntreFechas(
+                         controladorAccesos().buscarEntreFechas(
                                 desde, hasta);
                 }
             }
@@ -121,32 +140,41 @@ namespace MailModule
             }
         }
         /// <summary>
-        /// Passes the id and incluirTodos to the data layer's lookup and returns its list.
+        /// Passes the person's id and incluirTodos (false: only the active records) to the data
+        /// layer's lookup and returns its list.
         /// </summary>
         public List<CompartidosV9.ControlAcceso> buscarAccesos(int id, bool incluirTodos)
         {
-            return Logica_EF_V9.EFManejadorAccesos.busarPorId(id, incluirTodos);
+            return controladorAccesos().buscarPorPersona(id, incluirTodos);
         }
         public List<CompartidosV9.ControlAcceso> buscarAccesosTerminal(int id, bool incluirTodos)
         {
-            return Logica_EF_V9.EFManejadorAccesos.busarPorId(id, true);
+            return controladorAccesos().buscarPorReloj(id, incluirTodos);
         }
 
         public List<CompartidosV9.ControlAcceso> buscarAccesosVencidos(DateTime fecha)
         {
             try
             {
-                return Logica_EF_V9.EFManejadorAccesos.buscarAccesosVencidos(fecha);
+                return controladorAccesos().buscarAccesosVencidos(fecha);
             }
             catch (Exception ex) { throw ex; }
         }
+        /// <summary>
+        /// The messages of the last processing, one per clock.
+        /// </summary>
         public List<String> getRetormoDeProcesarAccesos()
         {
-            return new List<string>();
+            return new List<string>(processMessages);
         }
+        /// <summary>
+        /// The id of the user's active rule in force now on the clock; 0 when there is none.
+        /// </summary>
         private int buscarAccesoTemporal(int usuarioId, Comunicacion.Compartidos.Reloj reloj)
         {
-            return 0;
+            CompartidosV9.ControlAcceso regla = controladorAccesos().buscarPorPersona(usuarioId, false).Find(a => a.PosicionInterna == 0
+                && a.Terminal != null && a.Terminal.Id == reloj.Id && a.Desde <= DateTime.Now && a.Hasta >= DateTime.Now);
+            return regla == null ? 0 : regla.Id;
         }
         /// <summary>
         /// Returns true only when the earlier clock id is nonzero, differs from the current one,
@@ -173,97 +201,144 @@ namespace MailModule
             }
             return false;
         }
+        /// <summary>
+        /// One processing at a time: a call while another runs does nothing and gives an empty
+        /// list. Otherwise gives (and keeps for getRetormoDeProcesarAccesos) one message per clock
+        /// read.
+        /// </summary>
         public List<String> procesarAccesos()
         {
+            lock (syncRoot)
+            {
+                if (isProcessing)
+                {
+                    return new List<string>();
+                }
+                isProcessing = true;
+            }
             try
             {
+                processMessages = new List<string>();
                 // Nothing is polled or promoted unless the data layer reports temporary accesses.
-                if (new Logica_EF_V9.EFManejadorAccesos().hayAccesosTemporales())
+                if (controladorAccesos().hayAccesosTemporales())
                 {
-                    List<CompartidosV9.Reloj> relojes = Logica_EF_V9.EFReloj.buscarTodosLosRelojes();
-                    List<CompartidosV9.ControlAcceso> iniciados = Logica_EF_V9.EFManejadorAccesos.buscarPorStatus(CompartidosV9.TipoAcceso.IniciadoPorHost);
-                    // Work goes ahead only when no record is already host-started, so a pending
-                    // record is promoted, or the clocks are read, only once the earlier started
-                    // work is gone.
+                    List<CompartidosV9.Reloj> relojes = controladorTerminales().buscarTodosLosRelojes();
+                    List<CompartidosV9.ControlAcceso> iniciados = controladorAccesos().buscarPorStatus(CompartidosV9.TipoAcceso.IniciadoPorHost);
+                    // Work goes ahead only when no rule in force is already host-started, so a
+                    // pending rule is promoted, or the clocks are read, only once the earlier
+                    // started work is gone.
                     if (iniciados.Count == 0)
                     {
                         //Actualizo
-                        List<CompartidosV9.ControlAcceso> pendientes = Logica_EF_V9.EFManejadorAccesos.buscarPorStatus(CompartidosV9.TipoAcceso.PendienteDeProceso);
+                        List<CompartidosV9.ControlAcceso> pendientes = controladorAccesos().buscarPorStatus(CompartidosV9.TipoAcceso.PendienteDeProceso);
                         if (pendientes.Count > 0)
                         {
                             // Only the first pending record changes status, but the whole list is
                             // saved. Further pending records are promoted one per call.
                             pendientes[0].Status = CompartidosV9.TipoAcceso.IniciadoPorHost;
-                            Logica_EF_V9.EFManejadorAccesos.abmCambioAccesos(ref pendientes, false);
+                            controladorAccesos().abmCambioAccesos(ref pendientes, false);
                         }
                         else
                         {
                             // Clocks are read only when nothing is pending.
                             foreach (CompartidosV9.Reloj reloj in relojes)
                             {
-                                if (reloj.Activo)
+                                if (reloj.EnLinea)
                                 {
-                                    Comunicacion.Conexion conexion = new Comunicacion.Conexion(reloj.Ip, reloj.Puerto, reloj.Clave, reloj.UsoPlataforma == (int)ModelosDeReloj.CM707_Plataforma);
-                                    conexion.conectarAReloj();
-                                    List<int> posiciones = conexion.buscarSoloAccesos();
-                                    List<CompartidosV9.ControlAcceso> nuevosAccesos = new List<CompartidosV9.ControlAcceso>();
-                                    if (posiciones.Count == 0)
-                                    {
-                                        // A clock with no logged positions is skipped before the
-                                        // clear step, so its device log is left as it is.
-                                        continue;
-                                    }
-                                    foreach (int posicion in posiciones)
-                                    {
-                                        CompartidosV9.ControlAcceso acceso = conexion.obtenerAccesoPorPosicion(posicion);
-                                        acceso.Status = CompartidosV9.TipoAcceso.IniciadoPorHost;
-                                        // Duplicates are checked only within this clock's batch,
-                                        // matched by PosicionInterna. Example: positions 3, 7, 3
-                                        // add 3 and 7, and the second 3 finds the first one.
-                                        CompartidosV9.ControlAcceso existente = buscarPorPosicion(nuevosAccesos, acceso.PosicionInterna);
-                                        if (existente == null)
-                                        {
-                                            nuevosAccesos.Add(acceso);
-                                        }
-                                        else
-                                        {
-                                            // A repeated position is dropped when
-                                            // pasoTiempoSuficiente returns true for the earlier
-                                            // entry's date and clock id against this clock's
-                                            // NTerminal; otherwise it is added again.
-                                            if (pasoTiempoSuficiente(existente.Fecha, existente.Reloj_Identificador, reloj.NTerminal, reloj.NTerminal))
-                                            {
-                                                continue;
-                                            }
-                                            nuevosAccesos.Add(acceso);
-                                        }
-                                    }
-                                    if (nuevosAccesos.Count > 0)
-                                        Logica_EF_V9.EFManejadorAccesos.abmCambioAccesos(ref nuevosAccesos, false);
-                                    // The device is cleared only after the batch has been saved.
-                                    // If the save throws, the exception is rethrown before the
-                                    // clear step, so the entries stay on the clock.
-                                    conexion.conectarAReloj();
-                                    conexion.limpiarAccesoReloj();
+                                    processMessages.Add(procesarReloj(reloj));
                                 }
                             }
                         }
                     }
                 }
-                // Returns an empty list on every path that does not throw.
-                return new List<string>();
+                return processMessages;
             }
             catch (Exception ex) { throw ex; }
+            finally
+            {
+                isProcessing = false;
+            }
         }
+        /// <summary>
+        /// Connects to the clock, reads its logged positions, stores the records not stored yet
+        /// and clears the device; gives the clock's message (it does not answer, it has no records,
+        /// or how many of those read were new).
+        /// </summary>
+        private string procesarReloj(CompartidosV9.Reloj reloj)
+        {
+            Comunicacion.Conexion conexion = new Comunicacion.Conexion(reloj.Ip, reloj.Puerto, reloj.Clave, reloj.UsoPlataforma == (int)ModelosDeReloj.CM707_Plataforma);
+            if (!conexion.conectarAReloj())
+            {
+                return reloj.Nombre + ": el reloj no contesta";
+            }
+            List<int> posiciones = conexion.buscarSoloAccesos();
+            List<CompartidosV9.ControlAcceso> nuevosAccesos = new List<CompartidosV9.ControlAcceso>();
+            if (posiciones.Count == 0)
+            {
+                // A clock with no logged positions is skipped before the clear step, so its device
+                // log is left as it is.
+                return reloj.Nombre + ": sin accesos";
+            }
+            foreach (int posicion in posiciones)
+            {
+                CompartidosV9.ControlAcceso acceso = conexion.obtenerAccesoPorPosicion(posicion);
+                acceso.Status = CompartidosV9.TipoAcceso.IniciadoPorHost;
+                acceso.Terminal = reloj;
+                // Duplicates are checked only within this clock's batch, matched by
+                // PosicionInterna. Example: positions 3, 7, 3 add 3 and 7, and the second 3 finds
+                // the first one.
+                CompartidosV9.ControlAcceso existente = buscarPorPosicion(nuevosAccesos, acceso.PosicionInterna);
+                if (existente == null)
+                {
+                    nuevosAccesos.Add(acceso);
+                }
+                else
+                {
+                    // A repeated position is dropped unless pasoTiempoSuficiente returns true for
+                    // the earlier entry's date and clock against this entry's clock.
+                    if (!pasoTiempoSuficiente(existente.Desde, existente.Terminal.Id, acceso.Terminal.Id, reloj.Id))
+                    {
+                        continue;
+                    }
+                    nuevosAccesos.Add(acceso);
+                }
+            }
+            pendingAccesses = nuevosAccesos;
+            processedAccesses = new List<CompartidosV9.ControlAcceso>();
+            List<int> nuevas = buscarPosicionesNuevas(pendingAccesses, conexion.buscarUsuarios(), ref processedAccesses);
+            if (processedAccesses.Count > 0)
+                controladorAccesos().abmCambioAccesos(ref processedAccesses, false);
+            // The device is cleared only after the batch has been saved. If the save throws, the
+            // exception is rethrown before the clear step, so the entries stay on the clock.
+            conexion.limpiarAccesoReloj();
+            return reloj.Nombre + ": " + nuevas.Count + " accesos nuevos de " + posiciones.Count + " leidos";
+        }
+        /// <summary>
+        /// The positions of the records not stored yet, which are added to accesosNuevos, each
+        /// with its person's name from the clock's users (when found there).
+        /// </summary>
         private List<int> buscarPosicionesNuevas(List<CompartidosV9.ControlAcceso> accesos, List<Comunicacion.Compartidos.InfoUsuario> usuarios, ref List<CompartidosV9.ControlAcceso> accesosNuevos)
         {
-            return new List<int>();
+            List<CompartidosV9.ControlAcceso> repetidos = new List<CompartidosV9.ControlAcceso>();
+            List<int> repetidas = buscarPosicionesRepetidas(accesos, usuarios, ref repetidos);
+            List<int> posiciones = new List<int>();
+            foreach (CompartidosV9.ControlAcceso acceso in accesos)
+            {
+                if (!repetidas.Contains(acceso.PosicionInterna))
+                {
+                    Comunicacion.Compartidos.InfoUsuario usuario = buscarUsuarioEnLista(acceso, false, false, usuarios);
+                    acceso.Persona.Nombre = usuario?.Nombre;
+                    accesosNuevos.Add(acceso);
+                    posiciones.Add(acceso.PosicionInterna);
+                }
+            }
+            return posiciones;
         }
         public List<CompartidosV9.MarcaAcceso> marcasAccesosDeUnPeriodo(DateTime desde, DateTime hasta)
         {
             try
             {
-                return Logica_EF_V9.EFReloj.buscarMarcasEnFecha(desde, hasta);
+                return controladorAccesos().buscarMarcasEnFecha(desde, hasta);
             }
             catch (Exception ex) { throw ex; }
         }
@@ -271,7 +346,7 @@ namespace MailModule
         {
             try
             {
-                return Logica_EF_V9.EFReloj.buscarMarcasEnFechaPorTerminal(desde, hasta, terminal);
+                return controladorAccesos().buscarMarcasEnFechaPorTerminal(desde, hasta, terminal);
             }
             catch (Exception ex) { throw ex; }
         }
@@ -279,7 +354,7 @@ namespace MailModule
         {
             try
             {
-                return Logica_EF_V9.EFReloj.buscarMarcasEnFechaPorPersona(desde, hasta, persona);
+                return controladorAccesos().buscarMarcasEnFechaPorPersona(desde, hasta, persona);
             }
             catch (Exception ex) { throw ex; }
         }
@@ -295,15 +370,15 @@ namespace MailModule
             {
                 if (filtro.EndsWith("aeeaabbc"))
                 {
-                    return Logica_EF_V9.EFManejadorAccesos.busarPorObservaciones(desde, hasta, filtro.Replace("a bde", ""));
+                    return controladorAccesos().busarPorObservaciones(desde, hasta, filtro.Replace("aeeaabbc", ""));
                 }
                 else if (filtro.EndsWith("bbdcbb"))
                 {
-                    return Logica_EF_V9.EFManejadorAccesos.busarPorTerminal(desde, hasta, filtro.Replace("bdbbcb", ""));
+                    return controladorAccesos().busarPorTerminal(desde, hasta, filtro.Replace("bbdcbb", ""));
                 }
                 else if (filtro.EndsWith("bdceadaa"))
                 {
-                    return Logica_EF_V9.EFManejadorAccesos.buscarPorCredencial(desde, hasta, filtro.Replace("bdcada", ""));
+                    return controladorAccesos().buscarPorCredencial(desde, hasta, filtro.Replace("bdceadaa", ""));
                 }
                 else
                 {
@@ -312,15 +387,30 @@ namespace MailModule
             }
             catch (Exception ex) { throw ex; }
         }
+        /// <summary>
+        /// The positions of the records already stored (a record read from the same clock, of the
+        /// same person at the same moment), which are added to accesosRepetidos. The clock's users
+        /// do not take part.
+        /// </summary>
         private List<int> buscarPosicionesRepetidas(List<CompartidosV9.ControlAcceso> accesos, List<Comunicacion.Compartidos.InfoUsuario> usuarios, ref List<CompartidosV9.ControlAcceso> accesosRepetidos)
         {
-            return new List<int>();
+            List<int> posiciones = new List<int>();
+            foreach (CompartidosV9.ControlAcceso acceso in accesos)
+            {
+                if (controladorAccesos().buscarEntreFechasPorPersona(acceso.Desde, acceso.Hasta, acceso.Persona.Id)
+                    .Exists(a => a.PosicionInterna > 0 && a.Terminal != null && a.Terminal.Id == acceso.Terminal.Id && a.Desde == acceso.Desde))
+                {
+                    accesosRepetidos.Add(acceso);
+                    posiciones.Add(acceso.PosicionInterna);
+                }
+            }
+            return posiciones;
         }
         /// <summary>
         /// Builds one comma-separated line per terminal: machine name, the fixed tag Businfo1, the
-        /// approximate employee, the approximate log and the ReloId. Example: machine PC1, employee
-        /// 12, log 40, ReloId 3 gives "PC1,Businfo1,12,40,3". A connection is opened for each
-        /// terminal.
+        /// approximate employee (how many people have records on its clock), the approximate log (how
+        /// many access marks it has) and its Id. Example: machine PC1, employee 12, log 40, Id 3
+        /// gives "PC1,Businfo1,12,40,3". A connection is opened for each terminal.
         /// </summary>
         public List<String> ProcessTerminalAccesses(List<CompartidosV9.Terminal> terminales)
         {
@@ -329,11 +419,11 @@ namespace MailModule
             {
                 foreach (CompartidosV9.Terminal terminal in terminales)
                 {
-                    string empleado = Logica_EF_V9.EFManejadorAccesos.buscarEmpleadoAproximado(terminal.ReloId);
-                    string log = Logica_EF_V9.EFManejadorAccesos.buscarLogAproximado(terminal.ReloId);
+                    int empleado = controladorAccesos().buscarEmpleadoAproximado(terminal.Id);
+                    int log = controladorAccesos().buscarLogAproximado(terminal.Id);
                     Comunicacion.Conexion conexion = new Comunicacion.Conexion(terminal.Reloj.Ip, terminal.Reloj.Puerto, terminal.Reloj.Clave, terminal.Reloj.UsoPlataforma == (int)ModelosDeReloj.CM707_Plataforma);
                     conexion.conectarSimple();
-                    resultado.Add(Environment.MachineName + ",Businfo1," + empleado + "," + log + "," + terminal.ReloId.ToString());
+                    resultado.Add(Environment.MachineName + ",Businfo1," + empleado + "," + log + "," + terminal.Id.ToString());
                 }
                 // An exception from any terminal is rethrown, and the lines collected so far are
                 // not returned.
@@ -342,32 +432,46 @@ namespace MailModule
             catch (Exception ex) { throw ex; }
         }
         /// <summary>
-        /// For each terminal, connects, reads the logged positions and clears the device. The
-        /// positions are not kept, so entries are removed from the clock without being stored here.
-        /// It returns null, not a list.
+        /// For each terminal, processes its clock as procesarAccesos does (connects, reads the
+        /// logged positions, stores the records not stored yet and clears the device), without
+        /// the temporary-access and status checks; gives one message per terminal.
         /// </summary>
         public List<String> procesarAccesosSuave(List<CompartidosV9.Terminal> terminales)
         {
             try
             {
+                List<String> mensajes = new List<string>();
                 foreach (CompartidosV9.Terminal terminal in terminales)
                 {
-                    Comunicacion.Conexion conexion = new Comunicacion.Conexion(terminal.Reloj.Ip, terminal.Reloj.Puerto, terminal.Reloj.Clave, terminal.Reloj.UsoPlataforma == (int)ModelosDeReloj.CM707_Plataforma);
-                    conexion.conectarAReloj();
-                    conexion.buscarSoloAccesos();
-                    conexion.limpiarAccesoReloj();
+                    mensajes.Add(procesarReloj(terminal.Reloj));
                 }
-                return null;
+                return mensajes;
             }
             catch (Exception ex) { throw ex; }
         }
-        private Comunicacion.Compartidos.InfoUsuario buscarUsuarioEnLista(CompartidosV9.ControlAcceso acceso, bool incluirHuellas, bool incluirDetalles, List<CompartidosV9.InfoUsuario> usuarios)
+        /// <summary>
+        /// The access's person among the clock's users (null when absent), with the fingerprints
+        /// and face only when incluirHuellas, and the password and card only when incluirDetalles.
+        /// </summary>
+        private Comunicacion.Compartidos.InfoUsuario buscarUsuarioEnLista(CompartidosV9.ControlAcceso acceso, bool incluirHuellas, bool incluirDetalles, List<Comunicacion.Compartidos.InfoUsuario> usuarios)
         {
-            return null;
+            Comunicacion.Compartidos.InfoUsuario usuario = usuarios?.Find(u => u.Persona == acceso.Persona.Id);
+            if (usuario == null)
+            {
+                return null;
+            }
+            Comunicacion.Compartidos.InfoUsuario copia = new Comunicacion.Compartidos.InfoUsuario(usuario.Persona, incluirDetalles ? usuario.Pass : null,
+                incluirDetalles ? usuario.CardNo : 0, usuario.Dept, usuario.Grupo, usuario.KQOption, usuario.FPMark, usuario.Admin, usuario.Nombre);
+            if (incluirHuellas)
+            {
+                copia.Huellas = usuario.Huellas;
+                copia.Cara = usuario.Cara;
+            }
+            return copia;
         }
         /// <summary>
-        /// Keeps each active clock whose ReloId matches the ReloId of at least one terminal, in the
-        /// order of relojes.
+        /// Keeps each active (on-line) clock whose Id matches the Id of at least one terminal, in
+        /// the order of relojes.
         /// </summary>
         private List<CompartidosV9.Reloj> filtrarRelojesActivos(List<CompartidosV9.Reloj> relojes, List<CompartidosV9.Terminal> terminales)
         {
@@ -378,7 +482,7 @@ namespace MailModule
                 {
                     foreach (CompartidosV9.Terminal terminal in terminales)
                     {
-                        if (reloj.Activo && reloj.ReloId.Equals(terminal.ReloId))
+                        if (reloj.EnLinea && reloj.Id.Equals(terminal.Id))
                         {
                             resultado.Add(reloj);
                             // Stops at the first matching terminal so a clock shared by several
@@ -406,17 +510,31 @@ namespace MailModule
             }
             return null;
         }
+        /// <summary>
+        /// The access's person as a user of its clock (of the terminal store), read from the
+        /// clock; null when the clock is unknown, does not answer or lacks the user.
+        /// </summary>
         private Comunicacion.Compartidos.InfoUsuario buscarUsuario(CompartidosV9.ControlAcceso acceso, bool incluirHuellas, bool incluirDetalles)
         {
-            return null;
+            CompartidosV9.Reloj reloj = acceso.Terminal == null ? null : controladorTerminales().buscar(acceso.Terminal.Id);
+            if (reloj == null)
+            {
+                return null;
+            }
+            Comunicacion.Conexion conexion = new Comunicacion.Conexion(reloj.Ip, reloj.Puerto, reloj.Clave, reloj.UsoPlataforma == (int)ModelosDeReloj.CM707_Plataforma);
+            return buscarUsuarioEnLista(acceso, incluirHuellas, incluirDetalles, conexion.buscarUsuarios());
         }
+        /// <summary>
+        /// The clock's user usuarioId, read from the clock; null when absent or it does not answer.
+        /// </summary>
         private Comunicacion.Compartidos.InfoUsuario buscarUsuarioEnReloj(int usuarioId, Comunicacion.Compartidos.Reloj reloj)
         {
-            return null;
+            Comunicacion.Conexion conexion = new Comunicacion.Conexion(reloj.Ip, reloj.Puerto, reloj.Password, reloj.UsoPlataforma == (int)ModelosDeReloj.CM707_Plataforma);
+            return conexion.buscarUsuarios()?.Find(u => u.Persona == usuarioId);
         }
         private Comunicacion.Compartidos.InfoUsuario buscarUsuarioDeAcceso(CompartidosV9.ControlAcceso acceso)
         {
-            return null;
+            return buscarUsuario(acceso, true, true);
         }
     }
 }

@@ -129,6 +129,11 @@ namespace Comunicacion.Compartidos
             set { _sereal = value; }
         }
 
+        /// <summary>
+        /// Modelo de plataforma con que se usa el reloj (ModelosDeReloj); 0 ninguno.
+        /// </summary>
+        public int UsoPlataforma { get; set; }
+
         public MarcasSoportadas MarcaDelReloj
         {
             get
