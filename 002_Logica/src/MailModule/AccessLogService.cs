@@ -73,8 +73,7 @@ namespace MailModule
             return guardarAcceso(acceso);
         }
         /// <summary>
-        /// Same as abmAccesos, except the delete flag comes from the record itself: it is a delete
-        /// only when eAbm equals WcfAbm.Baja.
+        /// Saves the record; it is a delete only when its eAbm equals WcfAbm.Baja.
         /// </summary>
         private int guardarAcceso(CompartidosV9.ControlAcceso acceso)
         {
