@@ -285,7 +285,7 @@ namespace MailModule
                 acceso.Terminal = reloj;
                 // Duplicates are checked only within this clock's batch, matched by
                 // PosicionInterna. Example: positions 3, 7, 3 add 3 and 7, and the second 3 finds
-                // the first one.
+                // the first one, from the same clock, and is dropped.
                 CompartidosV9.ControlAcceso existente = buscarPorPosicion(nuevosAccesos, acceso.PosicionInterna);
                 if (existente == null)
                 {
