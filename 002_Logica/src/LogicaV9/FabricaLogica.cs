@@ -3,11 +3,11 @@
  * returned as its interface type. The static fields are the only state. destructor clears them
  * all, so the next getter call builds a fresh instance, while objects already handed out stay
  * usable by whoever holds them. Which class each getter creates is fixed in code, for example
- * getControladorAuditoria returns a DatabaseSetupService.
+ * getControladorAuditoria returns an AuditLog. InicioSistema gets the system going for the
+ * Configuracion the start loaded.
  */
 namespace LogicaV9
 {
-    using d8jiQS6I3vaPF0UWVaD;
     using AccessModule;
     using TerminalModule;
     using MailModule;
@@ -19,18 +19,20 @@ namespace LogicaV9
     using AuditModule;
     using Auditing;
     using ClienteServices;
+    using CompartidosV9;
+    using Datos;
 
     public class FabricaLogica
     {
-        private static WorkdayLogic controladorAcceso;
+        private static AccessLogService controladorAcceso;
         private static LogicaHorario controladorHorario;
-        private static EmailCommunicator controladorCliente;
-        private static DatabaseSetupService controladorAuditoria;
-        private static ClienteGateway controladorTerminal;
-        private static SentinelManager controladorDia;
-        private static AccessLogService controladorFuncionario;
-        private static AuditLog controladorCentinela;
-        private static StaffService controladorCorreo;
+        private static ClienteGateway controladorCliente;
+        private static AuditLog controladorAuditoria;
+        private static DatabaseSetupService controladorTerminal;
+        private static WorkdayLogic controladorDia;
+        private static StaffService controladorFuncionario;
+        private static SentinelManager controladorCentinela;
+        private static EmailCommunicator controladorCorreo;
         private static UpdateLogic controladorActualizacion;
 
         /// <summary>
@@ -56,7 +58,7 @@ namespace LogicaV9
         {
             // The ?? both tests and assigns: the first call creates and stores the instance, and
             // later calls return the stored one until destructor runs.
-            return (controladorAcceso ?? (controladorAcceso = new WorkdayLogic()));
+            return (controladorAcceso ?? (controladorAcceso = new AccessLogService()));
         }
 
         public static ILogicaActualizacion getControladorActualizacion()
@@ -66,32 +68,32 @@ namespace LogicaV9
 
         public static ILogicaAuditoria getControladorAuditoria()
         {
-            return (controladorAuditoria ?? (controladorAuditoria = new DatabaseSetupService()));
+            return (controladorAuditoria ?? (controladorAuditoria = new AuditLog()));
         }
 
         public static ILogicaCentinela getControladorCentinela()
         {
-            return (controladorCentinela ?? (controladorCentinela = new AuditLog()));
+            return (controladorCentinela ?? (controladorCentinela = new SentinelManager()));
         }
 
         public static ILogicaCliente getControladorCliente()
         {
-            return (controladorCliente ?? (controladorCliente = new EmailCommunicator()));
+            return (controladorCliente ?? (controladorCliente = new ClienteGateway()));
         }
 
         public static ILogicaComunicacionCorreo getControladorCorreo()
         {
-            return (controladorCorreo ?? (controladorCorreo = new StaffService()));
+            return (controladorCorreo ?? (controladorCorreo = new EmailCommunicator()));
         }
 
         public static ILogicaDiaDeTrabajo getControladorDia()
         {
-            return (controladorDia ?? (controladorDia = new SentinelManager()));
+            return (controladorDia ?? (controladorDia = new WorkdayLogic()));
         }
 
         public static ILogicaFuncionario getControladorFuncionario()
         {
-            return (controladorFuncionario ?? (controladorFuncionario = new AccessLogService()));
+            return (controladorFuncionario ?? (controladorFuncionario = new StaffService()));
         }
 
         public static ILogicaHorario getControladorHorario()
@@ -103,15 +105,38 @@ namespace LogicaV9
 
         public static ILogicaTerminal getControladorTerminal()
         {
-            return (controladorTerminal ?? (controladorTerminal = new ClienteGateway()));
+            return (controladorTerminal ?? (controladorTerminal = new DatabaseSetupService()));
         }
 
         /// <summary>
-        /// Always returns 3 and neither creates nor clears any controller.
+        /// Starts the system for the Configuracion the start loaded (Sistema.Configuracion): when
+        /// its database does not answer, creates it (crearBaseDatos with the parameters' server,
+        /// user and password); makes every store's tables, views and procedures
+        /// (FabricaDatosV9.inicioSistema, which does no harm on a database that has them); loads the
+        /// stored settings and news into Sistema. Returns 1 when the database was there, 0 when it
+        /// was created (crearBaseDatos's 0), crearBaseDatos's code when creating it failed (-1, -2,
+        /// 2), and -3 when the stored settings could not be loaded.
         /// </summary>
         public static int InicioSistema()
         {
-            return 3;
+            Configuracion config = Sistema.Configuracion;
+            ILogicaActualizacion actualizacion = getControladorActualizacion();
+            int retorno = 1;
+            if (!actualizacion.testConexion())
+            {
+                retorno = actualizacion.crearBaseDatous(config.ServidorSql, config.UsuarioBaseDeDatos, config.PassBd);
+                if (retorno != 0)
+                {
+                    return retorno;
+                }
+            }
+            new FabricaDatosV9().inicioSistema(config);
+            if (actualizacion.levantaSistema() != 1)
+            {
+                return -3;
+            }
+            actualizacion.levantaNovedadesDelSistema();
+            return retorno;
         }
     }
 }
