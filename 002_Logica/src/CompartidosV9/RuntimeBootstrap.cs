@@ -80,7 +80,8 @@ namespace CompartidosV9
         }
 
         /// <summary>
-        /// Reading preMarca.Reloj.Nombre throws a NullReferenceException when Reloj is null.
+        /// The terminal text is the clock's name, null when the punch carries no Reloj (the clock
+        /// controllers give only its id).
         /// </summary>
         public Marca(PreMarca preMarca)
         {
@@ -88,7 +89,7 @@ namespace CompartidosV9
             hora = preMarca.Hora;
             funcionario = Convert.ToInt32(preMarca.IdFuncionario);
             idReloj = preMarca.IdReloj;
-            terminalTexto = preMarca.Reloj.Nombre;
+            terminalTexto = preMarca.Reloj?.Nombre;
             CalcularHoraParaCalculo();
         }
 
@@ -179,12 +180,12 @@ namespace CompartidosV9
         }
 
         /// <summary>
-        /// Read-only; only the PreMarca constructor sets the field, so punches built any other way
-        /// return null.
+        /// The clock's name, as the PreMarca constructor or the workday store sets it; null otherwise.
         /// </summary>
         public string TerminalTexto
         {
             get { return terminalTexto; }
+            set { terminalTexto = value; }
         }
 
         /// <summary>
