@@ -108,6 +108,11 @@ namespace AuditModule
                 h = semanal.getHorarioSegunDia(fecha);
                 items = h?.Items;
             }
+            // A schedule of seven items has one per weekday (DayOfWeek order); an item that
+            // ends when it starts is a day off.
+            if (items != null && items.Count == 7)
+                items = new List<ItemHorario> { items[(int)fecha.DayOfWeek] };
+            items = items?.Where(i => i.Sale.TimeOfDay != i.Entra.TimeOfDay).ToList();
             if (items == null || items.Count == 0)
                 return null;
             Horario dia = new Horario { Id = h.Id, Nombre = h.Nombre ?? h.HorarioEspecial?.Nombre, ToleranciaEntrada = h.ToleranciaEntrada, ToleranciaSalida = h.ToleranciaSalida,
@@ -203,6 +208,10 @@ namespace AuditModule
                     dia.ObservacionesA = guardado.ObservacionesA;
                     dia.MinutosDeParo = guardado.MinutosDeParo;
                 }
+                // The store keeps no break: punches past an entry and exit per item are the
+                // break's out and back in (Config.Merienda minutes), as the calculation counts them.
+                if (horario != null && activas > 2 * horario.Items.Count)
+                    horario.CantidadDescanso = Sistema.Configuracion.Merienda;
                 if (horario != null && activas >= horario.MarcaMaxima)
                 {
                     // The calculation reads punch number MarcaMaxima, so it runs only with them all.
