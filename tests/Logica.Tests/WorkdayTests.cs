@@ -15,8 +15,10 @@ namespace Logica.Tests
 	/// <summary>
 	/// The PruebaDias database after FabricaDatosV9.inicioSistema: employees 1 (Ana) and 2 (Beto) of
 	/// section Caja, both on a weekly schedule of 08:00-17:00 from Monday to Friday, and their
-	/// punches of Monday to Wednesday 11-13/03/2024 stored with guardarNuevosRegistros. Settings as
-	/// the hours tests: 30-minute meal, night hours 22 to 6.
+	/// punches of Monday to Wednesday 11-13/03/2024 stored with guardarNuevosRegistros, and those days
+	/// worked out. Settings as
+	/// the hours tests: 30-minute meal, night hours 22 to 6; the staff store keeps no week length (Dias
+	/// 0), so the workday length is the Monday-Sunday one.
 	/// </summary>
 	public class BaseDias
 	{
@@ -36,7 +38,7 @@ namespace Logica.Tests
 			Config.RutaReportes = Config.RutaWorky = Carpeta;
 			Config.SerialWorky = "WK-1";
 			foreach (var v in new Dictionary<string, string> { { "FinesDeSemanaaTrabajar", "0" }, { "FechaFinAguinaldo", "2024-12-20" },
-				{ "MinutosJornadaLaboralDeLunesAViernes", "480" }, { "PorcentajePorFinDeSemTrabajado", "50" }, { "Horario", "Comun" },
+				{ "MinutosJornadaLaboralDeLunesADomingo", "480" }, { "PorcentajePorFinDeSemTrabajado", "50" }, { "Horario", "Comun" },
 				{ "DiasATiempoSirvenPresentismo", "1" }, { "LiquidacionesIncluirSabadoDomingoFeriado", "1" } })
 				Config.SetVariable(v.Key, v.Value);
 			Sistema.cargarSistema(Config);
@@ -46,6 +48,7 @@ namespace Logica.Tests
 				Marca(1, 0, "07:58"), Marca(1, 0, "12:00"), Marca(1, 0, "12:30"), Marca(1, 0, "17:45"), Marca(1, 0, "17:45"),
 				Marca(1, 1, "07:58"), Marca(1, 1, "12:00"), Marca(1, 1, "12:30"), Marca(1, 1, "17:00"),
 				Marca(2, 0, "07:55"), Marca(2, 0, "17:05"), Marca(2, 1, "08:20"), Marca(2, 1, "17:00"), Marca(2, 2, "08:00") });
+			new WorkdayLogic().procesarDiasDeTrabajo(new Seccion { Nombre = "Caja" }, Lunes, Lunes.AddDays(2));
 		}
 
 		public static PreMarca Marca(int fun, int dia, string hora) => new PreMarca(Lunes.AddDays(dia), Lunes.AddDays(dia) + TimeSpan.Parse(hora), fun, 1);
@@ -86,9 +89,86 @@ namespace Logica.Tests
 			Assert.Equal(14, bd.Guardadas);
 			Assert.Equal(3, logica.procesarDiasDeTrabajo(1, Lunes, Miercoles));
 			Assert.Equal(6, logica.procesarDiasDeTrabajo(new Seccion { Nombre = "Caja" }, Lunes, Miercoles));
-			foreach (int f in new[] { 1, 2 })
-				foreach (DiaDeTrabajo d in logica.buscarDiaDeTrabajo(Lunes, Miercoles, f))
-					Console.WriteLine(f + " " + string.Join(" ", Horas(d)) + " " + d.Marcas.Count);
+			// As the hours tests: 07:58-17:45 with the meal is 510 common and 45 extra; the repeated
+			// 17:45 counts once. Wednesday has no punch (Ana) or one of two (Beto): absent, no hours.
+			Assert.Equal(new[] { new object[] { 11, "Trabajado", 510, 45 }, new object[] { 12, "Trabajado", 510, 0 }, new object[] { 13, "Inasistencia", 0, 0 } },
+				logica.buscarDiaDeTrabajo(Lunes, Miercoles, 1).Select(Horas));
+			// Beto: 07:55-17:05 gives 510 and 5 extra; 08:20-17:00 is late: 520 less the meal = 490.
+			Assert.Equal(new[] { new object[] { 11, "Trabajado", 510, 5 }, new object[] { 12, "Trabajado", 490, 0 }, new object[] { 13, "Inasistencia", 0, 0 } },
+				logica.buscarDiaDeTrabajo(Lunes, Miercoles, 2).Select(Horas));
+			Assert.Single(logica.buscarDia(Miercoles, 2).Marcas);
+		}
+
+		[Fact]
+		public void PeriodoDeUnFuncionarioConSusTotales()
+		{
+			PeriodoLaboral periodo = logica.buscarPeriodoDeTrabajoDeUnFuncionario(Lunes, Miercoles, 1).Single();
+			Assert.Equal(new object[] { 17f, 0.75f, 1, "no", "Falto |13/03| el dia: Wednesday" },
+				new object[] { periodo.CantHorasComunes, (float)periodo.Dias.Sum(d => d.HorasExtrasGeneradas), periodo.Inascistencias, periodo.Presentismo, periodo.ArregloDePresentismo });
+		}
+
+		[Fact]
+		public void UnFeriadoNoCuentaComoFalta()
+		{
+			DateTime lunes = Lunes.AddDays(7), miercoles = lunes.AddDays(2);
+			logica.procesarDiasDeTrabajo(1, lunes, miercoles);
+			Assert.Equal(3, logica.buscarPeriodoDeTrabajoDeUnFuncionario(lunes, miercoles, 1).Single().Inascistencias);
+			logica.abmFeriado(new Feriado(miercoles, true));
+			PeriodoLaboral periodo = logica.buscarPeriodoDeTrabajoDeUnFuncionario(lunes, miercoles, 1).Single();
+			Assert.Equal(new object[] { 2, "Feriado", "Falto |18/03| el dia: Monday;Falto |19/03| el dia: Tuesday" },
+				new object[] { periodo.Inascistencias, periodo.Dias.Last().Estado.Nombre, periodo.ArregloDePresentismo });
+			Assert.Contains(logica.buscarTodosLosFeriados(), f => f.Fecha == miercoles && f.Activo);
+		}
+
+		[Fact]
+		public void UnaLiquidacionSeGuardaYSeEncuentra()
+		{
+			Liquidacion liquidacion = new Liquidacion { Nombre = "Marzo", Periodo = new PeriodoLaboral { Funcionario = new Funcionario { Id = 2 }, Desde = Lunes, Hasta = Miercoles, Quebranto = 100 },
+				Items = { new ItemLiquidacion { Tipo = new TipoDescuento { Descripcion = "Adelanto" }, Importe = 500 } } };
+			Assert.Equal(1, logica.abmLiquidacion(liquidacion));
+			Liquidacion leida = logica.buscarLiquidacionPorFuncionarioPorSeccion("Marzo", 0, "Caja").Single();
+			Assert.Equal(new object[] { 2, Lunes, 100f, "Adelanto", 500f }, new object[] { leida.Periodo.Funcionario.Id, leida.Periodo.Desde, leida.Periodo.Quebranto, leida.Items[0].TipoTexto, leida.Items[0].Importe });
+			Assert.Contains("Adelanto", logica.buscarTodosLosTiposLiquidacion().Select(t => t.Descripcion));
+			Assert.Equal(1, logica.borrarLiquidacionDeUnFuncionario("Marzo", 2));
+			Assert.Null(logica.buscarLiquidacionPorFuncionario("Marzo", 2));
+		}
+
+		[Fact]
+		public void ReportePdfMarcasYExportacionWorki()
+		{
+			List<PeriodoLaboral> periodos = logica.buscarPeriodoDeFuncionariosDeUnaSeccion(Lunes, Miercoles, "Caja");
+			Assert.Equal(1, logica.crearReportePdf(periodos[0]));
+			string pdf = Path.Combine(bd.Carpeta, "Periodo_1_20240311_20240313.pdf");
+			Assert.Equal("%PDF", new string(File.ReadAllText(pdf).Take(4).ToArray()));
+			using (PdfDocument documento = PdfDocument.Open(pdf))
+				Assert.Contains("11/03/2024", documento.GetPage(1).Text);
+
+			string marcas = logica.crearReporteMarcasDeUnPeriodo(Lunes, Miercoles, 1);
+			Assert.Equal(8, marcas.Split('\n').Skip(1).Count(l => l.Trim().Length > 0));
+			Assert.Contains("12/03/2024 17:00", marcas);
+
+			// One line per employee; the calculation counts Beto's 20 late minutes as night ones (its own rule).
+			Assert.Equal(2, logica.generarExportacionWorki(periodos, null));
+			Assert.Equal(new[] { "WK-1;101;11/03/2024;13/03/2024;17.00;0.00;0.00;0.00;1", "WK-1;102;11/03/2024;13/03/2024;16.67;0.00;0.33;0.00;1" },
+				File.ReadAllLines(Path.Combine(bd.Carpeta, "Worky_20240311_20240313.txt")));
+		}
+
+		[Fact]
+		public void MarcasDeUnFuncionarioDesconocidoEsperanASuAlta()
+		{
+			logica.guardarNuevosRegistros(new List<PreMarca> { BaseDias.Marca(3, 0, "08:00"), BaseDias.Marca(3, 0, "17:00") });
+			Assert.Equal(new[] { 3 }, logica.getCodigosDeFuncionariosNoResgistrados());
+			bd.Alta(3, "Ceci");
+			Assert.Equal(2, logica.procesarMarcasSinFuncionario());
+			Assert.Empty(logica.buscarMarcasSinFuncionario());
+			Assert.Equal(510, logica.buscarDia(Lunes, 3).getTotalMinutosComunes);
+		}
+
+		[Fact]
+		public void UnPeriodoAlReversYUnFuncionarioDesconocidoSeRechazan()
+		{
+			Assert.Throws<ArgumentException>(() => logica.buscarPeriodoDeTrabajoDeUnFuncionario(Miercoles, Lunes, 1));
+			Assert.Throws<ArgumentException>(() => logica.procesarDiasDeTrabajo(99, Lunes, Miercoles));
 		}
 	}
 }
