@@ -5,6 +5,7 @@ using Xunit;
 
 namespace Logica.Tests
 {
+	[Collection("Sistema")]
 	public class SharedRecordsTests
 	{
 		static ItemHorarioSemanal Item(string dia, Horario horario)

@@ -218,14 +218,14 @@ namespace AuditModule
                     dia.Estado = estado(es, Trabajado);
                     dia.calcularHoras();
                 }
-                else if (dia.EsFeriado && activas == 0)
-                    dia.Estado = estado(es, EstadoFeriado);
                 else if (horario == null && activas == 0)
                 {
                     if (guardado != null)
                         store.borrarDiasDeTrabajo(fecha, fecha, fun.Id);
                     continue;
                 }
+                else if (dia.EsFeriado)
+                    dia.Estado = estado(es, EstadoFeriado);
                 else if (horario == null)
                     dia.Estado = estado(es, SinHorario);
                 else if (activas == 0 && guardado?.Estado != null && !propios.Contains(guardado.Estado.Nombre))
