@@ -21,7 +21,7 @@ namespace Logica.Tests
 
 		public BaseDeDatos()
 		{
-			Ejecutar("master", "IF DB_ID('Concentration') IS NOT NULL DROP DATABASE Concentration");
+			Soltar("Concentration");
 			ResultadoCreacion = new DatabaseManager(Config("Concentration")).crearBaseDatos(Servidor, "sa", "");
 		}
 
@@ -32,6 +32,18 @@ namespace Logica.Tests
 				ServidorSql = Servidor, NombreBaseDeDatos = baseDeDatos, UsuarioBaseDeDatos = "sa", PassBd = "",
 				version = 7, numeroSerie = "SERIE-1", externo = "NO", holgura = 1, divisor = 1, largoClave = 4, tiempoBloqueo = 1, intentosFallidos = 1
 			};
+		}
+
+		/// <summary>
+		/// Drops the database once the connections that objects left open (and dropped) are closed:
+		/// SQL Server refuses to drop a database in use.
+		/// </summary>
+		public static void Soltar(string baseDeDatos)
+		{
+			GC.Collect();
+			GC.WaitForPendingFinalizers();
+			SqlConnection.ClearAllPools();
+			Ejecutar("master", "IF DB_ID('" + baseDeDatos + "') IS NOT NULL DROP DATABASE " + baseDeDatos);
 		}
 
 		public static List<string> Ejecutar(string baseDeDatos, string sql)
@@ -48,6 +60,7 @@ namespace Logica.Tests
 		}
 	}
 
+	[Collection("Sistema")]
 	public class DatabaseTests : IClassFixture<BaseDeDatos>
 	{
 		private readonly BaseDeDatos bd;

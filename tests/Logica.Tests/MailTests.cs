@@ -6,6 +6,7 @@ using App.Configuration;
 using CompartidosV9;
 using Copiador;
 using Logica.InterfacesV9;
+using LogicaV9;
 using TerminalData;
 using TerminalModule;
 using Xunit;
@@ -117,6 +118,21 @@ namespace Logica.Tests
 			Assert.Equal(new object[] { id.ToString(), "Caja 1", "remoto", "Horarios", "empresa", nuevo.UltimaConexion, "admin", "sin novedad", 1, null },
 				new object[] { hallado.Id, hallado.Nombre, hallado.Dominioremoto, hallado.Base, hallado.Dominiobase, hallado.UltimaConexion, hallado.UltimoLogueo, hallado.UltimoMensaje, hallado.Curso, hallado.DireccionFisica });
 			Assert.Contains(terminales.ListSentinels(), c => c.Id == hallado.Id && c.Terminal == "PC-CAJA1");
+		}
+
+		[Fact]
+		public void UnaRondaDeCorreoDelInicioEnviaLoEncoladoYLoMarcaEnviado()
+		{
+			using (FrmInicial frm = new FrmInicial())
+			{
+				ILogicaComunicacionCorreo correos = FabricaLogica.getControladorCorreo();
+				string asunto = "Ronda " + Guid.NewGuid();
+				correos.abmComunicacionCorreo(new ComunicacionCorreo { Operacion = 'A', Titulo = asunto, Cuerpo = "<p>ronda</p>", Destinatario = "jefe@prueba.uy" });
+				frm.rondaCorreo();
+				Assert.DoesNotContain(correos.buscarCorreosNoEnviados(), c => c.Titulo == asunto);
+				using (WebClient web = new WebClient())
+					Assert.Contains(asunto, web.DownloadString(BaseCorreo.Web + "?searchTerms=" + Uri.EscapeDataString(asunto)));
+			}
 		}
 	}
 }

@@ -167,7 +167,8 @@ namespace Copiador
 			try
 			{
 				FabricaLogica.getControladorAcceso().procesarAccesos();
-				mostrar(lineaAccesos, "Accesos: " + string.Join("; ", FabricaLogica.getControladorAcceso().getRetormoDeProcesarAccesos()));
+				List<string> mensajes = FabricaLogica.getControladorAcceso().getRetormoDeProcesarAccesos();
+				mostrar(lineaAccesos, "Accesos: " + (mensajes.Count == 0 ? "sin relojes que leer" : string.Join("; ", mensajes)));
 			}
 			catch (Exception ex)
 			{
