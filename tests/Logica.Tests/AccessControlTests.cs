@@ -15,8 +15,7 @@ namespace Logica.Tests
 	{
 		public BaseAccesos()
 		{
-			BaseDeDatos.Ejecutar("master", "IF DB_ID('PruebaAccesos') IS NOT NULL DROP DATABASE PruebaAccesos");
-			BaseDeDatos.Ejecutar("master", "CREATE DATABASE PruebaAccesos");
+			BaseDeDatos.Nueva("PruebaAccesos");
 			Assert.Equal(1, new FabricaDatosV9().inicioSistema(BaseDeDatos.Config("PruebaAccesos")));
 		}
 	}

@@ -17,8 +17,7 @@ namespace Logica.Tests
 
 		public BaseDeClientes()
 		{
-			BaseDeDatos.Ejecutar("master", "IF DB_ID('PruebaClientes') IS NOT NULL DROP DATABASE PruebaClientes");
-			BaseDeDatos.Ejecutar("master", "CREATE DATABASE PruebaClientes");
+			BaseDeDatos.Nueva("PruebaClientes");
 			Assert.Equal(1, new FabricaDatosV9().getControladorCliente(Config).crearTablasCliente());
 		}
 	}

@@ -13,8 +13,7 @@ namespace Logica.Tests
 		[Fact]
 		public void InicioSistemaCreaTodoElEsquemaYPuedeRepetirse()
 		{
-			BaseDeDatos.Ejecutar("master", "IF DB_ID('PruebaInicio') IS NOT NULL DROP DATABASE PruebaInicio");
-			BaseDeDatos.Ejecutar("master", "CREATE DATABASE PruebaInicio");
+			BaseDeDatos.Nueva("PruebaInicio");
 			FabricaDatosV9 fabrica = new FabricaDatosV9();
 			Assert.Equal(1, fabrica.inicioSistema(BaseDeDatos.Config("PruebaInicio")));
 			Assert.Equal(1, fabrica.inicioSistema(BaseDeDatos.Config("PruebaInicio")));

@@ -46,6 +46,15 @@ namespace Logica.Tests
 			Ejecutar("master", "IF DB_ID('" + baseDeDatos + "') IS NOT NULL DROP DATABASE " + baseDeDatos);
 		}
 
+		/// <summary>
+		/// An empty database of that name, in place of any before it.
+		/// </summary>
+		public static void Nueva(string baseDeDatos)
+		{
+			Soltar(baseDeDatos);
+			Ejecutar("master", "CREATE DATABASE " + baseDeDatos);
+		}
+
 		public static List<string> Ejecutar(string baseDeDatos, string sql)
 		{
 			List<string> filas = new List<string>();

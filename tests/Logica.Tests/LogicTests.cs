@@ -22,8 +22,7 @@ namespace Logica.Tests
 	{
 		public BaseLogica()
 		{
-			BaseDeDatos.Ejecutar("master", "IF DB_ID('PruebaLogica') IS NOT NULL DROP DATABASE PruebaLogica");
-			BaseDeDatos.Ejecutar("master", "CREATE DATABASE PruebaLogica");
+			BaseDeDatos.Nueva("PruebaLogica");
 			Assert.Equal(1, new FabricaDatosV9().inicioSistema(BaseDeDatos.Config("PruebaLogica")));
 		}
 	}

@@ -25,8 +25,7 @@ namespace Logica.Tests
 
 		public BaseCorreo()
 		{
-			BaseDeDatos.Ejecutar("master", "IF DB_ID('PruebaCorreo') IS NOT NULL DROP DATABASE PruebaCorreo");
-			BaseDeDatos.Ejecutar("master", "CREATE DATABASE PruebaCorreo");
+			BaseDeDatos.Nueva("PruebaCorreo");
 			ConfigurationProvider.Create().abmParametro("ServicioWS", "Data Source=" + BaseDeDatos.Servidor + ";Initial Catalog=PruebaCorreo;User ID=sa;Password=");
 			new FrmInicial().Dispose();
 		}

@@ -16,8 +16,7 @@ namespace Logica.Tests
 	{
 		public BaseHorarios()
 		{
-			BaseDeDatos.Ejecutar("master", "IF DB_ID('PruebaHorarios') IS NOT NULL DROP DATABASE PruebaHorarios");
-			BaseDeDatos.Ejecutar("master", "CREATE DATABASE PruebaHorarios");
+			BaseDeDatos.Nueva("PruebaHorarios");
 			new FabricaDatosV9().getControladorHorario(BaseDeDatos.Config("PruebaHorarios")).crearTablasHorario();
 		}
 	}

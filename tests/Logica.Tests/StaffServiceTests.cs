@@ -15,8 +15,7 @@ namespace Logica.Tests
 	{
 		public BaseEmpleados()
 		{
-			BaseDeDatos.Ejecutar("master", "IF DB_ID('PruebaEmpleados') IS NOT NULL DROP DATABASE PruebaEmpleados");
-			BaseDeDatos.Ejecutar("master", "CREATE DATABASE PruebaEmpleados");
+			BaseDeDatos.Nueva("PruebaEmpleados");
 			Assert.Equal(1, new FabricaDatosV9().inicioSistema(BaseDeDatos.Config("PruebaEmpleados")));
 		}
 	}

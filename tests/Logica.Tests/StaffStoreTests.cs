@@ -16,8 +16,7 @@ namespace Logica.Tests
 	{
 		public BaseDePersonal()
 		{
-			BaseDeDatos.Ejecutar("master", "IF DB_ID('PruebaPersonal') IS NOT NULL DROP DATABASE PruebaPersonal");
-			BaseDeDatos.Ejecutar("master", "CREATE DATABASE PruebaPersonal");
+			BaseDeDatos.Nueva("PruebaPersonal");
 			new FabricaDatosV9().getControladorFuncionario(BaseDeDatos.Config("PruebaPersonal")).crearTablasFuncionario();
 			new FabricaDatosV9().getControladorFuncionario(BaseDeDatos.Config("PruebaPersonal")).crearTablasFuncionario();
 		}

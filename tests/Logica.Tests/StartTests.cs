@@ -38,7 +38,7 @@ namespace Logica.Tests
 		[Fact]
 		public void CadaControladorEsElMismoHastaElDestructor()
 		{
-			BaseDeDatos.Ejecutar("master", "IF DB_ID('PruebaFabrica') IS NULL CREATE DATABASE PruebaFabrica");
+			BaseDeDatos.Nueva("PruebaFabrica");
 			Assert.Equal(1, new FabricaDatosV9().inicioSistema(BaseDeDatos.Config("PruebaFabrica")));
 			Sistema.cargarSistema(BaseDeDatos.Config("PruebaFabrica"));
 			FabricaLogica.destructor();

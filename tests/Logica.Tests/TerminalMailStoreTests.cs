@@ -18,8 +18,7 @@ namespace Logica.Tests
 
 		public BaseTerminales()
 		{
-			BaseDeDatos.Ejecutar("master", "IF DB_ID('PruebaTerminales') IS NOT NULL DROP DATABASE PruebaTerminales");
-			BaseDeDatos.Ejecutar("master", "CREATE DATABASE PruebaTerminales");
+			BaseDeDatos.Nueva("PruebaTerminales");
 			for (int i = 0; i < 2; i++)
 			{
 				Assert.Equal(1, new FabricaDatosV9().getControladorTerminal(Config).crearTablasTerminales());

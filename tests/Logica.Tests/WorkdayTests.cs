@@ -29,8 +29,7 @@ namespace Logica.Tests
 
 		public BaseDias()
 		{
-			BaseDeDatos.Ejecutar("master", "IF DB_ID('PruebaDias') IS NOT NULL DROP DATABASE PruebaDias");
-			BaseDeDatos.Ejecutar("master", "CREATE DATABASE PruebaDias");
+			BaseDeDatos.Nueva("PruebaDias");
 			Assert.Equal(1, new FabricaDatosV9().inicioSistema(Config));
 			Config.Merienda = 30;
 			Config.HoraNocurnaAPartir = 22;
