@@ -119,24 +119,7 @@ namespace AccessControl2
         /// <summary>
         /// Maps every row that sql yields, on a fresh connection.
         /// </summary>
-        private List<T> leer<T>(string sql, Func<SqlDataReader, T> cargar, params SqlParameter[] ps)
-        {
-            List<T> salida = new List<T>();
-            using (SqlConnection cnn = new SqlConnection(configuracion.MyConnectionString))
-            {
-                cnn.Open();
-                SqlCommand cmd = new SqlCommand(sql, cnn);
-                cmd.Parameters.AddRange(ps);
-                using (SqlDataReader registros = cmd.ExecuteReader())
-                {
-                    while (registros.Read())
-                    {
-                        salida.Add(cargar(registros));
-                    }
-                }
-            }
-            return salida;
-        }
+        private List<T> leer<T>(string sql, Func<SqlDataReader, T> cargar, params SqlParameter[] ps) => Compartidos.DalBase.leer(configuracion, sql, cargar, ps);
 
         /// <summary>
         /// Inserts or updates the row of tabla whose first nClave columns match; each parameter is

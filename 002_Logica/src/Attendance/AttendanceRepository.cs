@@ -154,20 +154,7 @@ namespace Attendance
             }
         }
 
-        private List<T> leer<T>(string sql, Func<SqlDataReader, T> cargar, params SqlParameter[] ps)
-        {
-            List<T> salida = new List<T>();
-            using (SqlConnection cnn = new SqlConnection(configuracion.MyConnectionString))
-            {
-                cnn.Open();
-                SqlCommand cmd = new SqlCommand(sql, cnn);
-                cmd.Parameters.AddRange(ps);
-                using (SqlDataReader r = cmd.ExecuteReader())
-                    while (r.Read())
-                        salida.Add(cargar(r));
-            }
-            return salida;
-        }
+        private List<T> leer<T>(string sql, Func<SqlDataReader, T> cargar, params SqlParameter[] ps) => Compartidos.DalBase.leer(configuracion, sql, cargar, ps);
 
         private static float F(SqlDataReader r, string columna) => Convert.ToSingle(r[columna]);
         private static bool B(SqlDataReader r, string columna) => Convert.ToBoolean(r[columna]);

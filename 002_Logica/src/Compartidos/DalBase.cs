@@ -5,6 +5,7 @@
  * the callers return. memuseractivo is the user that the audit parameters (@mmUser) carry.
  */
 using System;
+using System.Collections.Generic;
 using System.Data.SqlClient;
 using CompartidosV9;
 
@@ -29,6 +30,28 @@ namespace Compartidos
         protected DalBase(Configuracion config)
         {
             configuracion = config;
+        }
+
+        /// <summary>
+        /// Maps every row that sql yields, on a fresh connection from config that is closed after.
+        /// </summary>
+        internal static List<T> leer<T>(Configuracion config, string sql, Func<SqlDataReader, T> cargar, params SqlParameter[] ps)
+        {
+            List<T> salida = new List<T>();
+            using (SqlConnection cnn = new SqlConnection(config.MyConnectionString))
+            {
+                cnn.Open();
+                SqlCommand cmd = new SqlCommand(sql, cnn);
+                cmd.Parameters.AddRange(ps);
+                using (SqlDataReader registros = cmd.ExecuteReader())
+                {
+                    while (registros.Read())
+                    {
+                        salida.Add(cargar(registros));
+                    }
+                }
+            }
+            return salida;
         }
 
         protected SqlConnection conectarBD()
