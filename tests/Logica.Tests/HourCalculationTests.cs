@@ -31,6 +31,51 @@ namespace Logica.Tests
 			return dia;
 		}
 
+		/// <summary>A day of schedule "Oficina" 08:00-12:00 / 13:00-17:00 (or "Noche" 22:00-06:00) with a 60-minute
+		/// meal, as the workday logic hands it, calculated.</summary>
+		private static DiaDeTrabajo Oficina(DateTime fecha, bool noche, params string[] marcas)
+		{
+			List<ItemHorario> items = noche ? new List<ItemHorario> { new ItemHorario(fecha.AddHours(22), fecha.AddHours(30)) }
+				: new List<ItemHorario> { new ItemHorario(fecha.AddHours(8), fecha.AddHours(12)), new ItemHorario(fecha.AddHours(13), fecha.AddHours(17)) };
+			DiaDeTrabajo dia = new DiaDeTrabajo(new Configuracion { Merienda = 60, HoraNocurnaAPartir = 22, HoraNocturnaHastaQueHora = 6 }) { Fecha = fecha, Estado = new Estado("Trabajado"),
+				Horario = new Horario { Items = items }, Funcionario = new Funcionario(), Marcas = marcas.Select(m => new Marca { Hora = fecha + TimeSpan.Parse(m), Activa = true }).ToList() };
+			dia.calcularHoras();
+			return dia;
+		}
+
+		/// <summary>Its minutes common, extra, night and night-extra.</summary>
+		private static int[] Minutos(DateTime fecha, bool noche, params string[] marcas)
+		{
+			DiaDeTrabajo dia = Oficina(fecha, noche, marcas);
+			return new[] { dia.getTotalMinutosComunes, dia.getTotalMinutosExtras, dia.getTotalMinutosNocturnas, dia.getTotalMinutosNocturnasExtras };
+		}
+
+		[Fact]
+		public void EntradaTardeDeDiaNoDaNocturnasYLaFechaNoCambiaLasCifras()
+		{
+			// 08:05-17:00 less the meal = 475, 20 past 17:00; no night minutes, whatever the date.
+			Assert.Equal(new[] { 475, 20, 0, 0 }, Minutos(Lunes, false, "08:05", "12:00", "13:00", "17:20"));
+			Assert.Equal(Minutos(Lunes, false, "08:05", "12:00", "13:00", "17:20"), Minutos(new DateTime(2024, 4, 1), false, "08:05", "12:00", "13:00", "17:20"));
+			Assert.Equal(Minutos(Lunes, true, "22:03", "1.06:15"), Minutos(new DateTime(2024, 3, 2), true, "22:03", "1.06:15"));
+			Assert.Equal(Minutos(Lunes, true, "22:03", "1.06:15"), Minutos(new DateTime(2024, 1, 31), true, "22:03", "1.06:15"));
+		}
+
+		[Fact]
+		public void NocheConSalidaTardeNoDaNocturnasExtrasFueraDeLaNoche()
+		{
+			// 22:03-06:00 = 477 night, less the meal = 417 common; 06:00-06:15 is extra but past the night hours.
+			Assert.Equal(new[] { 417, 15, 477, 0 }, Minutos(Lunes, true, "22:03", "1.06:15"));
+		}
+
+		[Fact]
+		public void ElDescansoExcedidoSeDescuentaYElTrabajadoUnaVez()
+		{
+			// Lunch 30 minutes over: 540 less the meal 60 less 30 = 450; 90 past 17:00.
+			Assert.Equal(new[] { 450, 90 }, Minutos(Lunes, false, "08:00", "12:00", "13:30", "18:30").Take(2));
+			// Lunch 20 minutes short: the 20 break minutes worked come off once: 540 - 60 - 20 = 460.
+			Assert.Equal(460, Minutos(Lunes, false, "08:00", "12:00", "12:40", "17:00")[0]);
+		}
+
 		[Fact]
 		public void DiaComunDaMinutosComunesYExtras()
 		{
@@ -74,17 +119,17 @@ namespace Logica.Tests
 			conf.Funcionarios.Add(ana);
 			DiaDeTrabajo lunes = Dia(Lunes, 8, 17, "07:58", "12:00", "12:30", "17:45");
 			List<DiaDeTrabajo> dias = new List<DiaDeTrabajo> {
-				Dia(Lunes.AddDays(4), 7, 18, "07:00", "12:00", "12:30", "18:00"), // Fri: 660 - 30 = 630 = 10.5 h: 9 common + 1.5 extra
+				Oficina(Lunes.AddDays(4), false, "08:00", "12:00", "13:00", "19:30"), // Fri: 480 common + 150 extra = 10.5 h: 9 common + 1.5 extra
 				Dia(Lunes.AddDays(3), 22, 30, "22:00", "1.06:00"),                 // Thu night: 7.5 common, 8 night
 				Dia(Lunes.AddDays(2), 8, 17),                                      // Wed: no punches, absent
-				Dia(Lunes.AddDays(1), 8, 17, "07:58", "12:00", "12:30", "17:45"), // Tue: 8.5 common
-				lunes };                                                           // Mon: 8.5 common
+				Dia(Lunes.AddDays(1), 8, 17, "07:58", "12:00", "12:30", "17:45"), // Tue: 510 + 45 = 9.25 h: 9 common + 0.25 extra
+				lunes };                                                           // Mon: the same
 			PeriodoLaboral periodo = new PeriodoLaboral(conf) { Funcionario = ana, Liquidacion = new Liquidacion(), Dias = dias, Desde = Lunes, Hasta = Lunes.AddDays(4) };
 			periodo.calcularHoras();
 			periodo.calcularHoras();
-			// Common 8.5 + 8.5 + 7.5 + 9 = 33.5; 1 absence, so presentismo "no" and the 4 qualifying days less 1 = 3;
+			// Common 9 + 9 + 7.5 + 9 = 34.5, extra 0.25 + 0.25 + 1.5 = 2; 1 absence, so presentismo "no" and the 4 qualifying days less 1 = 3;
 			// the COPES late sum 1.5 is discounted once however many times it runs.
-			Assert.Equal(new object[] { 33.5f, 1.5f, 8f, 1, "no", 3, 1.5f, "Falto |13/03| el dia: Wednesday" },
+			Assert.Equal(new object[] { 34.5f, 2f, 8f, 1, "no", 3, 1.5f, "Falto |13/03| el dia: Wednesday" },
 				new object[] { periodo.CantHorasComunes, periodo.CantHorasExtras, periodo.CantHorasNoc, periodo.Inascistencias, periodo.Presentismo,
 					periodo.CantidadPresentismoTrabajado, periodo.ArregloDeHorasDescontadas, periodo.ArregloDePresentismo });
 			// Fewer than two days: every total back to zero.

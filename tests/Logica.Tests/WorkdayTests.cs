@@ -8,6 +8,7 @@ using Datos;
 using Datos.InterfacesV9;
 using Logica.InterfacesV9;
 using UglyToad.PdfPig;
+using UglyToad.PdfPig.Content;
 using Xunit;
 
 namespace Logica.Tests
@@ -102,8 +103,9 @@ namespace Logica.Tests
 		public void PeriodoDeUnFuncionarioConSusTotales()
 		{
 			PeriodoLaboral periodo = logica.buscarPeriodoDeTrabajoDeUnFuncionario(Lunes, Miercoles, 1).Single();
-			Assert.Equal(new object[] { 17f, 0.75f, 1, "no", "Falto |13/03| el dia: Wednesday" },
-				new object[] { periodo.CantHorasComunes, (float)periodo.Dias.Sum(d => d.HorasExtrasGeneradas), periodo.Inascistencias, periodo.Presentismo, periodo.ArregloDePresentismo });
+			// Monday's 510 + 45 minutes are 9 common and 0.25 extra hours, Tuesday's 510 are 8.5 common.
+			Assert.Equal(new object[] { 17.5f, 0.25f, 1, "no", "Falto |13/03| el dia: Wednesday" },
+				new object[] { periodo.CantHorasComunes, periodo.CantHorasExtras, periodo.Inascistencias, periodo.Presentismo, periodo.ArregloDePresentismo });
 		}
 
 		[Fact]
@@ -123,8 +125,8 @@ namespace Logica.Tests
 		public void UnaLiquidacionSeGuardaYSeEncuentra()
 		{
 			Liquidacion liquidacion = new Liquidacion { Nombre = "Marzo", Periodo = new PeriodoLaboral { Funcionario = new Funcionario { Id = 2 }, Desde = Lunes, Hasta = Miercoles, Quebranto = 100 },
-				Items = { new ItemLiquidacion { Tipo = new TipoDescuento { Descripcion = "Adelanto" }, Importe = 500 } } };
-			Assert.Equal(1, logica.abmLiquidacion(liquidacion));
+				Items = { new ItemLiquidacion { Tipo = new TipoDescuento { Descripcion = "Adelanto" }, Importe = 500 }, new ItemLiquidacion { Tipo = new TipoDescuento { Descripcion = "Vale" }, Importe = 50 } } };
+			Assert.Equal(2, logica.abmLiquidacion(liquidacion)); // the store's answer: the items stored
 			Liquidacion leida = logica.buscarLiquidacionPorFuncionarioPorSeccion("Marzo", 0, "Caja").Single();
 			Assert.Equal(new object[] { 2, Lunes, 100f, "Adelanto", 500f }, new object[] { leida.Periodo.Funcionario.Id, leida.Periodo.Desde, leida.Periodo.Quebranto, leida.Items[0].TipoTexto, leida.Items[0].Importe });
 			Assert.Contains("Adelanto", logica.buscarTodosLosTiposLiquidacion().Select(t => t.Descripcion));
@@ -140,16 +142,60 @@ namespace Logica.Tests
 			string pdf = Path.Combine(bd.Carpeta, "Periodo_1_20240311_20240313.pdf");
 			Assert.Equal("%PDF", new string(File.ReadAllText(pdf).Take(4).ToArray()));
 			using (PdfDocument documento = PdfDocument.Open(pdf))
-				Assert.Contains("11/03/2024", documento.GetPage(1).Text);
+			{
+				Page pagina = documento.GetPage(1);
+				Assert.Contains("11/03/2024", pagina.Text);
+				Assert.All(pagina.Letters, l => Assert.InRange(l.Location.Y, 0, pagina.Height));
+			}
 
 			string marcas = logica.crearReporteMarcasDeUnPeriodo(Lunes, Miercoles, 1);
 			Assert.Equal(8, marcas.Split('\n').Skip(1).Count(l => l.Trim().Length > 0));
 			Assert.Contains("12/03/2024 17:00", marcas);
 
-			// One line per employee; the calculation counts Beto's 20 late minutes as night ones (its own rule).
+			// One line per employee; Beto's 20 late minutes are no night ones.
 			Assert.Equal(2, logica.generarExportacionWorki(periodos, null));
-			Assert.Equal(new[] { "WK-1;101;11/03/2024;13/03/2024;17.00;0.00;0.00;0.00;1", "WK-1;102;11/03/2024;13/03/2024;16.67;0.00;0.33;0.00;1" },
+			Assert.Equal(new[] { "WK-1;101;11/03/2024;13/03/2024;17.50;0.25;0.00;0.00;1", "WK-1;102;11/03/2024;13/03/2024;16.75;0.00;0.00;0.00;1" },
 				File.ReadAllLines(Path.Combine(bd.Carpeta, "Worky_20240311_20240313.txt")));
+		}
+
+		[Fact]
+		public void UnDiaConHorarioEspecialGuardaTodosSusItemsYUnaMarcaCambiada()
+		{
+			DateTime jueves = Lunes.AddDays(3);
+			logica.guardarNuevosRegistros(new List<PreMarca> { BaseDias.Marca(1, 3, "08:00"), BaseDias.Marca(1, 3, "12:00"), BaseDias.Marca(1, 3, "13:00"), BaseDias.Marca(1, 3, "17:00") });
+			Horario oficina = new Horario { Nombre = "Oficina", Items = new List<ItemHorario> { new ItemHorario(jueves.AddHours(8), jueves.AddHours(12)) { Trabaja = true }, new ItemHorario(jueves.AddHours(13), jueves.AddHours(17)) { Trabaja = true } } };
+			logica.abmDiaDeTrabajoConHorarioEspecial(new List<DiaDeTrabajo> { new DiaDeTrabajo { Fecha = jueves, Horario = oficina, Funcionario = new Funcionario { Id = 1 } } });
+			DiaDeTrabajo dia = logica.buscarDia(jueves, 1);
+			// Both items come back: 08:00-17:00 less the 30-minute meal and the 30 minutes the lunch overran.
+			Assert.Equal(new object[] { 2, 480 }, new object[] { dia.Horario.Items.Count, dia.getTotalMinutosComunes });
+			// Moving a mark gives the store's answer, the mark's id.
+			Marca ultima = dia.Marcas.Last();
+			Assert.Equal(ultima.Id, logica.CambiarDiaMarca(ultima, new Marca { Fecha = jueves, Hora = jueves.AddHours(18), Activa = true }));
+			Assert.Equal(60, logica.buscarDia(jueves, 1).getTotalMinutosExtras);
+		}
+
+		/// <summary>
+		/// The Configuracion the start (FrmInicial) builds from App.config alone, on this database:
+		/// a period of Oficina days, its PDF and the SIAP export with App.config's codes 1 to 6.
+		/// </summary>
+		[Fact]
+		public void ConLaConfiguracionDelInicioUnPeriodoSuPdfYSuExportacionSiap()
+		{
+			using (new Copiador.FrmInicial()) { }
+			Configuracion inicio = Sistema.Configuracion;
+			inicio.NombreBaseDeDatos = bd.Config.NombreBaseDeDatos;
+			Sistema.cargarSistema(inicio);
+			bd.Alta(4, "Dora");
+			logica.guardarNuevosRegistros(new[] { "08:05", "12:00", "13:00", "17:20" }.Select(h => BaseDias.Marca(4, 14, h))
+				.Concat(new[] { "08:00", "12:00", "13:00", "19:30" }.Select(h => BaseDias.Marca(4, 15, h))).ToList());
+			PeriodoLaboral periodo = logica.buscarPeriodoDeTrabajoDeUnFuncionario(Lunes.AddDays(14), Lunes.AddDays(15), 4).Single();
+			// The meal of 60 minutes: 475 + 20 and 480 + 150 minutes; the second day above 9 hours.
+			Assert.Equal(new object[] { 17.25f, 1.5f }, new object[] { periodo.CantHorasComunes, periodo.CantHorasExtras });
+			Assert.Equal(1, logica.crearReportePdf(periodo));
+			using (PdfDocument documento = PdfDocument.Open(Path.Combine("Reportes", "Periodo_4_20240325_20240326.pdf")))
+				Assert.Contains("Horas comunes: 17.25", documento.GetPage(1).Text);
+			Assert.Equal(6, logica.generarExportacionSIAP(new List<PeriodoLaboral> { periodo }, null));
+			Assert.Equal(new[] { "104;1;17.25", "104;2;1.50" }, File.ReadAllLines(Path.Combine("Reportes", "SIAP_20240325_20240326.txt")).Take(2));
 		}
 
 		[Fact]

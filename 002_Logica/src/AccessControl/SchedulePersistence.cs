@@ -992,9 +992,9 @@ namespace AccessControl
 
         /// <summary>
         /// Deletes whatever special schedule the employee has on fecha, then inserts the new one's
-        /// items, all on the caller's connection and transaction. Types 3 and 4 store only
-        /// Items[0], and an empty list throws ArgumentOutOfRangeException. Other types store every
-        /// item, so for them an empty list just clears the date. The result is 1 whenever no
+        /// items, all on the caller's connection and transaction. Type 3 stores only Items[0], and
+        /// an empty list throws ArgumentOutOfRangeException. Other types (4 too, which is read back
+        /// whole) store every item, so for them an empty list just clears the date. The result is 1 whenever no
         /// exception escapes.
         /// </summary>
         public Int32 insertarModificarHorarioEspecial(HorarioEspecial horarioEspecial, DateTime fecha, Int32 idLegajo,SqlConnection cnn,SqlTransaction transaccion)
@@ -1005,7 +1005,7 @@ namespace AccessControl
             // adding to them.
             borrarHorarioEspecial(fecha, idLegajo, cnn, transaccion);
 
-            if (horarioEspecial.Id == 3 || horarioEspecial.Id == 4)
+            if (horarioEspecial.Id == 3)
             {
                 agregarItemDeHorarioEspecial(horarioEspecial.Items[0], horarioEspecial.Id, fecha, idLegajo, cnn, transaccion);
                 salida = 1;

@@ -315,8 +315,8 @@ namespace AuditModule
         public int cuantosDiasDelMismoEstado(int idFuncionario, Estado estado) => dias().cuantosDiasDelMismoEstado(idFuncionario, estado.Nombre);
 
         /// <summary>
-        /// Stores each day's schedule as the employee's special schedule of its date (its first
-        /// item), then works the day out again.
+        /// Stores each day's schedule as the employee's special schedule of its date (all its
+        /// items), then works the day out again.
         /// </summary>
         public int abmDiaDeTrabajoConHorarioEspecial(List<DiaDeTrabajo> dias)
         {
@@ -501,13 +501,13 @@ namespace AuditModule
         }
 
         /// <summary>
-        /// Stores the holiday and works its date out again for everyone.
+        /// Stores the holiday and works its date out again for everyone; gives the store's answer.
         /// </summary>
         public int abmFeriado(Feriado feriado)
         {
-            dias().abmFeriado(feriado);
+            int salida = dias().abmFeriado(feriado);
             procesar(personal().buscarFuncionarios(), feriado.Fecha, feriado.Fecha);
-            return 1;
+            return salida;
         }
 
         public List<Feriado> buscarTodosLosFeriados() => dias().buscarTodosLosFeriados();
@@ -524,16 +524,17 @@ namespace AuditModule
         }
 
         /// <summary>
-        /// Gives marcaOld (its Id) the date and time of marcaNew, and works both days out again.
+        /// Gives marcaOld (its Id) the date and time of marcaNew, and works both days out again;
+        /// gives the store's answer.
         /// </summary>
         public int CambiarDiaMarca(Marca marcaOld, Marca marcaNew)
         {
             Funcionario fun = funcionario(marcaOld.Funcionario);
             marcaNew.Id = marcaOld.Id;
-            dias().abmMarca(marcaNew, fun.Id);
+            int salida = dias().abmMarca(marcaNew, fun.Id);
             procesar(fun, marcaOld.Hora.Date.AddDays(-1), marcaOld.Hora.Date);
             procesar(fun, marcaNew.Hora.Date.AddDays(-1), marcaNew.Hora.Date);
-            return 1;
+            return salida;
         }
 
         public int abmMarcaMovil(MarcaMovil marca) => dias().abmMarcaMovil(marca);
@@ -605,7 +606,7 @@ namespace AuditModule
             PdfDocumentBuilder.AddedFont fuente = pdf.AddStandard14Font(Standard14Font.Courier);
             for (int i = 0; i < lineas.Count; i += 60)
             {
-                PdfPageBuilder pagina = pdf.AddPage(UglyToad.PdfPig.Content.PageSize.A4, false);
+                PdfPageBuilder pagina = pdf.AddPage(UglyToad.PdfPig.Content.PageSize.A4);
                 for (int j = i; j < Math.Min(i + 60, lineas.Count); j++)
                     pagina.AddText(sinAcentos(lineas[j]), 8, new PdfPoint(30, 800 - (j - i) * 12), fuente);
             }
@@ -685,13 +686,12 @@ namespace AuditModule
         public int abmTipoDescuento(TipoDescuento tipo) => dias().abmTipoDescuento(tipo);
 
         /// <summary>
-        /// Stores the liquidation of the employee of its Periodo; gives 1.
+        /// Stores the liquidation of the employee of its Periodo; gives the store's answer.
         /// </summary>
         public int abmLiquidacion(Liquidacion aux)
         {
             funcionario(aux.Periodo.Funcionario.Id);
-            dias().abmLiquidacion(aux);
-            return 1;
+            return dias().abmLiquidacion(aux);
         }
 
         public Liquidacion buscarLiquidacionPorFuncionario(string nombre, int idFuncionario) => dias().buscarLiquidaciones(nombre, idFuncionario).FirstOrDefault();

@@ -40,6 +40,15 @@ namespace CompartidosV9
         }
 
         /// <summary>
+        /// The base day (1 January = 1, 2 January = 2) that hora of the day's schedule stands for:
+        /// its items come on the worked date, a night exit on the next day.
+        /// </summary>
+        private int DiaBase(DateTime hora)
+        {
+            return (hora.Date - _fecha.Date).Days + 1;
+        }
+
+        /// <summary>
         /// Chained schedules: puts Marcas in time order.
         /// </summary>
         private void reordenarMarcasHorariosEncadenados(Horario horario)
@@ -133,9 +142,12 @@ namespace CompartidosV9
             Horas_de_descanso = minutos / 60f;
         }
 
+        /// <summary>
+        /// The hours the day worked, common and extra, which PeriodoLaboral splits at 9 a day.
+        /// </summary>
         public float CalcularHorasComunes()
         {
-            return HorasComunesGeneradas;
+            return HorasComunesGeneradas + HorasExtrasGeneradas;
         }
 
         /// <summary>

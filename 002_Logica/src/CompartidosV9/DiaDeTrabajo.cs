@@ -848,27 +848,28 @@ namespace CompartidosV9
 
             int total = 0, total2=0;
 
-            // An entry whose day-of-month is 2 moves the reference date forward one day; day 1
-            // moves it back one day.
-            if (this._horario.Entrada.Value.Day == 2)
+            // The schedule's base dates are 1 January and, for a night exit, 2 January; its items
+            // come on the worked date, so DiaBase tells which base day a time stands for. An entry
+            // on base day 2 moves the reference date forward one day; day 1 moves it back one day.
+            if (DiaBase(this._horario.Entrada.Value) == 2)
             {
                 fecha = fecha.AddDays(1);
             }
-            else if (this._horario.Entrada.Value.Day == 1)
+            else if (DiaBase(this._horario.Entrada.Value) == 1)
             {
                 fecha = fecha.AddDays(-1);
             }
 
            
-            // When exactly one of the schedule's Salida and Entrada falls in January, the end
+            // When exactly one of the schedule's Salida and Entrada falls on the base dates, the end
             // instant keeps Salida's date but takes its hour and minute from Salida or from
             // SalidaCalculada, with seconds zeroed.
-            if (this._horario.Salida.Value.Month == 1 && this._horario.Entrada.Value.Month != 1)
+            if (DiaBase(this._horario.Salida.Value) <= 2 && DiaBase(this._horario.Entrada.Value) > 2)
             {
                 fechaHEntrada = new DateTime(fechaHEntrada.Year, fechaHEntrada.Month, fechaHEntrada.Day, this._horario.Salida.Value.Hour, this._horario.Salida.Value.Minute, 0);
 
             }
-            else if (this._horario.Salida.Value.Month != 1 && this._horario.Entrada.Value.Month == 1)
+            else if (DiaBase(this._horario.Salida.Value) > 2 && DiaBase(this._horario.Entrada.Value) <= 2)
             {
                 fechaHEntrada = new DateTime(fechaHEntrada.Year, fechaHEntrada.Month, fechaHEntrada.Day, this.Horario.SalidaCalculada.Hour, this.Horario.SalidaCalculada.Minute, 0);
             }
@@ -876,9 +877,7 @@ namespace CompartidosV9
 
             marcarLasNocturnas(ref total, fecha, fechaHEntrada);
            
-            // Late-arrival minutes for the shifted date are added to the night total.
-            int aux4 = this.Horario.MinutosDeHaberEntradoTarde(fecha);
-            total += aux4;
+            int aux4;
             int auxTotal= CalcularPromedio.calcularDiferenciaEnMinutos(this._horario.MinutosCorridosN, this._horario.MinutosCorridosStringN);
 
             DateTime fechaNocturnasDesdeAux = _horario.NocturnasDesde;
@@ -922,9 +921,8 @@ namespace CompartidosV9
             }
         }
     /// <summary>
-    /// Extra minutes accumulate into _hse, and night extras are computed into _hsne. Unlike
-    /// CalcularNocturnas, late minutes only gate the second stretch here and are not added to the
-    /// total.
+    /// Extra minutes accumulate into _hse, and night extras are computed into _hsne. As in
+    /// CalcularNocturnas, late minutes only gate the second stretch and are not added to the total.
     /// </summary>
     private void CalcularExtras()
     {
@@ -970,25 +968,26 @@ namespace CompartidosV9
 
 
 
-                if (this._horario.Entrada.Value.Day == 2)
+                if (DiaBase(this._horario.Entrada.Value) == 2)
                 {
                     fecha = fecha.AddDays(1);
                 }
-                else if (this._horario.Entrada.Value.Day == 1)
+                else if (DiaBase(this._horario.Entrada.Value) == 1)
                 {
                     fecha = fecha.AddDays(-1);
                 }
 
-                if (this._horario.Salida.Value.Month == 1 && this._horario.Entrada.Value.Month != 1)
+                if (DiaBase(this._horario.Salida.Value) <= 2 && DiaBase(this._horario.Entrada.Value) > 2)
                 {
                     fechaHEntrada = new DateTime(fechaHEntrada.Year, fechaHEntrada.Month, fechaHEntrada.Day, this._horario.Salida.Value.Hour, this._horario.Salida.Value.Minute, 0);
                 
                 }
-                else if (this._horario.Salida.Value.Month != 1 && this._horario.Entrada.Value.Month == 1)
+                else if (DiaBase(this._horario.Salida.Value) > 2 && DiaBase(this._horario.Entrada.Value) <= 2)
                 {
                     fechaHEntrada = new DateTime(fechaHEntrada.Year, fechaHEntrada.Month, fechaHEntrada.Day, this.Horario.SalidaCalculada.Hour, this.Horario.SalidaCalculada.Minute, 0);
                 }
-                marcarLasNocturnas(ref total, fecha, fechaHEntrada);
+                // Night extras are the night minutes past the scheduled exit.
+                marcarLasNocturnas(ref total, fechaHEntrada, this._horario.SalidaCalculada);
 
                 // Uses the unshifted _fecha, unlike the shifted date passed to marcarLasNocturnas
                 // above.
@@ -1178,9 +1177,8 @@ namespace CompartidosV9
                     this.PuntoDeControl();
                     minutosFaltantes = CalcularPromedio.CalcularMinutosDeMerienda(this.Config.ZonaLibreDeDescansoIntermedio, this._horario.CantidadDescanso, ref horaFin, this,meriendaConsiderada, ref horaInicio, ref _minutosDescansoIntermedioTrabajado ,i);
 
-                    // Subtracts whatever the worked break field holds after each pass, so a value
-                    // left at 30 through all three passes removes 90.
-                    minutos -= _minutosDescansoIntermedioTrabajado;
+                    // Subtracts the break's worked minutes and its overrun, each pass its own break.
+                    minutos -= _minutosDescansoIntermedioTrabajado + minutosFaltantes;
                     // With nothing missing, and a window that ends at least the considered break
                     // past the exit punch while starting before it, the breaks are recalculated.
                     if (minutosFaltantes == 0 && (horaFin - this.Horario.CalcularMarcaSalida(this)).TotalMinutes >= meriendaConsiderada && horaInicio < this.Horario.CalcularMarcaSalida(this))
@@ -1281,14 +1279,14 @@ namespace CompartidosV9
                         minutos -= Convert.ToInt32(this.Funcionario.Merienda * 60);
                     else minutos -= this.Config.Merienda - this.Config.TiempoEspera;
 
-                // For computed spans over five hours with no worked break, the three break slots
-                // are set up and the break passes run again. Two-break sections with a non-zero
+                // For computed spans over five hours with no break punched (the passes found
+                // none), the three break slots are set up and the break passes run again. Two-break sections with a non-zero
                 // Descansofijo take the employee's values for the first two slots.
                 if ((this._horario.SalidaCalculada - this._horario.EntradaCalculada).TotalMinutes > 5 * 60)
                 {
 
 
-                    if (this._minutosDescansoIntermedioTrabajado == 0)
+                    if (this.cantMarcasActivas <= 2)
                     {
                         if (dosDescansos && this.Funcionario.Descansofijo!=0)
                         {

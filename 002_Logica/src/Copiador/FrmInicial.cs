@@ -1,7 +1,8 @@
 /*
  * Main window: reads the program's parameters through ConfigurationProvider and shows them, builds
- * the system's Configuracion from them, starts the system (FabricaLogica.InicioSistema, which
- * creates the database on first run) and shows its result. Then three timed rounds keep the
+ * the system's Configuracion from them (typed settings, and every parameter as a named setting),
+ * starts the system (FabricaLogica.InicioSistema, which creates the database on first run) and
+ * shows its result. Then three timed rounds keep the
  * system going, each showing its last result (EstadoDeSistema.Estado) in its line: the punches
  * that the sentinel's terminals hold, the access clocks, and the unsent mail. Closing the window
  * stops the rounds and clears the logic controllers.
@@ -53,8 +54,36 @@ namespace Copiador
 				PuertoCuentaCorreo = entero("PuertoCuentaCorreo"),
 				SslActiva = entero("SslActiva") == 1,
 				CuentaDeCorreoConfigurada = configuracion.leerValor("CuentaDeCorreoConfigurada"),
-				ClaveCorreo = configuracion.leerValor("ClaveCorreo")
+				ClaveCorreo = configuracion.leerValor("ClaveCorreo"),
+				Merienda = entero("Merienda"),
+				Merienda2 = entero("Merienda2"),
+				Merienda3 = entero("Merienda3"),
+				TiempoEspera = entero("TiempoEspera"),
+				DescanZoneNecesesito = entero("DescanZoneNecesesito"),
+				ZonaLibreDeDescansoIntermedio = entero("ZonaLibreDeDescansoIntermedio"),
+				CantidadDePromedioMinutosSegunTiempoReal = entero("CantidadDePromedioMinutosSegunTiempoReal"),
+				Redondeo = entero("Redondeo"),
+				BuscarMarcasManual = entero("BuscarMarcasManual") == 1,
+				TiempoRetroceder = entero("TiempoRetroceder"),
+				HoraNocurnaAPartir = entero("HoraNocurnaAPartir"),
+				HoraNocturnaHastaQueHora = entero("HoraNocturnaHastaQueHora"),
+				CantidadDeHorasAntesYDespuesDeHorariosNocturnos = entero("CantidadDeHorasAntesYDespuesDeHorariosNocturnos"),
+				NombreEmpresa = configuracion.leerValor("NombreEmpresa"),
+				RutaReportes = configuracion.leerValor("RutaReportes"),
+				RutaWorky = configuracion.leerValor("RutaWorky"),
+				SerialWorky = configuracion.leerValor("SerialWorky"),
+				GnsExportadorH_Comunes = entero("GnsExportadorH_Comunes"),
+				GnsExportadorH_Extras = entero("GnsExportadorH_Extras"),
+				GnsExportadorH_Nocturnas = entero("GnsExportadorH_Nocturnas"),
+				GnsExportadorH_NocturnasExtras = entero("GnsExportadorH_NocturnasExtras"),
+				GnsExportadorH_ExtrEspeciales = entero("GnsExportadorH_ExtrEspeciales"),
+				GnsExportadorH_DescansoTrabajados = entero("GnsExportadorH_DescansoTrabajados")
 			};
+			// Every parameter is also a named setting, as the period calculation reads them (Get).
+			foreach (string parametro in configuracion.listarTodosLosParametros())
+			{
+				sistema.SetVariable(parametro.Substring(0, parametro.IndexOf('=')), parametro.Substring(parametro.IndexOf('=') + 1));
+			}
 			Sistema.cargarSistema(sistema);
 			CACHE.PROPIEDADES.Instancia.Guardar("WS", new ObvanorMentorWS.ServicicMentorV9v2(configuracion.leerValor("ServicioWS")));
 			lstParametros.Items.Add("Inicio del sistema: " + FabricaLogica.InicioSistema());
