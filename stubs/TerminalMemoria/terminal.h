@@ -4,7 +4,7 @@
  * es una dirección (ip y puerto) con su número de serie, usuarios, huellas, caras, marcas, reloj y
  * ajustes. Los terminales se leen, la primera vez que se usan, del archivo que nombra la variable
  * de entorno TERMINAL_VARIABLE (la define quien incluye este archivo); una dirección que no está
- * en el archivo no contesta. Formato, una línea por dato ('#' empieza un comentario), los datos
+ * en el archivo no contesta. Formato, una línea por dato ('#' al inicio: comentario), los datos
  * después de una línea "terminal" son de ese terminal:
  *   terminal <ip> <puerto> <serie>
  *   usuario <id> <clave> <tarjeta> <nombre>

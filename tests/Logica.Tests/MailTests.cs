@@ -1,7 +1,6 @@
 using System;
+using System.IO;
 using System.Linq;
-using System.Net;
-using System.Text.RegularExpressions;
 using App.Configuration;
 using CompartidosV9;
 using Copiador;
@@ -16,12 +15,15 @@ namespace Logica.Tests
 	/// <summary>
 	/// The PruebaCorreo database named by the ServicioWS parameter, and the main window built once,
 	/// so that the web service's client is in the cache under "WS" as the start leaves it. Mail goes
-	/// to the smtp4dev server that tests/run.sh starts (SMTP_PORT, its web API on SMTP_WEB_PORT).
+	/// to the SMTP stand-in that tests/run.sh starts (SMTP_PORT), which writes each message to SMTP_DIR.
 	/// </summary>
 	public class BaseCorreo
 	{
 		public static readonly int PuertoSmtp = int.Parse(Environment.GetEnvironmentVariable("SMTP_PORT") ?? "2525");
-		public static readonly string Web = "http://127.0.0.1:" + (Environment.GetEnvironmentVariable("SMTP_WEB_PORT") ?? "5025") + "/api/messages";
+
+		/// <summary>The messages the SMTP stand-in has written (From, To, Subject lines, a blank line, the body) that contain the text.</summary>
+		public static string[] Recibidos(string texto) =>
+			Directory.GetFiles(Environment.GetEnvironmentVariable("SMTP_DIR") ?? "/tmp/smtp-mail").Select(File.ReadAllText).Where(m => m.Contains(texto)).ToArray();
 
 		public BaseCorreo()
 		{
@@ -75,14 +77,7 @@ namespace Logica.Tests
 			string asunto = "Marcas " + Guid.NewGuid();
 			Assert.Equal(1, correos.envioDeCorreo(new ComunicacionCorreo { Destinatario = "jefe@prueba.uy", Titulo = asunto, Cuerpo = "<p>Falta la salida</p>" }));
 
-			using (WebClient web = new WebClient())
-			{
-				string lista = web.DownloadString(BaseCorreo.Web + "?searchTerms=" + Uri.EscapeDataString(asunto));
-				Assert.Contains("\"from\":\"horarios@prueba.uy\"", lista);
-				Assert.Contains("\"to\":[\"jefe@prueba.uy\"]", lista);
-				string id = Regex.Match(lista, "\"id\":\"([^\"]+)\"").Groups[1].Value;
-				Assert.Equal("<p>Falta la salida</p>", web.DownloadString(BaseCorreo.Web + "/" + id + "/html"));
-			}
+			Assert.Equal("From: horarios@prueba.uy\nTo: jefe@prueba.uy\nSubject: " + asunto + "\n\n<p>Falta la salida</p>\n", BaseCorreo.Recibidos(asunto).Single());
 		}
 
 		[Fact]
@@ -129,8 +124,7 @@ namespace Logica.Tests
 				correos.abmComunicacionCorreo(new ComunicacionCorreo { Operacion = 'A', Titulo = asunto, Cuerpo = "<p>ronda</p>", Destinatario = "jefe@prueba.uy" });
 				frm.rondaCorreo();
 				Assert.DoesNotContain(correos.buscarCorreosNoEnviados(), c => c.Titulo == asunto);
-				using (WebClient web = new WebClient())
-					Assert.Contains(asunto, web.DownloadString(BaseCorreo.Web + "?searchTerms=" + Uri.EscapeDataString(asunto)));
+				Assert.Single(BaseCorreo.Recibidos(asunto));
 			}
 		}
 	}

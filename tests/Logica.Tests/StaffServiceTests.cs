@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Net;
 using ClientModule;
 using CompartidosV9;
 using Datos;
@@ -21,7 +20,7 @@ namespace Logica.Tests
 	}
 
 	/// <summary>
-	/// StaffService for the loaded Configuracion; mail goes to the smtp4dev server of tests/run.sh.
+	/// StaffService for the loaded Configuracion; mail goes to the SMTP stand-in of tests/run.sh.
 	/// </summary>
 	[Collection("Sistema")]
 	public class StaffServiceTests : IClassFixture<BaseEmpleados>
@@ -94,11 +93,7 @@ namespace Logica.Tests
 			AlarmaDoc alarma = personal.buscarDocuemntosPorVencer().Single(a => a.CodFuncionario == 4);
 			Assert.True(personal.enviarCorreoDocumentoAVencer(alarma) > 0);
 			Assert.DoesNotContain(personal.buscarDocuemntosPorVencer(), a => a.CodFuncionario == 4);
-			using (WebClient web = new WebClient())
-			{
-				string lista = web.DownloadString(BaseCorreo.Web + "?searchTerms=" + Uri.EscapeDataString("eva4@prueba.uy"));
-				Assert.Contains("\"subject\":\"Vencimiento de documento\"", lista);
-			}
+			Assert.Contains(BaseCorreo.Recibidos("To: eva4@prueba.uy\n"), m => m.Contains("\nSubject: Vencimiento de documento\n"));
 		}
 
 		[Fact]
