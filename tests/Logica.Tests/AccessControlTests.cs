@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using CompartidosV9;
@@ -22,7 +23,7 @@ namespace Logica.Tests
 
 	/// <summary>
 	/// AccessLogService (ILogicaAccesos) over the access and terminal stores, and the stand-in
-	/// access clock 127.0.0.1:4380 of Data/terminales-zk.txt (stubs/zkemkeeper).
+	/// access clocks 127.0.0.1:4380, 4382 and 4383 of Data/terminales-zk.txt (stubs/zkemkeeper).
 	/// </summary>
 	[Collection("Sistema")]
 	public class AccessControlTests : IClassFixture<BaseAccesos>
@@ -94,17 +95,37 @@ namespace Logica.Tests
 			Assert.Equal(new[] { "21 0", "21 3" }, logica.buscarHuellasEnRelojAccesso(21, reloj).Select(h => h.Funcionario + " " + h.Numero));
 		}
 
+		/// <summary>
+		/// The marks of a period are the records read from the access clocks; a clock put off line is
+		/// not read in the next round and keeps its records.
+		/// </summary>
 		[Fact]
-		public void MarcasDelPeriodoPorTerminalYPorPersona()
+		public void MarcasDelPeriodoSonLosAccesosLeidosYUnRelojFueraDeLineaNoSeLee()
 		{
-			BaseDeDatos.Ejecutar("PruebaAccesos", "DELETE FROM marcaAcceso; INSERT INTO marcaAcceso(idFuncionario, nombre, idReloj, fecha, hora) VALUES "
-				+ "(21, 'Rosa', 5, '2024-05-02', '2024-05-02T08:00:00'), (22, 'Juan', 5, '2024-05-02', '2024-05-02T08:05:00'), "
-				+ "(21, 'Rosa', 6, '2024-05-03', '2024-05-03T09:00:00'), (21, 'Rosa', 5, '2024-06-01', '2024-06-01T08:00:00')");
+			var terminales = new FabricaDatosV9().getControladorTerminal(Sistema.Configuracion);
+			BaseDeDatos.Ejecutar("PruebaAccesos", "DELETE FROM Terminal");
+			int este = terminales.AbmReloj(new Reloj { Nombre = "Acceso Este", Ip = "127.0.0.1", CodWeb = "e", Puerto = 4382 });
 			var logica = new AccessLogService();
-			DateTime desde = new DateTime(2024, 5, 1), hasta = new DateTime(2024, 5, 31);
-			Assert.Equal(3, logica.marcasAccesosDeUnPeriodo(desde, hasta).Count);
-			Assert.Equal(new[] { 21, 22 }, logica.marcasAccesosDeUnPeriodoPorTerminal(desde, hasta, 5).Select(m => m.Funcionario));
-			Assert.Equal(new[] { "5 Rosa", "6 Rosa" }, logica.marcasAccesosDeUnPeriodoPorPersona(desde, hasta, 21).Select(m => m.IdReloj + " " + m.Nombre));
+			logica.abmAccesos(Regla(9, 99, DateTime.Today.AddDays(1), DateTime.Today.AddDays(2)), false);
+			ControlAcceso otroReloj = Regla(101, 98, new DateTime(2024, 7, 1, 12, 0, 0), new DateTime(2024, 7, 1, 12, 0, 0));
+			otroReloj.PosicionInterna = 1;
+			logica.abmAccesos(otroReloj, false);
+			Assert.Equal(new[] { "Acceso Este: 4 accesos nuevos de 4 leidos" }, logica.procesarAccesos());
+
+			DateTime desde = new DateTime(2024, 7, 1), hasta = new DateTime(2024, 7, 2);
+			Func<MarcaAcceso, string> texto = m => m.Funcionario + " " + (m.IdReloj == este ? "este" : m.IdReloj.ToString()) + " " + m.Fecha.ToString("dd") + " " + m.Hora.ToString("HH:mm");
+			Assert.Equal(new[] { "101 este 01 08:00", "102 este 01 08:10", "101 98 01 12:00", "101 este 02 17:00" }, logica.marcasAccesosDeUnPeriodo(desde, hasta).Select(texto));
+			Assert.Equal(new[] { 101, 102, 101 }, logica.marcasAccesosDeUnPeriodoPorTerminal(desde, hasta, este).Select(m => m.Funcionario));
+			Assert.Equal(new[] { "101 este 01 08:00", "101 98 01 12:00", "101 este 02 17:00" }, logica.marcasAccesosDeUnPeriodoPorPersona(desde, hasta, 101).Select(texto));
+
+			int oeste = terminales.AbmReloj(new Reloj { Nombre = "Acceso Oeste", Ip = "127.0.0.1", CodWeb = "o", Puerto = 4383 });
+			Assert.Equal(1, LogicaV9.FabricaLogica.getControladorTerminal().colocarTerminalFueraDeLinea(oeste, null, false));
+			Assert.Equal(new[] { "Acceso Este: sin accesos" }, logica.procesarAccesos());
+			Assert.Empty(logica.procesarAccesosSuave(new List<Terminal> { new Terminal { Id = oeste } }));
+			Assert.Empty(logica.buscarAccesosTerminal(oeste, true));
+			var conexion = new Comunicacion.Conexion("127.0.0.1", 4383, 0, false);
+			Assert.True(conexion.conectarAReloj());
+			Assert.Equal(2, conexion.buscarSoloAccesos().Count);
 		}
 	}
 }

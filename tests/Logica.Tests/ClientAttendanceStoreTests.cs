@@ -100,7 +100,7 @@ namespace Logica.Tests
 					dias.crearVistaMultiple(), dias.crearVistaResumenMensual(), dias.crearTablasDiaDeTrabajo(), accesos.crearTablasAccesos() });
 			}
 			foreach (string objeto in new[] { "diaDeTrabajo", "marca", "marcaMovil", "preMarca", "feriado", "tipoDescuento", "liquidacion", "itemLiquidacion",
-				"controlAcceso", "marcaAcceso", "vistaMarcasAgrupadas", "vistaMarcasMultiples", "vistaResumenMensual" })
+				"controlAcceso", "vistaMarcasAgrupadas", "vistaMarcasMultiples", "vistaResumenMensual" })
 			{
 				Assert.Equal(new[] { "1" }, BaseDeDatos.Ejecutar("PruebaClientes", "SELECT CASE WHEN OBJECT_ID('" + objeto + "') IS NULL THEN 0 ELSE 1 END"));
 			}

@@ -17,7 +17,7 @@ namespace Logica.Tests
 			FabricaDatosV9 fabrica = new FabricaDatosV9();
 			Assert.Equal(1, fabrica.inicioSistema(BaseDeDatos.Config("PruebaInicio")));
 			Assert.Equal(1, fabrica.inicioSistema(BaseDeDatos.Config("PruebaInicio")));
-			string[] objetos = { "funcionario", "Funcionarios", "Huellas", "ComunicacionCorreo", "AbmComunicacionCorreo", "controlAcceso", "marcaAcceso",
+			string[] objetos = { "funcionario", "Funcionarios", "Huellas", "ComunicacionCorreo", "AbmComunicacionCorreo", "controlAcceso",
 				"horario", "horarioSemanal", "buscarHorarioDeUnDia", "cliente", "Terminal", "AbmTerminalReloj", "auditoria", "altaEvento", "sistema",
 				"diaDeTrabajo", "marca", "vistaMarcasAgrupadas", "vistaMarcasMultiples", "vistaResumenMensual", "feriado", "liquidacion", "CENTINELAS", "TerminalesCentinela" };
 			string faltan = string.Join(",", objetos.Where(o => BaseDeDatos.Ejecutar("PruebaInicio", "SELECT OBJECT_ID('" + o + "')").Single() == ""));

@@ -1,11 +1,11 @@
 /*
- * Access-control store: the schema step that FabricaDatosV9.inicioSistema runs, creating the tables
- * of access rules (ControlAcceso) and of access marks (MarcaAcceso) when they are missing, so it can
- * run again on a database that has them; the rules' add, change and delete and their searches (by
- * person, clock, dates, status, expiry, remarks, clock name, credential); the marks of a period.
- * The controlAcceso table also keeps the access records read from the access clocks: those carry
- * their position on the clock (posicionInterna), a rule has none. Each call opens its own
- * connection; values go as parameters.
+ * Access-control store: the schema step that FabricaDatosV9.inicioSistema runs, creating the table
+ * of access rules (ControlAcceso) when it is missing, so it can run again on a database that has it;
+ * the rules' add, change and delete and their searches (by person, clock, dates, status, expiry,
+ * remarks, clock name, credential). The controlAcceso table also keeps the access records read from
+ * the access clocks: those carry their position on the clock (posicionInterna), a rule has none;
+ * they are the access marks (MarcaAcceso) of a period. Each call opens its own connection; values
+ * go as parameters.
  */
 using System;
 using System.Collections.Generic;
@@ -24,9 +24,8 @@ namespace Authentication
 
         /// <summary>
         /// Creates controlAcceso (a rule: person, clock, from and until, entry or exit, mark type,
-        /// remarks, active flag, processing status as a TipoAcceso and position on the clock) and
-        /// marcaAcceso (a mark read from an access clock: person with name and surname, clock,
-        /// date, time, active flag). Returns 1; a refusal of the server is thrown.
+        /// remarks, active flag, processing status as a TipoAcceso and position on the clock).
+        /// Returns 1; a refusal of the server is thrown.
         /// </summary>
         public int crearTablasAccesos()
         {
@@ -34,9 +33,7 @@ namespace Authentication
             {
                 "IF OBJECT_ID('controlAcceso') IS NULL CREATE TABLE controlAcceso(idControlAcceso int IDENTITY(1,1) PRIMARY KEY NOT NULL, idFuncionario int NOT NULL, "
                     + "idReloj int NULL, desde datetime NOT NULL, hasta datetime NOT NULL, esEntrada bit NOT NULL DEFAULT 0, tipoMarca int NOT NULL DEFAULT 0, "
-                    + "observaciones varchar(4000) NULL, activo bit NOT NULL DEFAULT 1, estado int NOT NULL DEFAULT 0, posicionInterna int NULL)",
-                "IF OBJECT_ID('marcaAcceso') IS NULL CREATE TABLE marcaAcceso(idMarcaAcceso int IDENTITY(1,1) PRIMARY KEY NOT NULL, idFuncionario int NOT NULL, "
-                    + "nombre varchar(50) NULL, apellido varchar(50) NULL, idReloj int NULL, fecha datetime NOT NULL, hora datetime NOT NULL, activa bit NOT NULL DEFAULT 1)"
+                    + "observaciones varchar(4000) NULL, activo bit NOT NULL DEFAULT 1, estado int NOT NULL DEFAULT 0, posicionInterna int NULL)"
             };
             using (SqlConnection cnn = new SqlConnection(configuracion.MyConnectionString))
             {
@@ -238,48 +235,43 @@ namespace Authentication
         }
 
         /// <summary>
-        /// How many access marks the clock has.
+        /// How many access records read from the clock are stored.
         /// </summary>
         public int buscarLogAproximado(int reloj)
         {
-            return consultar("SELECT COUNT(*) FROM marcaAcceso WHERE idReloj = @reloj", dr => dr.GetInt32(0), "@reloj", reloj)[0];
+            return consultar("SELECT COUNT(*) FROM controlAcceso WHERE idReloj = @reloj AND posicionInterna IS NOT NULL", dr => dr.GetInt32(0), "@reloj", reloj)[0];
         }
 
         /// <summary>
-        /// The access marks dated from desde to hasta (and of the clock, or of the person, by the
-        /// condition), by date and time.
+        /// The access records read from the clocks (those with a position) dated from desde to
+        /// hasta (and of the clock, or of the person, by the condition), by date and time, as marks:
+        /// person, clock, date and time.
         /// </summary>
-        private List<MarcaAcceso> buscarMarcas(DateTime desde, DateTime hasta, string condicion, params object[] parametros)
+        private List<MarcaAcceso> buscarMarcas(string condicion, params object[] parametros)
         {
-            object[] todos = new object[parametros.Length + 4];
-            todos[0] = "@desde"; todos[1] = desde; todos[2] = "@hasta"; todos[3] = hasta;
-            parametros.CopyTo(todos, 4);
-            return consultar("SELECT idMarcaAcceso, idFuncionario, nombre, apellido, idReloj, fecha, hora, activa FROM marcaAcceso WHERE fecha >= @desde AND fecha <= @hasta"
-                + condicion + " ORDER BY fecha, hora", dr => new MarcaAcceso((int)dr["idFuncionario"])
-                {
-                    Id = (int)dr["idMarcaAcceso"],
-                    Nombre = dr["nombre"] as string,
-                    Apellido = dr["apellido"] as string,
-                    IdReloj = dr["idReloj"] as int? ?? 0,
-                    Fecha = (DateTime)dr["fecha"],
-                    Hora = (DateTime)dr["hora"],
-                    Activa = (bool)dr["activa"]
-                }, todos);
+            return buscarAccesos("posicionInterna IS NOT NULL AND CAST(desde AS date) BETWEEN @desde AND @hasta" + condicion, parametros).ConvertAll(a => new MarcaAcceso(a.Persona.Id)
+            {
+                Id = a.Id,
+                IdReloj = a.Terminal?.Id ?? 0,
+                Fecha = a.Desde.Date,
+                Hora = a.Desde,
+                Activa = a.Activo
+            });
         }
 
         public List<MarcaAcceso> buscarMarcasEnFecha(DateTime desde, DateTime hasta)
         {
-            return buscarMarcas(desde, hasta, "");
+            return buscarMarcas("", "@desde", desde, "@hasta", hasta);
         }
 
         public List<MarcaAcceso> buscarMarcasEnFechaPorTerminal(DateTime desde, DateTime hasta, int reloj)
         {
-            return buscarMarcas(desde, hasta, " AND idReloj = @reloj", "@reloj", reloj);
+            return buscarMarcas(" AND idReloj = @reloj", "@desde", desde, "@hasta", hasta, "@reloj", reloj);
         }
 
         public List<MarcaAcceso> buscarMarcasEnFechaPorPersona(DateTime desde, DateTime hasta, int persona)
         {
-            return buscarMarcas(desde, hasta, " AND idFuncionario = @persona", "@persona", persona);
+            return buscarMarcas(" AND idFuncionario = @persona", "@desde", desde, "@hasta", hasta, "@persona", persona);
         }
     }
 }

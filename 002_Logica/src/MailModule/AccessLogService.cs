@@ -408,7 +408,7 @@ namespace MailModule
         /// <summary>
         /// Builds one comma-separated line per terminal: machine name, the fixed tag Businfo1, the
         /// approximate employee (how many people have records on its clock), the approximate log (how
-        /// many access marks it has) and its Id. Example: machine PC1, employee 12, log 40, Id 3
+        /// many access records read from its clock are stored) and its Id. Example: machine PC1, employee 12, log 40, Id 3
         /// gives "PC1,Businfo1,12,40,3". A connection is opened for each terminal.
         /// </summary>
         public List<String> ProcessTerminalAccesses(List<CompartidosV9.Terminal> terminales)
@@ -431,18 +431,19 @@ namespace MailModule
             catch (Exception ex) { throw ex; }
         }
         /// <summary>
-        /// For each terminal, processes its clock as procesarAccesos does (connects, reads the
-        /// logged positions, stores the records not stored yet and clears the device), without
-        /// the temporary-access and status checks; gives one message per terminal.
+        /// For each on-line clock of the terminal store that is one of the terminals, processes it
+        /// as procesarAccesos does (connects, reads the logged positions, stores the records not
+        /// stored yet and clears the device), without the temporary-access and status checks;
+        /// gives one message per clock.
         /// </summary>
         public List<String> procesarAccesosSuave(List<CompartidosV9.Terminal> terminales)
         {
             try
             {
                 List<String> mensajes = new List<string>();
-                foreach (CompartidosV9.Terminal terminal in terminales)
+                foreach (CompartidosV9.Reloj reloj in filtrarRelojesActivos(controladorTerminales().buscarTodosLosRelojes(), terminales))
                 {
-                    mensajes.Add(procesarReloj(terminal.Reloj));
+                    mensajes.Add(procesarReloj(reloj));
                 }
                 return mensajes;
             }

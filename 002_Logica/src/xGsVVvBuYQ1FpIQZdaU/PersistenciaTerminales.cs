@@ -1,11 +1,12 @@
 /*
  * Reads and writes clock terminals in the Terminal table over a SQL Server connection obtained
  * from conectarBD. Each read runs a SELECT over the same six columns, maps every row to a
- * CompartidosV9.Reloj and finishes by passing the connection to desconectarBD. LoadClocks does
- * this on a connection supplied by its caller, and the other readers either wrap it or repeat it
- * with a state filter. Writes go through the AbmTerminalReloj stored procedure under dalSyncLock
- * and return the procedure's RETURN value or the errorHandler result. inicioSistema fills the
- * per-instance list _ListaTodosLosRelojes once, under IniciaSyncLock.
+ * CompartidosV9.Reloj (EnLinea false when its state is 0, off line) and finishes by passing the
+ * connection to desconectarBD. LoadClocks does this on a connection supplied by its caller, and the
+ * other readers either wrap it or repeat it with a state filter. Writes go through the
+ * AbmTerminalReloj stored procedure under dalSyncLock and return the procedure's RETURN value or
+ * the errorHandler result. inicioSistema fills the per-instance list _ListaTodosLosRelojes once,
+ * under IniciaSyncLock.
  */
 using System;
 using System.Collections.Generic;
@@ -141,6 +142,7 @@ namespace xGsVVvBuYQ1FpIQZdaU
                     chofer.CodWeb = Convert.ToString(reader[3].ToString().Trim());
                     chofer.Puerto = Convert.ToInt32(reader[4].ToString().Trim());
                     chofer.Estado = Convert.ToInt32(reader[5].ToString().Trim());
+                    chofer.EnLinea = chofer.Estado != 0;
                     misRelojes.Add(chofer);
                 }
                 log.Debug("Fin del loop, lector cerrado");
@@ -206,6 +208,7 @@ namespace xGsVVvBuYQ1FpIQZdaU
                     chofer.CodWeb = Convert.ToString(reader[3].ToString().Trim());
                     chofer.Puerto = Convert.ToInt32(reader[4].ToString().Trim());
                     chofer.Estado = Convert.ToInt32(reader[5].ToString().Trim());
+                    chofer.EnLinea = chofer.Estado != 0;
                     misRelojes.Add(chofer);
                 }
                 log.Debug("Fin del loop, lector cerrado");

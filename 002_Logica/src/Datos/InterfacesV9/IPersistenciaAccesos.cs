@@ -1,6 +1,7 @@
 /*
  * Storage contract for access rules (ControlAcceso) and access marks (MarcaAcceso): the schema step
- * that FabricaDatosV9.inicioSistema runs, the rules' writes and searches, and the marks of a period.
+ * that FabricaDatosV9.inicioSistema runs, the rules' writes and searches, and the marks of a period
+ * (the access records read from the access clocks).
  */
 using System;
 using System.Collections.Generic;
