@@ -994,8 +994,8 @@ namespace AccessControl
         /// Deletes whatever special schedule the employee has on fecha, then inserts the new one's
         /// items, all on the caller's connection and transaction. Type 3 stores only Items[0], and
         /// an empty list throws ArgumentOutOfRangeException. Other types (4 too, which is read back
-        /// whole) store every item, so for them an empty list just clears the date. The result is 1 whenever no
-        /// exception escapes.
+        /// whole) store every item, so for them an empty list just clears the date. The result is 1
+        /// whenever no exception escapes.
         /// </summary>
         public Int32 insertarModificarHorarioEspecial(HorarioEspecial horarioEspecial, DateTime fecha, Int32 idLegajo,SqlConnection cnn,SqlTransaction transaccion)
         {

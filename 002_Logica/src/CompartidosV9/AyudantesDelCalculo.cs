@@ -25,8 +25,8 @@ namespace CompartidosV9
         /// <summary>
         /// Break pass numero: the break is the gap between the day's active punches 2·numero−1
         /// (out) and 2·numero (back in), which become horaInicio and horaFin; with no such pair
-        /// nothing is worked or missing (minutosTrabajados 0) and 0 is returned. The considered break is the schedule's descanso when
-        /// set. Minutes it was cut short by, beyond zonaLibre, go to minutosTrabajados (the break
+        /// nothing is worked or missing (minutosTrabajados 0) and 0 is returned. The considered
+        /// break is the schedule's descanso when set. Minutes it was cut short by, beyond zonaLibre, go to minutosTrabajados (the break
         /// worked); minutes it overran by, beyond zonaLibre, are returned as missing. With a
         /// 30-minute break, 12:00-12:20 gives 10 worked and 0 missing; 12:00-12:40 gives 0 and 10.
         /// </summary>

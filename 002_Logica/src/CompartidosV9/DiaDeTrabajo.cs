@@ -926,7 +926,6 @@ namespace CompartidosV9
     /// </summary>
     private void CalcularExtras()
     {
-        DateTime fecha=this.Fecha;
         DateTime fechaHEntrada = this._horario.Salida.Value;
 
         
@@ -968,15 +967,6 @@ namespace CompartidosV9
 
 
 
-                if (DiaBase(this._horario.Entrada.Value) == 2)
-                {
-                    fecha = fecha.AddDays(1);
-                }
-                else if (DiaBase(this._horario.Entrada.Value) == 1)
-                {
-                    fecha = fecha.AddDays(-1);
-                }
-
                 if (DiaBase(this._horario.Salida.Value) <= 2 && DiaBase(this._horario.Entrada.Value) > 2)
                 {
                     fechaHEntrada = new DateTime(fechaHEntrada.Year, fechaHEntrada.Month, fechaHEntrada.Day, this._horario.Salida.Value.Hour, this._horario.Salida.Value.Minute, 0);
@@ -989,8 +979,6 @@ namespace CompartidosV9
                 // Night extras are the night minutes past the scheduled exit.
                 marcarLasNocturnas(ref total, fechaHEntrada, this._horario.SalidaCalculada);
 
-                // Uses the unshifted _fecha, unlike the shifted date passed to marcarLasNocturnas
-                // above.
                 int aux4 = this.Horario.MinutosDeHaberEntradoTarde(this._fecha);
                 if (aux4 < this._config.Merienda - this._config.TiempoEspera)
                 {
@@ -1280,8 +1268,9 @@ namespace CompartidosV9
                     else minutos -= this.Config.Merienda - this.Config.TiempoEspera;
 
                 // For computed spans over five hours with no break punched (the passes found
-                // none), the three break slots are set up and the break passes run again. Two-break sections with a non-zero
-                // Descansofijo take the employee's values for the first two slots.
+                // none), the three break slots are set up and the break passes run again.
+                // Two-break sections with a non-zero Descansofijo take the employee's values for
+                // the first two slots.
                 if ((this._horario.SalidaCalculada - this._horario.EntradaCalculada).TotalMinutes > 5 * 60)
                 {
 

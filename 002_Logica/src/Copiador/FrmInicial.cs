@@ -82,7 +82,8 @@ namespace Copiador
 			// Every parameter is also a named setting, as the period calculation reads them (Get).
 			foreach (string parametro in configuracion.listarTodosLosParametros())
 			{
-				sistema.SetVariable(parametro.Substring(0, parametro.IndexOf('=')), parametro.Substring(parametro.IndexOf('=') + 1));
+				string[] nombreYValor = parametro.Split(new[] { '=' }, 2);
+				sistema.SetVariable(nombreYValor[0], nombreYValor[1]);
 			}
 			Sistema.cargarSistema(sistema);
 			CACHE.PROPIEDADES.Instancia.Guardar("WS", new ObvanorMentorWS.ServicicMentorV9v2(configuracion.leerValor("ServicioWS")));
