@@ -183,7 +183,7 @@ namespace MailRepositories
                             " ORDER BY comunicacionCorreoIntentos";
             SqlConnection conn = conectarBD();
             SqlCommand cmd = new SqlCommand(strSQL, conn);
-            SqlDataReader reader;
+            SqlDataReader reader = null;
             try
             {
                 reader = cmd.ExecuteReader();
@@ -217,6 +217,16 @@ namespace MailRepositories
             {
                 // Returns whatever was read before the error, possibly an empty list.
                 errorHandler(ex);
+                if (reader != null)
+                    reader.Close();
+                try
+                {
+                    desconectarBD(conn);
+                }
+                catch (Compartidos.DalSqlException dex)
+                {
+                    errorHandler(dex);
+                }
                 return miLista;
             }
             reader.Close();
@@ -261,7 +271,7 @@ namespace MailRepositories
             // and cannot serve as an open lower bound.
             cmd.Parameters.Add("@desde", System.Data.SqlDbType.DateTime).Value = desde;
             cmd.Parameters.Add("@hasta", System.Data.SqlDbType.DateTime).Value = hasta;
-            SqlDataReader reader;
+            SqlDataReader reader = null;
             try
             {
                 reader = cmd.ExecuteReader();
@@ -284,6 +294,16 @@ namespace MailRepositories
             catch (SqlException ex)
             {
                 errorHandler(ex);
+                if (reader != null)
+                    reader.Close();
+                try
+                {
+                    desconectarBD(conn);
+                }
+                catch (Compartidos.DalSqlException dex)
+                {
+                    errorHandler(dex);
+                }
                 return miLista;
             }
             // The reader is closed before disconnecting, on the path where the loop finished
@@ -329,7 +349,7 @@ namespace MailRepositories
             // inside asunto still acts as a wildcard, and a null asunto gives "%%", which matches
             // every non-null subject.
             cmd.Parameters.Add("@asunto", System.Data.SqlDbType.VarChar).Value = "%" + asunto + "%";
-            SqlDataReader reader;
+            SqlDataReader reader = null;
             try
             {
                 reader = cmd.ExecuteReader();
@@ -352,6 +372,16 @@ namespace MailRepositories
             catch (SqlException ex)
             {
                 errorHandler(ex);
+                if (reader != null)
+                    reader.Close();
+                try
+                {
+                    desconectarBD(conn);
+                }
+                catch (Compartidos.DalSqlException dex)
+                {
+                    errorHandler(dex);
+                }
                 return miLista;
             }
             reader.Close();
