@@ -60,7 +60,7 @@ namespace Logica.Tests
 			Assert.Equal(7, horarios.buscarHorarios().Single(h => h.Id == id).Items.Count);
 
 			DateTime fecha = DateTime.Today.AddDays(2);
-			HorarioEspecial especial = new HorarioEspecial { Id = 4, Desde = fecha.AddHours(22), Hasta = fecha.AddHours(6), Items = new List<ItemHorario> { new ItemHorario(fecha.AddHours(13), fecha.AddHours(17)) { TipoItem = 1, Trabaja = true } } };
+			HorarioEspecial especial = new HorarioEspecial { Id = 4, Desde = fecha.AddHours(22), Hasta = fecha.AddHours(6), Superopuesto = 1, Items = new List<ItemHorario> { new ItemHorario(fecha.AddHours(13), fecha.AddHours(17)) { TipoItem = 1, Trabaja = true } } };
 			Assert.Equal(1, horarios.abmHorarioEspecial(especial, fecha, 7));
 			Assert.Equal(fecha.AddDays(1).AddHours(6), especial.Hasta);
 			Horario hallado = horarios.buscarHorarioEspecial(7, fecha);

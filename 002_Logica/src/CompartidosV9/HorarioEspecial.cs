@@ -65,8 +65,8 @@ namespace CompartidosV9
         public int AdelantadoOAtrasado { get; set; }
 
         /// <summary>
-        /// Start and end moved onto the special date by LogicaHorario; Superopuesto 1 keeps the end
-        /// on that date, any other value puts it on the next day.
+        /// Start and end moved onto the special date by LogicaHorario; Superopuesto 1 puts the end
+        /// on the next day, any other value keeps it on that date.
         /// </summary>
         public DateTime Desde { get; set; }
 

@@ -96,10 +96,10 @@ namespace ScheduleManagement
                 // Only hour and minute of the incoming Desde are kept; year, month and day come
                 // from fecha and seconds become 0.
                 especial.Desde = new DateTime(fecha.Year, fecha.Month, fecha.Day, horarioEspecial.Desde.Hour, horarioEspecial.Desde.Minute, 0);
-                // Superopuesto equal to 1 keeps Hasta on fecha, and any other value moves it to
-                // the next day. Example: Desde 22:00, Hasta 06:00 and Superopuesto 0 on day D give
-                // D 22:00 to D+1 06:00, while Superopuesto 1 gives D 22:00 to D 06:00.
-                if (horarioEspecial.Superopuesto == 1)
+                // Superopuesto equal to 1 moves Hasta to the next day, and any other value keeps it
+                // on fecha. Example: Desde 22:00, Hasta 06:00 and Superopuesto 1 on day D give
+                // D 22:00 to D+1 06:00, while Desde 08:00, Hasta 16:00 and Superopuesto 0 give D 08:00 to D 16:00.
+                if (horarioEspecial.Superopuesto != 1)
                 {
                     especial.Hasta = new DateTime(fecha.Year, fecha.Month, fecha.Day, horarioEspecial.Hasta.Hour, horarioEspecial.Hasta.Minute, 0);
                 }
