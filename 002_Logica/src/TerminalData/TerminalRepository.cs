@@ -3,7 +3,7 @@
  * web service client cached under "WS". Each method builds its SqlParameter array and calls
  * EjecutarSPOut for queries or EjecutarSPNonQueryInt for changes. Query methods map the rows of
  * the first result table onto Terminal or Centinela objects. Error handling differs: FindTerminals
- * and RegisterClock turn any exception into null or 0, while the Centinela methods let exceptions
+ * turns any exception into null, while RegisterClock and the Centinela methods let exceptions
  * reach the caller. Empty results also differ: GetSentinel returns a blank Centinela, and
  * ListSentinels returns null only when no table comes back at all.
  */
@@ -102,9 +102,9 @@ namespace TerminalData
 			}
 			catch(Exception ex)
 			{
-                // Any exception gives 0; otherwise the result is whatever integer the service
-                // returns.
-                return 0;
+                // Any exception is passed on to the caller; otherwise the result is whatever
+                // integer the service returns.
+                throw;
 			}
 
 
