@@ -19,7 +19,7 @@ namespace Util
 
             MailAddress fromAddress = new MailAddress(cuenta, nombreParaMostrar);
 
-            System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Ssl3;
+            System.Net.ServicePointManager.SecurityProtocol = (System.Net.ServicePointManager.SecurityProtocol | System.Net.SecurityProtocolType.Tls12) & ~System.Net.SecurityProtocolType.Ssl3;
 
             using (SmtpClient smtp = new SmtpClient(servidorSMTP, puertoCorreo))
             {
