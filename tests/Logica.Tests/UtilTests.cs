@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using Util;
 using Xunit;
@@ -49,6 +50,22 @@ namespace Logica.Tests
 		public void LasFechasEntreDosFechasIncluyenAmbas()
 		{
 			Assert.Equal(new[] { 30, 31, 1 }, UtilFecha.fechasEntreDosFechas(new DateTime(2024, 1, 30), new DateTime(2024, 2, 1)).Select(f => f.Day));
+		}
+
+		[Fact]
+		public void LosMinutosPasanAHorasYVuelven()
+		{
+			CultureInfo cultura = CultureInfo.CurrentCulture;
+			CultureInfo.CurrentCulture = new CultureInfo("es-UY");
+			try
+			{
+				Assert.Equal(new[] { 1.05f, 1.2f, 10f }, new[] { 65, 80, 600 }.Select(UtilFecha.convertirMinutosEnHoras));
+				Assert.Equal(new[] { 65, 80, 600, 630 }, new[] { 1.05f, 1.2f, 10f, 10.3f }.Select(UtilFecha.convertirHorasEnMinutos));
+			}
+			finally
+			{
+				CultureInfo.CurrentCulture = cultura;
+			}
 		}
 	}
 }

@@ -111,24 +111,26 @@ namespace Util
         public static float convertirMinutosEnHoras(int minutos)
         {
             // 80 minutes gives horas 1 and el_minutos 20, so the string "1.20" is built. It is
-            // then parsed as a float under the current culture.
+            // then parsed as a float with the invariant culture.
             int horas = minutos / 60;
             int el_minutos = minutos - (horas * 60);
-            string conversion = horas + "." + el_minutos;
+            string conversion = horas + "." + el_minutos.ToString("00");
 
-            return float.Parse(conversion);
+            return float.Parse(conversion, CultureInfo.InvariantCulture);
         }
         public static int convertirHorasEnMinutos(float hora)
         {
             int minutos = 0;
-            // The float is turned into text under the current culture; the first character is
-            // taken as hours and everything from the third character on as minutes. For example,
-            // 1.2 gives "1.2", so 1*60 + 2 = 62. Zero and negative values return 0.
-            string h = hora.ToString();
+            // The float is turned into text with the invariant culture; the digits before the '.'
+            // are taken as hours and everything after it, filled to two digits, as minutes. For
+            // example, 1.2 gives "1.2", read as 1:20, so 1*60 + 20 = 80. Zero and negative values
+            // return 0.
+            string h = hora.ToString(CultureInfo.InvariantCulture);
             if (hora > 0)
             {
-                string horas = h.Substring(0, 1);
-                string el_minutos = h.Substring(2);
+                int punto = h.IndexOf('.');
+                string horas = punto < 0 ? h : h.Substring(0, punto);
+                string el_minutos = punto < 0 ? "0" : h.Substring(punto + 1).PadRight(2, '0');
                 minutos = int.Parse(horas) * 60;
                 minutos = minutos + int.Parse(el_minutos);
 
