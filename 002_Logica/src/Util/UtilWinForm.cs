@@ -52,7 +52,7 @@ namespace Util
         /// </summary>
         [DllImport("user32.dll")]
         private static extern bool EnumWindows(
-WindowEnumProc proc, WindowSearchState lParam);
+WindowEnumProc proc, [In, Out] WindowSearchState lParam);
 
         [DllImport("user32.dll")]
         private static extern uint GetWindowThreadProcessId(IntPtr hWnd, out
@@ -147,7 +147,7 @@ WindowEnumProc proc, WindowSearchState lParam);
             if (proceso != null)
             {
                 IntPtr ventana = getManejadorDeVentanaActiva(proceso.Id);
-                if (ventana != null)
+                if (ventana != IntPtr.Zero)
                 {
                     mostrarUnaVentanaDeProceso(ventana);
                 }
@@ -163,7 +163,7 @@ WindowEnumProc proc, WindowSearchState lParam);
             if (proceso != null)
             {
                 IntPtr ventana = getManejadorDeVentanaActiva(proceso.Id);
-                if (ventana != null)
+                if (ventana != IntPtr.Zero)
                 {
                     mostrarUnaVentanaDeProceso(ventana);
                 }
@@ -226,11 +226,12 @@ WindowEnumProc proc, WindowSearchState lParam);
             return Application.StartupPath;
 
         }
-        private delegate bool WindowEnumProc(IntPtr hWnd, WindowSearchState lParam);
+        private delegate bool WindowEnumProc(IntPtr hWnd, [In, Out] WindowSearchState lParam);
         /// <summary>
         /// ProcessId is the input to the search. WindowHandle is the output and stays IntPtr.Zero
         /// until a match is found.
         /// </summary>
+        [StructLayout(LayoutKind.Sequential)]
         private class WindowSearchState
         {
             public int ProcessId;
