@@ -103,8 +103,8 @@ namespace xGsVVvBuYQ1FpIQZdaU
         {
             List<CompartidosV9.Reloj> miLista = new List<CompartidosV9.Reloj>();
             SqlConnection conn = conectarBD();
-            // LoadClocks does the querying and ordering. Because LoadClocks swallows SqlException,
-            // an empty list comes back both when the table has no rows and when the query fails.
+            // LoadClocks does the querying and ordering. When the query fails, LoadClocks rethrows
+            // the SqlException instead of returning a list.
             miLista = LoadClocks(conn);
             desconectarBD(conn);
             return miLista;
@@ -123,7 +123,7 @@ namespace xGsVVvBuYQ1FpIQZdaU
             string strSQL = "SELECT t.terminalId, t.terminalNombre, t.terminalIp, t.terminalUUID, t.terminalPuerto, t.terminalEstado FROM Terminal t where t.terminalEstado=@estado ORDER BY t.terminalNombre";
             SqlConnection conn = conectarBD();
             SqlCommand cmd = new SqlCommand(strSQL, conn);
-            SqlDataReader reader;
+            SqlDataReader reader = null;
             try
             {
                 cmd.Parameters.Add("@estado", System.Data.SqlDbType.Int).Value = acceso;
@@ -153,6 +153,16 @@ namespace xGsVVvBuYQ1FpIQZdaU
                 // On a query error, the rows already read are returned, so the list may be partial
                 // or empty.
                 errorHandler(ex);
+                if (reader != null)
+                    reader.Close();
+                try
+                {
+                    desconectarBD(conn);
+                }
+                catch (Compartidos.DalSqlException dex)
+                {
+                    errorHandler(dex);
+                }
                 return misRelojes;
             }
             reader.Close();
@@ -217,7 +227,8 @@ namespace xGsVVvBuYQ1FpIQZdaU
             catch (SqlException ex)
             {
                 errorHandler(ex);
-                return misRelojes;
+                desconectarBD(conn);
+                throw;
             }
             reader.Close();
             try
