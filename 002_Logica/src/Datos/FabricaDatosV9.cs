@@ -10,7 +10,7 @@ using CompartidosV9;
 using Datos.InterfacesV9;
 using Datos;
 using Data;
-using xGsVVvBuYQ1FpIQZdaU;
+using TerminalStorage;
 using ClientStorage;
 using Sentinels;
 using AccessControl2;
@@ -28,7 +28,7 @@ namespace Datos
         private Data.AuditPersistence controladorAuditoria;
         private AccessControl.SchedulePersistence controladorHorario;
         private Attendance.AttendanceRepository controladorGuarda;
-        private xGsVVvBuYQ1FpIQZdaU.PersistenciaTerminales controladorTerminal;
+        private TerminalStorage.PersistenciaTerminales controladorTerminal;
         private Sentinels.SentinelPersistence controladorCentinela;
         private Audits.DatabaseManager controladorLogin;
         private Audits.DatabaseManager controladorDatos;
@@ -62,7 +62,7 @@ namespace Datos
 
         public IPersistenciaTerminales getControladorTerminal(Configuracion config)
         {
-                        return new xGsVVvBuYQ1FpIQZdaU.PersistenciaTerminales(config);
+                        return new TerminalStorage.PersistenciaTerminales(config);
 
         }
 

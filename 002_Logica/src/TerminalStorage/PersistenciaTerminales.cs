@@ -17,7 +17,7 @@ using Compartidos;
 
 
 
-namespace xGsVVvBuYQ1FpIQZdaU
+namespace TerminalStorage
 {
     class PersistenciaTerminales : DalBase, Datos.InterfacesV9.IPersistenciaTerminales, Datos.InterfacesV9.IPersistenciaInicio
     {
