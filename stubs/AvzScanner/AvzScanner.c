@@ -1,5 +1,5 @@
 /*
- * Stand-in de AvzScanner.dll, el lector de huellas de escritorio (GWgdqrrfiUw0OaCv8At/AvzScanner.cs),
+ * Stand-in de AvzScanner.dll, el lector de huellas de escritorio (AvzScannerInterop/AvzScanner.cs),
  * construido como libAvzScanner.so al lado de Logica.exe. Exporta las entradas Avz* que llama
  * Comunicacion.Comunicacion.ControladorUni. Los lectores conectados se leen, la primera vez, del
  * archivo que nombra AVZSCANNER_LECTORES, una línea por lector ('#' empieza un comentario):

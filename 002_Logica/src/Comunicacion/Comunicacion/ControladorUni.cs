@@ -1,6 +1,6 @@
 /*
  * Implements the IComunicacionUbio reader interface for the desktop fingerprint reader, through
- * AvzScanner.dll (GWgdqrrfiUw0OaCv8At.AvzScanner). The constructor stores the fingerprint folder
+ * AvzScanner.dll (AvzScannerInterop.AvzScanner). The constructor stores the fingerprint folder
  * path in RutaHuel. A capture waits up to CantSegundosElLectorEncendidoEsperandoHuella for a finger
  * on the open reader; a template (HuellaAnv.Dactilar) packs the features of two captures, and two
  * fingerprints are the same at a score of Umbral or more. Calls answer > 0 when done and 0 (or
@@ -13,7 +13,7 @@ using System.Linq;
 using System.Text;
 using System.Threading;
 using Comunicacion.Compartidos;
-using GWgdqrrfiUw0OaCv8At;
+using AvzScannerInterop;
 using Comunicacion.Interfaces;
 
 namespace Comunicacion.Comunicacion

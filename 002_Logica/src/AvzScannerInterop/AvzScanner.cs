@@ -7,7 +7,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-namespace GWgdqrrfiUw0OaCv8At
+namespace AvzScannerInterop
 {
     class AvzScanner
     {
