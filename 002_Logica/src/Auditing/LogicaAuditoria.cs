@@ -5,7 +5,7 @@
  * searches on the same instance cannot. Failures and empty results are reported to the user
  * through ControladorMensajeCliente.
  */
-namespace d8jiQS6I3vaPF0UWVaD
+namespace Auditing
 {
     using CAccesoDatosV9;
     using CompartidosV9;
