@@ -1,6 +1,6 @@
 /*
  * Stand-in de HCNetSDK.dll, el SDK de los terminales HikVision (DvrClient/DvrSdk.cs), construido
- * como libHCNetSDK.so al lado de Logica.exe y nombrado por un <dllmap> en 002_Logica/App.config
+ * como libHCNetSDK.so al lado de Logica.exe y nombrado por un <dllmap> en Logica/App.config
  * (el código lo importa con la ruta de Windows "..\..\..\HCNetSDK\HCNetSDK.dll"). Exporta las
  * entradas NET_DVR_* que llama Comunicacion.Comunicacion.ControladorHikVision y hace el trabajo
  * sobre un terminal en memoria por dirección (stubs/TerminalMemoria/terminal.h), cargado del

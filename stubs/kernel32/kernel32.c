@@ -1,7 +1,7 @@
 /*
  * Stand-in de las dos entradas de kernel32.dll que Mono no trae (RtlMoveMemory desde una dirección
  * int y GetLocalTime), construido como libkernel32shim.so y nombrado por un <dllmap> en
- * 002_Logica/App.config para ClockBridge.ClockCommunicator. La dirección llega como int: el
+ * Logica/App.config para ClockBridge.ClockCommunicator. La dirección llega como int: el
  * stand-in tc400 entrega su memoria por debajo de 2^31.
  */
 #include <string.h>
