@@ -26,10 +26,8 @@ namespace CompartidosV9
 
         /// <summary>
         /// Copies every setting of config into the static property of the same name (Hoy takes
-        /// config's today), so the whole process reads them from here. NoInlining keeps this
-        /// method as its own call frame, so the JIT never merges it into its callers.
+        /// config's today), so the whole process reads them from here.
         /// </summary>
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static void cargarSistema(Configuracion config)
         {
             Configuracion = config;

@@ -10,17 +10,14 @@ using Copiador.Configuracion;
 using System;
 using System.Configuration;
 using System.Collections.Generic;
-using System.Runtime.CompilerServices;
 namespace App.Configuration
 {
 	internal class ConfigurationProvider : Iconfiguracion
 	{
 		private static object instance;
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private ConfigurationProvider()
 		{
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static Iconfiguracion Create()
 		{
 			if (instance == null)
@@ -29,7 +26,6 @@ namespace App.Configuration
 			}
 			return (Iconfiguracion)instance;
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public int abmParametro(string nombre, string valor)
 		{
 			object configuration = LoadSettings();
@@ -37,12 +33,10 @@ namespace App.Configuration
 			SaveSettings(configuration, ConfigurationSaveMode.Modified);
 			return 1;
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public string leerValor(string nombre)
 		{
 			return (string)ResolveSetting(LoadSettings(), nombre);
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public List<string> listarTodosLosParametros()
 		{
 			List<string> parametros = new List<string>();
@@ -52,40 +46,32 @@ namespace App.Configuration
 			}
 			return parametros;
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void ResetState()
 		{
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void SaveState(object state)
 		{
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static bool IsLoaded()
 		{
 			return true;
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static bool IsDirty()
 		{
 			return true;
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetUserSetting(ConfigurationUserLevel level)
 		{
 			return null;
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetPropertyValue(object source)
 		{
 			return null;
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object FormatValue(object value)
 		{
 			return null;
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void SetPropertyValue(object target, object value)
 		{
 		}
@@ -93,13 +79,11 @@ namespace App.Configuration
 		/// With ConfigurationSaveMode, Modified writes only changed properties, Minimal writes
 		/// those differing from inherited values, and Full writes every property.
 		/// </summary>
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void SaveSettings(object configuration, ConfigurationSaveMode mode)
 		{
 			((System.Configuration.Configuration)configuration).Save(mode);
 			ConfigurationManager.RefreshSection("appSettings");
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void WriteEntry(object target, object key, object value)
 		{
 			KeyValueConfigurationCollection settings = ((System.Configuration.Configuration)target).AppSettings.Settings;
@@ -112,13 +96,11 @@ namespace App.Configuration
 				settings[(string)key].Value = (string)value;
 			}
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object LoadSettings()
 		{
 			ExeConfigurationFileMap map = new ExeConfigurationFileMap { ExeConfigFilename = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile };
 			return ConfigurationManager.OpenMappedExeConfiguration(map, ConfigurationUserLevel.None);
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object ResolveSetting(object source, object key)
 		{
 			KeyValueConfigurationElement elemento = ((System.Configuration.Configuration)source).AppSettings.Settings[(string)key];

@@ -1,8 +1,6 @@
 /*
- * Extends Huella with one string, Dactilar, stored in a private field and returned unchanged; both
- * accessors are marked never to be inlined.
+ * Extends Huella with one string, Dactilar, stored in a private field and returned unchanged.
  */
-using System.Runtime.CompilerServices;
 
 namespace Comunicacion.Compartidos;
 
@@ -12,12 +10,10 @@ public class HuellaSiera : Huella
 
     public string Dactilar
     {
-        [MethodImpl(MethodImplOptions.NoInlining)]
         get
         {
             return dactilar;
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         set
         {
             dactilar = value;

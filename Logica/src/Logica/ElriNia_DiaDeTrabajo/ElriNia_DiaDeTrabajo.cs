@@ -5,7 +5,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
     using System.Web.Services.Protocols;
     using System;
     using System.Xml.Serialization;
-    using System.Runtime.CompilerServices;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
@@ -106,7 +105,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
         
         private bool useDefaultCredentialsSetExplicitly;
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public ElriNia_DiaDeTrabajo() {
             this.Url = global::Logica.Properties.Settings.Default.Logica_ElriNia_DiaDeTrabajo_ElriNia_DiaDeTrabajo;
             if ((this.IsLocalFileSystemWebService(this.Url) == true)) {
@@ -231,7 +229,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
         public event guardarNuevosRegistrosCompletedEventHandler guardarNuevosRegistrosCompleted;
 
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://203.0.113.10/abmDiaDeTrabajo", RequestNamespace="http://203.0.113.10/", ResponseNamespace="http://203.0.113.10/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public int abmDiaDeTrabajo(DiaDeTrabajo dia, string codigoAcceso) {
             object[] results = this.Invoke("abmDiaDeTrabajo", new object[] {
                         dia,
@@ -239,12 +236,10 @@ namespace Logica.ElriNia_DiaDeTrabajo {
             return ((int)(results[0]));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void abmDiaDeTrabajoAsync(DiaDeTrabajo dia, string codigoAcceso) {
             this.abmDiaDeTrabajoAsync(dia, codigoAcceso, null);
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void abmDiaDeTrabajoAsync(DiaDeTrabajo dia, string codigoAcceso, object userState) {
             if ((this.abmDiaDeTrabajoOperationCompleted == null)) {
                 this.abmDiaDeTrabajoOperationCompleted = new System.Threading.SendOrPostCallback(this.OnabmDiaDeTrabajoOperationCompleted);
@@ -253,7 +248,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
                         dia,
                         codigoAcceso}, this.abmDiaDeTrabajoOperationCompleted, userState);
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnabmDiaDeTrabajoOperationCompleted(object e) {
             if ((this.abmDiaDeTrabajoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
@@ -262,7 +256,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://203.0.113.10/abmDiaDeTrabajoLista", RequestNamespace="http://203.0.113.10/", ResponseNamespace="http://203.0.113.10/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public int abmDiaDeTrabajoLista(DiaDeTrabajo[] dias, string codigoAcceso) {
             object[] results = this.Invoke("abmDiaDeTrabajoLista", new object[] {
                         dias,
@@ -270,12 +263,10 @@ namespace Logica.ElriNia_DiaDeTrabajo {
             return ((int)(results[0]));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void abmDiaDeTrabajoListaAsync(DiaDeTrabajo[] dias, string codigoAcceso) {
             this.abmDiaDeTrabajoListaAsync(dias, codigoAcceso, null);
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void abmDiaDeTrabajoListaAsync(DiaDeTrabajo[] dias, string codigoAcceso, object userState) {
             if ((this.abmDiaDeTrabajoListaOperationCompleted == null)) {
                 this.abmDiaDeTrabajoListaOperationCompleted = new System.Threading.SendOrPostCallback(this.OnabmDiaDeTrabajoListaOperationCompleted);
@@ -284,7 +275,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
                         dias,
                         codigoAcceso}, this.abmDiaDeTrabajoListaOperationCompleted, userState);
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnabmDiaDeTrabajoListaOperationCompleted(object e) {
             if ((this.abmDiaDeTrabajoListaCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
@@ -293,7 +283,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://203.0.113.10/cuantosDiasDelMismoEstado", RequestNamespace="http://203.0.113.10/", ResponseNamespace="http://203.0.113.10/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public int cuantosDiasDelMismoEstado(int idFuncionario, Estado estado, string codigoAcceso) {
             object[] results = this.Invoke("cuantosDiasDelMismoEstado", new object[] {
                         idFuncionario,
@@ -302,12 +291,10 @@ namespace Logica.ElriNia_DiaDeTrabajo {
             return ((int)(results[0]));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void cuantosDiasDelMismoEstadoAsync(int idFuncionario, Estado estado, string codigoAcceso) {
             this.cuantosDiasDelMismoEstadoAsync(idFuncionario, estado, codigoAcceso, null);
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void cuantosDiasDelMismoEstadoAsync(int idFuncionario, Estado estado, string codigoAcceso, object userState) {
             if ((this.cuantosDiasDelMismoEstadoOperationCompleted == null)) {
                 this.cuantosDiasDelMismoEstadoOperationCompleted = new System.Threading.SendOrPostCallback(this.OncuantosDiasDelMismoEstadoOperationCompleted);
@@ -317,7 +304,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
                         estado,
                         codigoAcceso}, this.cuantosDiasDelMismoEstadoOperationCompleted, userState);
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void OncuantosDiasDelMismoEstadoOperationCompleted(object e) {
             if ((this.cuantosDiasDelMismoEstadoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
@@ -326,7 +312,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://203.0.113.10/abmDiaDeTrabajoConHorarioEspecial", RequestNamespace="http://203.0.113.10/", ResponseNamespace="http://203.0.113.10/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public int abmDiaDeTrabajoConHorarioEspecial(DiaDeTrabajo[] dias, string codigoAcceso) {
             object[] results = this.Invoke("abmDiaDeTrabajoConHorarioEspecial", new object[] {
                         dias,
@@ -334,12 +319,10 @@ namespace Logica.ElriNia_DiaDeTrabajo {
             return ((int)(results[0]));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void abmDiaDeTrabajoConHorarioEspecialAsync(DiaDeTrabajo[] dias, string codigoAcceso) {
             this.abmDiaDeTrabajoConHorarioEspecialAsync(dias, codigoAcceso, null);
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void abmDiaDeTrabajoConHorarioEspecialAsync(DiaDeTrabajo[] dias, string codigoAcceso, object userState) {
             if ((this.abmDiaDeTrabajoConHorarioEspecialOperationCompleted == null)) {
                 this.abmDiaDeTrabajoConHorarioEspecialOperationCompleted = new System.Threading.SendOrPostCallback(this.OnabmDiaDeTrabajoConHorarioEspecialOperationCompleted);
@@ -348,7 +331,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
                         dias,
                         codigoAcceso}, this.abmDiaDeTrabajoConHorarioEspecialOperationCompleted, userState);
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnabmDiaDeTrabajoConHorarioEspecialOperationCompleted(object e) {
             if ((this.abmDiaDeTrabajoConHorarioEspecialCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
@@ -357,7 +339,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://203.0.113.10/buscarDiaDeTrabajo", RequestNamespace="http://203.0.113.10/", ResponseNamespace="http://203.0.113.10/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public DiaDeTrabajo[] buscarDiaDeTrabajo(System.DateTime desde, System.DateTime hasta, int fun, string codigoAcceso) {
             object[] results = this.Invoke("buscarDiaDeTrabajo", new object[] {
                         desde,
@@ -367,12 +348,10 @@ namespace Logica.ElriNia_DiaDeTrabajo {
             return ((DiaDeTrabajo[])(results[0]));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void buscarDiaDeTrabajoAsync(System.DateTime desde, System.DateTime hasta, int fun, string codigoAcceso) {
             this.buscarDiaDeTrabajoAsync(desde, hasta, fun, codigoAcceso, null);
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void buscarDiaDeTrabajoAsync(System.DateTime desde, System.DateTime hasta, int fun, string codigoAcceso, object userState) {
             if ((this.buscarDiaDeTrabajoOperationCompleted == null)) {
                 this.buscarDiaDeTrabajoOperationCompleted = new System.Threading.SendOrPostCallback(this.OnbuscarDiaDeTrabajoOperationCompleted);
@@ -383,7 +362,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
                         fun,
                         codigoAcceso}, this.buscarDiaDeTrabajoOperationCompleted, userState);
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnbuscarDiaDeTrabajoOperationCompleted(object e) {
             if ((this.buscarDiaDeTrabajoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
@@ -392,7 +370,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://203.0.113.10/buscarDiasTabajadosPorEstado", RequestNamespace="http://203.0.113.10/", ResponseNamespace="http://203.0.113.10/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public DiaDeTrabajo[] buscarDiasTabajadosPorEstado(System.DateTime desde, System.DateTime hasta, Funcionario fun, string estado, bool negacion, string codigoAcceso) {
             object[] results = this.Invoke("buscarDiasTabajadosPorEstado", new object[] {
                         desde,
@@ -404,12 +381,10 @@ namespace Logica.ElriNia_DiaDeTrabajo {
             return ((DiaDeTrabajo[])(results[0]));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void buscarDiasTabajadosPorEstadoAsync(System.DateTime desde, System.DateTime hasta, Funcionario fun, string estado, bool negacion, string codigoAcceso) {
             this.buscarDiasTabajadosPorEstadoAsync(desde, hasta, fun, estado, negacion, codigoAcceso, null);
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void buscarDiasTabajadosPorEstadoAsync(System.DateTime desde, System.DateTime hasta, Funcionario fun, string estado, bool negacion, string codigoAcceso, object userState) {
             if ((this.buscarDiasTabajadosPorEstadoOperationCompleted == null)) {
                 this.buscarDiasTabajadosPorEstadoOperationCompleted = new System.Threading.SendOrPostCallback(this.OnbuscarDiasTabajadosPorEstadoOperationCompleted);
@@ -422,7 +397,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
                         negacion,
                         codigoAcceso}, this.buscarDiasTabajadosPorEstadoOperationCompleted, userState);
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnbuscarDiasTabajadosPorEstadoOperationCompleted(object e) {
             if ((this.buscarDiasTabajadosPorEstadoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
@@ -431,7 +405,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://203.0.113.10/buscarDiasTabajadosPorEstadoYSeccion", RequestNamespace="http://203.0.113.10/", ResponseNamespace="http://203.0.113.10/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public DiaDeTrabajo[] buscarDiasTabajadosPorEstadoYSeccion(System.DateTime desde, System.DateTime hasta, string seccion, string estado, bool negacion, string codigoAcceso) {
             object[] results = this.Invoke("buscarDiasTabajadosPorEstadoYSeccion", new object[] {
                         desde,
@@ -443,12 +416,10 @@ namespace Logica.ElriNia_DiaDeTrabajo {
             return ((DiaDeTrabajo[])(results[0]));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void buscarDiasTabajadosPorEstadoYSeccionAsync(System.DateTime desde, System.DateTime hasta, string seccion, string estado, bool negacion, string codigoAcceso) {
             this.buscarDiasTabajadosPorEstadoYSeccionAsync(desde, hasta, seccion, estado, negacion, codigoAcceso, null);
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void buscarDiasTabajadosPorEstadoYSeccionAsync(System.DateTime desde, System.DateTime hasta, string seccion, string estado, bool negacion, string codigoAcceso, object userState) {
             if ((this.buscarDiasTabajadosPorEstadoYSeccionOperationCompleted == null)) {
                 this.buscarDiasTabajadosPorEstadoYSeccionOperationCompleted = new System.Threading.SendOrPostCallback(this.OnbuscarDiasTabajadosPorEstadoYSeccionOperationCompleted);
@@ -461,7 +432,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
                         negacion,
                         codigoAcceso}, this.buscarDiasTabajadosPorEstadoYSeccionOperationCompleted, userState);
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnbuscarDiasTabajadosPorEstadoYSeccionOperationCompleted(object e) {
             if ((this.buscarDiasTabajadosPorEstadoYSeccionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
@@ -470,7 +440,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://203.0.113.10/actualizarFechaParaDiasDeTrabajo", RequestNamespace="http://203.0.113.10/", ResponseNamespace="http://203.0.113.10/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public int actualizarFechaParaDiasDeTrabajo(System.DateTime desde, System.DateTime hasta, int cuantosDiasAgrega, string codigoAcceso) {
             object[] results = this.Invoke("actualizarFechaParaDiasDeTrabajo", new object[] {
                         desde,
@@ -480,12 +449,10 @@ namespace Logica.ElriNia_DiaDeTrabajo {
             return ((int)(results[0]));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void actualizarFechaParaDiasDeTrabajoAsync(System.DateTime desde, System.DateTime hasta, int cuantosDiasAgrega, string codigoAcceso) {
             this.actualizarFechaParaDiasDeTrabajoAsync(desde, hasta, cuantosDiasAgrega, codigoAcceso, null);
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void actualizarFechaParaDiasDeTrabajoAsync(System.DateTime desde, System.DateTime hasta, int cuantosDiasAgrega, string codigoAcceso, object userState) {
             if ((this.actualizarFechaParaDiasDeTrabajoOperationCompleted == null)) {
                 this.actualizarFechaParaDiasDeTrabajoOperationCompleted = new System.Threading.SendOrPostCallback(this.OnactualizarFechaParaDiasDeTrabajoOperationCompleted);
@@ -496,7 +463,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
                         cuantosDiasAgrega,
                         codigoAcceso}, this.actualizarFechaParaDiasDeTrabajoOperationCompleted, userState);
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnactualizarFechaParaDiasDeTrabajoOperationCompleted(object e) {
             if ((this.actualizarFechaParaDiasDeTrabajoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
@@ -505,7 +471,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://203.0.113.10/abmMarca", RequestNamespace="http://203.0.113.10/", ResponseNamespace="http://203.0.113.10/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public int abmMarca(Marca marca, int idFun, string codigoAcceso) {
             object[] results = this.Invoke("abmMarca", new object[] {
                         marca,
@@ -514,12 +479,10 @@ namespace Logica.ElriNia_DiaDeTrabajo {
             return ((int)(results[0]));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void abmMarcaAsync(Marca marca, int idFun, string codigoAcceso) {
             this.abmMarcaAsync(marca, idFun, codigoAcceso, null);
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void abmMarcaAsync(Marca marca, int idFun, string codigoAcceso, object userState) {
             if ((this.abmMarcaOperationCompleted == null)) {
                 this.abmMarcaOperationCompleted = new System.Threading.SendOrPostCallback(this.OnabmMarcaOperationCompleted);
@@ -529,7 +492,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
                         idFun,
                         codigoAcceso}, this.abmMarcaOperationCompleted, userState);
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnabmMarcaOperationCompleted(object e) {
             if ((this.abmMarcaCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
@@ -538,7 +500,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://203.0.113.10/buscarDiasTabajadosPorEstadoYAdministracion", RequestNamespace="http://203.0.113.10/", ResponseNamespace="http://203.0.113.10/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public DiaDeTrabajo[] buscarDiasTabajadosPorEstadoYAdministracion(System.DateTime desde, System.DateTime hasta, string administracion, string estado, bool negacion, string codigoAcceso) {
             object[] results = this.Invoke("buscarDiasTabajadosPorEstadoYAdministracion", new object[] {
                         desde,
@@ -550,12 +511,10 @@ namespace Logica.ElriNia_DiaDeTrabajo {
             return ((DiaDeTrabajo[])(results[0]));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void buscarDiasTabajadosPorEstadoYAdministracionAsync(System.DateTime desde, System.DateTime hasta, string administracion, string estado, bool negacion, string codigoAcceso) {
             this.buscarDiasTabajadosPorEstadoYAdministracionAsync(desde, hasta, administracion, estado, negacion, codigoAcceso, null);
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void buscarDiasTabajadosPorEstadoYAdministracionAsync(System.DateTime desde, System.DateTime hasta, string administracion, string estado, bool negacion, string codigoAcceso, object userState) {
             if ((this.buscarDiasTabajadosPorEstadoYAdministracionOperationCompleted == null)) {
                 this.buscarDiasTabajadosPorEstadoYAdministracionOperationCompleted = new System.Threading.SendOrPostCallback(this.OnbuscarDiasTabajadosPorEstadoYAdministracionOperationCompleted);
@@ -568,7 +527,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
                         negacion,
                         codigoAcceso}, this.buscarDiasTabajadosPorEstadoYAdministracionOperationCompleted, userState);
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnbuscarDiasTabajadosPorEstadoYAdministracionOperationCompleted(object e) {
             if ((this.buscarDiasTabajadosPorEstadoYAdministracionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
@@ -577,7 +535,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://203.0.113.10/buscarDia", RequestNamespace="http://203.0.113.10/", ResponseNamespace="http://203.0.113.10/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public DiaDeTrabajo buscarDia(System.DateTime fecha, int idFun, string codigoAcceso) {
             object[] results = this.Invoke("buscarDia", new object[] {
                         fecha,
@@ -586,12 +543,10 @@ namespace Logica.ElriNia_DiaDeTrabajo {
             return ((DiaDeTrabajo)(results[0]));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void buscarDiaAsync(System.DateTime fecha, int idFun, string codigoAcceso) {
             this.buscarDiaAsync(fecha, idFun, codigoAcceso, null);
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void buscarDiaAsync(System.DateTime fecha, int idFun, string codigoAcceso, object userState) {
             if ((this.buscarDiaOperationCompleted == null)) {
                 this.buscarDiaOperationCompleted = new System.Threading.SendOrPostCallback(this.OnbuscarDiaOperationCompleted);
@@ -601,7 +556,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
                         idFun,
                         codigoAcceso}, this.buscarDiaOperationCompleted, userState);
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnbuscarDiaOperationCompleted(object e) {
             if ((this.buscarDiaCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
@@ -610,7 +564,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://203.0.113.10/getUDT", RequestNamespace="http://203.0.113.10/", ResponseNamespace="http://203.0.113.10/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public System.DateTime getUDT(int idFun, string codigoAcceso) {
             object[] results = this.Invoke("getUDT", new object[] {
                         idFun,
@@ -618,12 +571,10 @@ namespace Logica.ElriNia_DiaDeTrabajo {
             return ((System.DateTime)(results[0]));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void getUDTAsync(int idFun, string codigoAcceso) {
             this.getUDTAsync(idFun, codigoAcceso, null);
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void getUDTAsync(int idFun, string codigoAcceso, object userState) {
             if ((this.getUDTOperationCompleted == null)) {
                 this.getUDTOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetUDTOperationCompleted);
@@ -632,7 +583,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
                         idFun,
                         codigoAcceso}, this.getUDTOperationCompleted, userState);
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void OngetUDTOperationCompleted(object e) {
             if ((this.getUDTCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
@@ -641,7 +591,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://203.0.113.10/buscarPeriodoDeTodosLosFuncionarios", RequestNamespace="http://203.0.113.10/", ResponseNamespace="http://203.0.113.10/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public PeriodoLaboral[] buscarPeriodoDeTodosLosFuncionarios(System.DateTime desde, System.DateTime hasta, string codigoAcceso) {
             object[] results = this.Invoke("buscarPeriodoDeTodosLosFuncionarios", new object[] {
                         desde,
@@ -650,12 +599,10 @@ namespace Logica.ElriNia_DiaDeTrabajo {
             return ((PeriodoLaboral[])(results[0]));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void buscarPeriodoDeTodosLosFuncionariosAsync(System.DateTime desde, System.DateTime hasta, string codigoAcceso) {
             this.buscarPeriodoDeTodosLosFuncionariosAsync(desde, hasta, codigoAcceso, null);
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void buscarPeriodoDeTodosLosFuncionariosAsync(System.DateTime desde, System.DateTime hasta, string codigoAcceso, object userState) {
             if ((this.buscarPeriodoDeTodosLosFuncionariosOperationCompleted == null)) {
                 this.buscarPeriodoDeTodosLosFuncionariosOperationCompleted = new System.Threading.SendOrPostCallback(this.OnbuscarPeriodoDeTodosLosFuncionariosOperationCompleted);
@@ -665,7 +612,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
                         hasta,
                         codigoAcceso}, this.buscarPeriodoDeTodosLosFuncionariosOperationCompleted, userState);
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnbuscarPeriodoDeTodosLosFuncionariosOperationCompleted(object e) {
             if ((this.buscarPeriodoDeTodosLosFuncionariosCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
@@ -674,7 +620,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://203.0.113.10/buscarPeriodoDeTrabajoDeUnaAdministracion", RequestNamespace="http://203.0.113.10/", ResponseNamespace="http://203.0.113.10/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public PeriodoLaboral[] buscarPeriodoDeTrabajoDeUnaAdministracion(System.DateTime desde, System.DateTime hasta, string administracion, string codigoAcceso) {
             object[] results = this.Invoke("buscarPeriodoDeTrabajoDeUnaAdministracion", new object[] {
                         desde,
@@ -684,12 +629,10 @@ namespace Logica.ElriNia_DiaDeTrabajo {
             return ((PeriodoLaboral[])(results[0]));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void buscarPeriodoDeTrabajoDeUnaAdministracionAsync(System.DateTime desde, System.DateTime hasta, string administracion, string codigoAcceso) {
             this.buscarPeriodoDeTrabajoDeUnaAdministracionAsync(desde, hasta, administracion, codigoAcceso, null);
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void buscarPeriodoDeTrabajoDeUnaAdministracionAsync(System.DateTime desde, System.DateTime hasta, string administracion, string codigoAcceso, object userState) {
             if ((this.buscarPeriodoDeTrabajoDeUnaAdministracionOperationCompleted == null)) {
                 this.buscarPeriodoDeTrabajoDeUnaAdministracionOperationCompleted = new System.Threading.SendOrPostCallback(this.OnbuscarPeriodoDeTrabajoDeUnaAdministracionOperationCompleted);
@@ -700,7 +643,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
                         administracion,
                         codigoAcceso}, this.buscarPeriodoDeTrabajoDeUnaAdministracionOperationCompleted, userState);
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnbuscarPeriodoDeTrabajoDeUnaAdministracionOperationCompleted(object e) {
             if ((this.buscarPeriodoDeTrabajoDeUnaAdministracionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
@@ -709,7 +651,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://203.0.113.10/buscarPeriodoDeTrabajoDeUnaSeccion", RequestNamespace="http://203.0.113.10/", ResponseNamespace="http://203.0.113.10/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public PeriodoLaboral[] buscarPeriodoDeTrabajoDeUnaSeccion(System.DateTime desde, System.DateTime hasta, string seccion, string codigoAcceso) {
             object[] results = this.Invoke("buscarPeriodoDeTrabajoDeUnaSeccion", new object[] {
                         desde,
@@ -719,12 +660,10 @@ namespace Logica.ElriNia_DiaDeTrabajo {
             return ((PeriodoLaboral[])(results[0]));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void buscarPeriodoDeTrabajoDeUnaSeccionAsync(System.DateTime desde, System.DateTime hasta, string seccion, string codigoAcceso) {
             this.buscarPeriodoDeTrabajoDeUnaSeccionAsync(desde, hasta, seccion, codigoAcceso, null);
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void buscarPeriodoDeTrabajoDeUnaSeccionAsync(System.DateTime desde, System.DateTime hasta, string seccion, string codigoAcceso, object userState) {
             if ((this.buscarPeriodoDeTrabajoDeUnaSeccionOperationCompleted == null)) {
                 this.buscarPeriodoDeTrabajoDeUnaSeccionOperationCompleted = new System.Threading.SendOrPostCallback(this.OnbuscarPeriodoDeTrabajoDeUnaSeccionOperationCompleted);
@@ -735,7 +674,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
                         seccion,
                         codigoAcceso}, this.buscarPeriodoDeTrabajoDeUnaSeccionOperationCompleted, userState);
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnbuscarPeriodoDeTrabajoDeUnaSeccionOperationCompleted(object e) {
             if ((this.buscarPeriodoDeTrabajoDeUnaSeccionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
@@ -744,7 +682,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://203.0.113.10/buscarPeriodoDeTrabajoDeUnFuncionario", RequestNamespace="http://203.0.113.10/", ResponseNamespace="http://203.0.113.10/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public PeriodoLaboral[] buscarPeriodoDeTrabajoDeUnFuncionario(System.DateTime desde, System.DateTime hasta, int funcionario, string codigoAcceso) {
             object[] results = this.Invoke("buscarPeriodoDeTrabajoDeUnFuncionario", new object[] {
                         desde,
@@ -754,12 +691,10 @@ namespace Logica.ElriNia_DiaDeTrabajo {
             return ((PeriodoLaboral[])(results[0]));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void buscarPeriodoDeTrabajoDeUnFuncionarioAsync(System.DateTime desde, System.DateTime hasta, int funcionario, string codigoAcceso) {
             this.buscarPeriodoDeTrabajoDeUnFuncionarioAsync(desde, hasta, funcionario, codigoAcceso, null);
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void buscarPeriodoDeTrabajoDeUnFuncionarioAsync(System.DateTime desde, System.DateTime hasta, int funcionario, string codigoAcceso, object userState) {
             if ((this.buscarPeriodoDeTrabajoDeUnFuncionarioOperationCompleted == null)) {
                 this.buscarPeriodoDeTrabajoDeUnFuncionarioOperationCompleted = new System.Threading.SendOrPostCallback(this.OnbuscarPeriodoDeTrabajoDeUnFuncionarioOperationCompleted);
@@ -770,7 +705,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
                         funcionario,
                         codigoAcceso}, this.buscarPeriodoDeTrabajoDeUnFuncionarioOperationCompleted, userState);
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnbuscarPeriodoDeTrabajoDeUnFuncionarioOperationCompleted(object e) {
             if ((this.buscarPeriodoDeTrabajoDeUnFuncionarioCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
@@ -779,7 +713,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://203.0.113.10/actualizarInassistencias", RequestNamespace="http://203.0.113.10/", ResponseNamespace="http://203.0.113.10/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public int actualizarInassistencias(System.DateTime desde, string codigoAcceso) {
             object[] results = this.Invoke("actualizarInassistencias", new object[] {
                         desde,
@@ -787,12 +720,10 @@ namespace Logica.ElriNia_DiaDeTrabajo {
             return ((int)(results[0]));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void actualizarInassistenciasAsync(System.DateTime desde, string codigoAcceso) {
             this.actualizarInassistenciasAsync(desde, codigoAcceso, null);
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void actualizarInassistenciasAsync(System.DateTime desde, string codigoAcceso, object userState) {
             if ((this.actualizarInassistenciasOperationCompleted == null)) {
                 this.actualizarInassistenciasOperationCompleted = new System.Threading.SendOrPostCallback(this.OnactualizarInassistenciasOperationCompleted);
@@ -801,7 +732,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
                         desde,
                         codigoAcceso}, this.actualizarInassistenciasOperationCompleted, userState);
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnactualizarInassistenciasOperationCompleted(object e) {
             if ((this.actualizarInassistenciasCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
@@ -810,7 +740,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://203.0.113.10/abmFeriado", RequestNamespace="http://203.0.113.10/", ResponseNamespace="http://203.0.113.10/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public int abmFeriado(Feriado feriado, string codigoAcceso) {
             object[] results = this.Invoke("abmFeriado", new object[] {
                         feriado,
@@ -818,12 +747,10 @@ namespace Logica.ElriNia_DiaDeTrabajo {
             return ((int)(results[0]));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void abmFeriadoAsync(Feriado feriado, string codigoAcceso) {
             this.abmFeriadoAsync(feriado, codigoAcceso, null);
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void abmFeriadoAsync(Feriado feriado, string codigoAcceso, object userState) {
             if ((this.abmFeriadoOperationCompleted == null)) {
                 this.abmFeriadoOperationCompleted = new System.Threading.SendOrPostCallback(this.OnabmFeriadoOperationCompleted);
@@ -832,7 +759,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
                         feriado,
                         codigoAcceso}, this.abmFeriadoOperationCompleted, userState);
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnabmFeriadoOperationCompleted(object e) {
             if ((this.abmFeriadoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
@@ -841,7 +767,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://203.0.113.10/eliminarFeriados", RequestNamespace="http://203.0.113.10/", ResponseNamespace="http://203.0.113.10/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public int eliminarFeriados(System.DateTime desde, System.DateTime hasta, string codigoAcceso) {
             object[] results = this.Invoke("eliminarFeriados", new object[] {
                         desde,
@@ -850,12 +775,10 @@ namespace Logica.ElriNia_DiaDeTrabajo {
             return ((int)(results[0]));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void eliminarFeriadosAsync(System.DateTime desde, System.DateTime hasta, string codigoAcceso) {
             this.eliminarFeriadosAsync(desde, hasta, codigoAcceso, null);
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void eliminarFeriadosAsync(System.DateTime desde, System.DateTime hasta, string codigoAcceso, object userState) {
             if ((this.eliminarFeriadosOperationCompleted == null)) {
                 this.eliminarFeriadosOperationCompleted = new System.Threading.SendOrPostCallback(this.OneliminarFeriadosOperationCompleted);
@@ -865,7 +788,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
                         hasta,
                         codigoAcceso}, this.eliminarFeriadosOperationCompleted, userState);
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void OneliminarFeriadosOperationCompleted(object e) {
             if ((this.eliminarFeriadosCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
@@ -874,7 +796,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://203.0.113.10/procesarFeriado", RequestNamespace="http://203.0.113.10/", ResponseNamespace="http://203.0.113.10/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public int procesarFeriado(System.DateTime fecha, string codigoAcceso) {
             object[] results = this.Invoke("procesarFeriado", new object[] {
                         fecha,
@@ -882,12 +803,10 @@ namespace Logica.ElriNia_DiaDeTrabajo {
             return ((int)(results[0]));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void procesarFeriadoAsync(System.DateTime fecha, string codigoAcceso) {
             this.procesarFeriadoAsync(fecha, codigoAcceso, null);
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void procesarFeriadoAsync(System.DateTime fecha, string codigoAcceso, object userState) {
             if ((this.procesarFeriadoOperationCompleted == null)) {
                 this.procesarFeriadoOperationCompleted = new System.Threading.SendOrPostCallback(this.OnprocesarFeriadoOperationCompleted);
@@ -896,7 +815,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
                         fecha,
                         codigoAcceso}, this.procesarFeriadoOperationCompleted, userState);
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnprocesarFeriadoOperationCompleted(object e) {
             if ((this.procesarFeriadoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
@@ -905,19 +823,16 @@ namespace Logica.ElriNia_DiaDeTrabajo {
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://203.0.113.10/buscarTodosLosFeriados", RequestNamespace="http://203.0.113.10/", ResponseNamespace="http://203.0.113.10/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public Feriado[] buscarTodosLosFeriados(string codigoAcceso) {
             object[] results = this.Invoke("buscarTodosLosFeriados", new object[] {
                         codigoAcceso});
             return ((Feriado[])(results[0]));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void buscarTodosLosFeriadosAsync(string codigoAcceso) {
             this.buscarTodosLosFeriadosAsync(codigoAcceso, null);
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void buscarTodosLosFeriadosAsync(string codigoAcceso, object userState) {
             if ((this.buscarTodosLosFeriadosOperationCompleted == null)) {
                 this.buscarTodosLosFeriadosOperationCompleted = new System.Threading.SendOrPostCallback(this.OnbuscarTodosLosFeriadosOperationCompleted);
@@ -925,7 +840,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
             this.InvokeAsync("buscarTodosLosFeriados", new object[] {
                         codigoAcceso}, this.buscarTodosLosFeriadosOperationCompleted, userState);
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnbuscarTodosLosFeriadosOperationCompleted(object e) {
             if ((this.buscarTodosLosFeriadosCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
@@ -934,7 +848,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://203.0.113.10/actualizarYaSeLiquido", RequestNamespace="http://203.0.113.10/", ResponseNamespace="http://203.0.113.10/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public int actualizarYaSeLiquido(System.DateTime desde, System.DateTime hasta, int idFun, bool yaSeLiquido, string codigoAcceso) {
             object[] results = this.Invoke("actualizarYaSeLiquido", new object[] {
                         desde,
@@ -945,12 +858,10 @@ namespace Logica.ElriNia_DiaDeTrabajo {
             return ((int)(results[0]));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void actualizarYaSeLiquidoAsync(System.DateTime desde, System.DateTime hasta, int idFun, bool yaSeLiquido, string codigoAcceso) {
             this.actualizarYaSeLiquidoAsync(desde, hasta, idFun, yaSeLiquido, codigoAcceso, null);
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void actualizarYaSeLiquidoAsync(System.DateTime desde, System.DateTime hasta, int idFun, bool yaSeLiquido, string codigoAcceso, object userState) {
             if ((this.actualizarYaSeLiquidoOperationCompleted == null)) {
                 this.actualizarYaSeLiquidoOperationCompleted = new System.Threading.SendOrPostCallback(this.OnactualizarYaSeLiquidoOperationCompleted);
@@ -962,7 +873,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
                         yaSeLiquido,
                         codigoAcceso}, this.actualizarYaSeLiquidoOperationCompleted, userState);
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnactualizarYaSeLiquidoOperationCompleted(object e) {
             if ((this.actualizarYaSeLiquidoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
@@ -971,7 +881,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://203.0.113.10/actualizarYaSeLiquidoPeriodo", RequestNamespace="http://203.0.113.10/", ResponseNamespace="http://203.0.113.10/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public int actualizarYaSeLiquidoPeriodo(PeriodoLaboral[] vecPe, bool yaSeLiquido, string codigoAcceso) {
             object[] results = this.Invoke("actualizarYaSeLiquidoPeriodo", new object[] {
                         vecPe,
@@ -980,12 +889,10 @@ namespace Logica.ElriNia_DiaDeTrabajo {
             return ((int)(results[0]));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void actualizarYaSeLiquidoPeriodoAsync(PeriodoLaboral[] vecPe, bool yaSeLiquido, string codigoAcceso) {
             this.actualizarYaSeLiquidoPeriodoAsync(vecPe, yaSeLiquido, codigoAcceso, null);
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void actualizarYaSeLiquidoPeriodoAsync(PeriodoLaboral[] vecPe, bool yaSeLiquido, string codigoAcceso, object userState) {
             if ((this.actualizarYaSeLiquidoPeriodoOperationCompleted == null)) {
                 this.actualizarYaSeLiquidoPeriodoOperationCompleted = new System.Threading.SendOrPostCallback(this.OnactualizarYaSeLiquidoPeriodoOperationCompleted);
@@ -995,7 +902,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
                         yaSeLiquido,
                         codigoAcceso}, this.actualizarYaSeLiquidoPeriodoOperationCompleted, userState);
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnactualizarYaSeLiquidoPeriodoOperationCompleted(object e) {
             if ((this.actualizarYaSeLiquidoPeriodoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
@@ -1004,7 +910,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://203.0.113.10/procesarDiasDeTrabajoSeccion", RequestNamespace="http://203.0.113.10/", ResponseNamespace="http://203.0.113.10/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public int procesarDiasDeTrabajoSeccion(Seccion seccion, System.DateTime desde, System.DateTime hasta, string codigoAcceso) {
             object[] results = this.Invoke("procesarDiasDeTrabajoSeccion", new object[] {
                         seccion,
@@ -1014,12 +919,10 @@ namespace Logica.ElriNia_DiaDeTrabajo {
             return ((int)(results[0]));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void procesarDiasDeTrabajoSeccionAsync(Seccion seccion, System.DateTime desde, System.DateTime hasta, string codigoAcceso) {
             this.procesarDiasDeTrabajoSeccionAsync(seccion, desde, hasta, codigoAcceso, null);
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void procesarDiasDeTrabajoSeccionAsync(Seccion seccion, System.DateTime desde, System.DateTime hasta, string codigoAcceso, object userState) {
             if ((this.procesarDiasDeTrabajoSeccionOperationCompleted == null)) {
                 this.procesarDiasDeTrabajoSeccionOperationCompleted = new System.Threading.SendOrPostCallback(this.OnprocesarDiasDeTrabajoSeccionOperationCompleted);
@@ -1030,7 +933,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
                         hasta,
                         codigoAcceso}, this.procesarDiasDeTrabajoSeccionOperationCompleted, userState);
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnprocesarDiasDeTrabajoSeccionOperationCompleted(object e) {
             if ((this.procesarDiasDeTrabajoSeccionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
@@ -1039,7 +941,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://203.0.113.10/procesarDiasDeTrabajoAdministracion", RequestNamespace="http://203.0.113.10/", ResponseNamespace="http://203.0.113.10/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public int procesarDiasDeTrabajoAdministracion(Administracion administracion, System.DateTime desde, System.DateTime hasta, string codigoAcceso) {
             object[] results = this.Invoke("procesarDiasDeTrabajoAdministracion", new object[] {
                         administracion,
@@ -1049,12 +950,10 @@ namespace Logica.ElriNia_DiaDeTrabajo {
             return ((int)(results[0]));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void procesarDiasDeTrabajoAdministracionAsync(Administracion administracion, System.DateTime desde, System.DateTime hasta, string codigoAcceso) {
             this.procesarDiasDeTrabajoAdministracionAsync(administracion, desde, hasta, codigoAcceso, null);
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void procesarDiasDeTrabajoAdministracionAsync(Administracion administracion, System.DateTime desde, System.DateTime hasta, string codigoAcceso, object userState) {
             if ((this.procesarDiasDeTrabajoAdministracionOperationCompleted == null)) {
                 this.procesarDiasDeTrabajoAdministracionOperationCompleted = new System.Threading.SendOrPostCallback(this.OnprocesarDiasDeTrabajoAdministracionOperationCompleted);
@@ -1065,7 +964,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
                         hasta,
                         codigoAcceso}, this.procesarDiasDeTrabajoAdministracionOperationCompleted, userState);
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnprocesarDiasDeTrabajoAdministracionOperationCompleted(object e) {
             if ((this.procesarDiasDeTrabajoAdministracionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
@@ -1074,7 +972,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://203.0.113.10/procesarDiasDeTrabajoFuncionario", RequestNamespace="http://203.0.113.10/", ResponseNamespace="http://203.0.113.10/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public int procesarDiasDeTrabajoFuncionario(int funcionario, System.DateTime desde, System.DateTime hasta, string codigoAcceso) {
             object[] results = this.Invoke("procesarDiasDeTrabajoFuncionario", new object[] {
                         funcionario,
@@ -1084,12 +981,10 @@ namespace Logica.ElriNia_DiaDeTrabajo {
             return ((int)(results[0]));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void procesarDiasDeTrabajoFuncionarioAsync(int funcionario, System.DateTime desde, System.DateTime hasta, string codigoAcceso) {
             this.procesarDiasDeTrabajoFuncionarioAsync(funcionario, desde, hasta, codigoAcceso, null);
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void procesarDiasDeTrabajoFuncionarioAsync(int funcionario, System.DateTime desde, System.DateTime hasta, string codigoAcceso, object userState) {
             if ((this.procesarDiasDeTrabajoFuncionarioOperationCompleted == null)) {
                 this.procesarDiasDeTrabajoFuncionarioOperationCompleted = new System.Threading.SendOrPostCallback(this.OnprocesarDiasDeTrabajoFuncionarioOperationCompleted);
@@ -1100,7 +995,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
                         hasta,
                         codigoAcceso}, this.procesarDiasDeTrabajoFuncionarioOperationCompleted, userState);
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnprocesarDiasDeTrabajoFuncionarioOperationCompleted(object e) {
             if ((this.procesarDiasDeTrabajoFuncionarioCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
@@ -1109,19 +1003,16 @@ namespace Logica.ElriNia_DiaDeTrabajo {
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://203.0.113.10/procesarMarcasSinFuncionario", RequestNamespace="http://203.0.113.10/", ResponseNamespace="http://203.0.113.10/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public int procesarMarcasSinFuncionario(string codigoAcceso) {
             object[] results = this.Invoke("procesarMarcasSinFuncionario", new object[] {
                         codigoAcceso});
             return ((int)(results[0]));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void procesarMarcasSinFuncionarioAsync(string codigoAcceso) {
             this.procesarMarcasSinFuncionarioAsync(codigoAcceso, null);
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void procesarMarcasSinFuncionarioAsync(string codigoAcceso, object userState) {
             if ((this.procesarMarcasSinFuncionarioOperationCompleted == null)) {
                 this.procesarMarcasSinFuncionarioOperationCompleted = new System.Threading.SendOrPostCallback(this.OnprocesarMarcasSinFuncionarioOperationCompleted);
@@ -1129,7 +1020,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
             this.InvokeAsync("procesarMarcasSinFuncionario", new object[] {
                         codigoAcceso}, this.procesarMarcasSinFuncionarioOperationCompleted, userState);
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnprocesarMarcasSinFuncionarioOperationCompleted(object e) {
             if ((this.procesarMarcasSinFuncionarioCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
@@ -1138,19 +1028,16 @@ namespace Logica.ElriNia_DiaDeTrabajo {
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://203.0.113.10/getCodigosDeFuncionariosNoResgistrados", RequestNamespace="http://203.0.113.10/", ResponseNamespace="http://203.0.113.10/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public int[] getCodigosDeFuncionariosNoResgistrados(string codigoAcceso) {
             object[] results = this.Invoke("getCodigosDeFuncionariosNoResgistrados", new object[] {
                         codigoAcceso});
             return ((int[])(results[0]));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void getCodigosDeFuncionariosNoResgistradosAsync(string codigoAcceso) {
             this.getCodigosDeFuncionariosNoResgistradosAsync(codigoAcceso, null);
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void getCodigosDeFuncionariosNoResgistradosAsync(string codigoAcceso, object userState) {
             if ((this.getCodigosDeFuncionariosNoResgistradosOperationCompleted == null)) {
                 this.getCodigosDeFuncionariosNoResgistradosOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetCodigosDeFuncionariosNoResgistradosOperationCompleted);
@@ -1158,7 +1045,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
             this.InvokeAsync("getCodigosDeFuncionariosNoResgistrados", new object[] {
                         codigoAcceso}, this.getCodigosDeFuncionariosNoResgistradosOperationCompleted, userState);
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void OngetCodigosDeFuncionariosNoResgistradosOperationCompleted(object e) {
             if ((this.getCodigosDeFuncionariosNoResgistradosCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
@@ -1167,7 +1053,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://203.0.113.10/buscarMarcasDentroDeUnPeriodoReporte", RequestNamespace="http://203.0.113.10/", ResponseNamespace="http://203.0.113.10/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public Marca[] buscarMarcasDentroDeUnPeriodoReporte(System.DateTime desde, System.DateTime hasta, string codigoAcceso) {
             object[] results = this.Invoke("buscarMarcasDentroDeUnPeriodoReporte", new object[] {
                         desde,
@@ -1176,12 +1061,10 @@ namespace Logica.ElriNia_DiaDeTrabajo {
             return ((Marca[])(results[0]));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void buscarMarcasDentroDeUnPeriodoReporteAsync(System.DateTime desde, System.DateTime hasta, string codigoAcceso) {
             this.buscarMarcasDentroDeUnPeriodoReporteAsync(desde, hasta, codigoAcceso, null);
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void buscarMarcasDentroDeUnPeriodoReporteAsync(System.DateTime desde, System.DateTime hasta, string codigoAcceso, object userState) {
             if ((this.buscarMarcasDentroDeUnPeriodoReporteOperationCompleted == null)) {
                 this.buscarMarcasDentroDeUnPeriodoReporteOperationCompleted = new System.Threading.SendOrPostCallback(this.OnbuscarMarcasDentroDeUnPeriodoReporteOperationCompleted);
@@ -1191,7 +1074,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
                         hasta,
                         codigoAcceso}, this.buscarMarcasDentroDeUnPeriodoReporteOperationCompleted, userState);
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnbuscarMarcasDentroDeUnPeriodoReporteOperationCompleted(object e) {
             if ((this.buscarMarcasDentroDeUnPeriodoReporteCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
@@ -1200,7 +1082,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://203.0.113.10/buscarMarcasDentroDeUnPeriodoReporteFuncionario", RequestNamespace="http://203.0.113.10/", ResponseNamespace="http://203.0.113.10/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public Marca[] buscarMarcasDentroDeUnPeriodoReporteFuncionario(System.DateTime desde, System.DateTime hasta, int idFuncionario, string codigoAcceso) {
             object[] results = this.Invoke("buscarMarcasDentroDeUnPeriodoReporteFuncionario", new object[] {
                         desde,
@@ -1210,12 +1091,10 @@ namespace Logica.ElriNia_DiaDeTrabajo {
             return ((Marca[])(results[0]));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void buscarMarcasDentroDeUnPeriodoReporteFuncionarioAsync(System.DateTime desde, System.DateTime hasta, int idFuncionario, string codigoAcceso) {
             this.buscarMarcasDentroDeUnPeriodoReporteFuncionarioAsync(desde, hasta, idFuncionario, codigoAcceso, null);
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void buscarMarcasDentroDeUnPeriodoReporteFuncionarioAsync(System.DateTime desde, System.DateTime hasta, int idFuncionario, string codigoAcceso, object userState) {
             if ((this.buscarMarcasDentroDeUnPeriodoReporteFuncionarioOperationCompleted == null)) {
                 this.buscarMarcasDentroDeUnPeriodoReporteFuncionarioOperationCompleted = new System.Threading.SendOrPostCallback(this.OnbuscarMarcasDentroDeUnPeriodoReporteFuncionarioOperationCompleted);
@@ -1226,7 +1105,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
                         idFuncionario,
                         codigoAcceso}, this.buscarMarcasDentroDeUnPeriodoReporteFuncionarioOperationCompleted, userState);
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnbuscarMarcasDentroDeUnPeriodoReporteFuncionarioOperationCompleted(object e) {
             if ((this.buscarMarcasDentroDeUnPeriodoReporteFuncionarioCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
@@ -1235,7 +1113,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://203.0.113.10/buscarMarcasDentroDeUnPeriodoReporteAdministracion", RequestNamespace="http://203.0.113.10/", ResponseNamespace="http://203.0.113.10/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public Marca[] buscarMarcasDentroDeUnPeriodoReporteAdministracion(System.DateTime desde, System.DateTime hasta, string administracion, string codigoAcceso) {
             object[] results = this.Invoke("buscarMarcasDentroDeUnPeriodoReporteAdministracion", new object[] {
                         desde,
@@ -1245,12 +1122,10 @@ namespace Logica.ElriNia_DiaDeTrabajo {
             return ((Marca[])(results[0]));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void buscarMarcasDentroDeUnPeriodoReporteAdministracionAsync(System.DateTime desde, System.DateTime hasta, string administracion, string codigoAcceso) {
             this.buscarMarcasDentroDeUnPeriodoReporteAdministracionAsync(desde, hasta, administracion, codigoAcceso, null);
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void buscarMarcasDentroDeUnPeriodoReporteAdministracionAsync(System.DateTime desde, System.DateTime hasta, string administracion, string codigoAcceso, object userState) {
             if ((this.buscarMarcasDentroDeUnPeriodoReporteAdministracionOperationCompleted == null)) {
                 this.buscarMarcasDentroDeUnPeriodoReporteAdministracionOperationCompleted = new System.Threading.SendOrPostCallback(this.OnbuscarMarcasDentroDeUnPeriodoReporteAdministracionOperationCompleted);
@@ -1261,7 +1136,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
                         administracion,
                         codigoAcceso}, this.buscarMarcasDentroDeUnPeriodoReporteAdministracionOperationCompleted, userState);
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnbuscarMarcasDentroDeUnPeriodoReporteAdministracionOperationCompleted(object e) {
             if ((this.buscarMarcasDentroDeUnPeriodoReporteAdministracionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
@@ -1270,7 +1144,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://203.0.113.10/buscarMarcasDentroDeUnPeriodoReporteDeUnaSeccion", RequestNamespace="http://203.0.113.10/", ResponseNamespace="http://203.0.113.10/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public Marca[] buscarMarcasDentroDeUnPeriodoReporteDeUnaSeccion(System.DateTime desde, System.DateTime hasta, string seccion, string codigoAcceso) {
             object[] results = this.Invoke("buscarMarcasDentroDeUnPeriodoReporteDeUnaSeccion", new object[] {
                         desde,
@@ -1280,12 +1153,10 @@ namespace Logica.ElriNia_DiaDeTrabajo {
             return ((Marca[])(results[0]));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void buscarMarcasDentroDeUnPeriodoReporteDeUnaSeccionAsync(System.DateTime desde, System.DateTime hasta, string seccion, string codigoAcceso) {
             this.buscarMarcasDentroDeUnPeriodoReporteDeUnaSeccionAsync(desde, hasta, seccion, codigoAcceso, null);
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void buscarMarcasDentroDeUnPeriodoReporteDeUnaSeccionAsync(System.DateTime desde, System.DateTime hasta, string seccion, string codigoAcceso, object userState) {
             if ((this.buscarMarcasDentroDeUnPeriodoReporteDeUnaSeccionOperationCompleted == null)) {
                 this.buscarMarcasDentroDeUnPeriodoReporteDeUnaSeccionOperationCompleted = new System.Threading.SendOrPostCallback(this.OnbuscarMarcasDentroDeUnPeriodoReporteDeUnaSeccionOperationCompleted);
@@ -1296,7 +1167,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
                         seccion,
                         codigoAcceso}, this.buscarMarcasDentroDeUnPeriodoReporteDeUnaSeccionOperationCompleted, userState);
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnbuscarMarcasDentroDeUnPeriodoReporteDeUnaSeccionOperationCompleted(object e) {
             if ((this.buscarMarcasDentroDeUnPeriodoReporteDeUnaSeccionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
@@ -1305,7 +1175,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://203.0.113.10/buscarMarcasParaEnvioAMarcasWeb", RequestNamespace="http://203.0.113.10/", ResponseNamespace="http://203.0.113.10/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public Marca[] buscarMarcasParaEnvioAMarcasWeb(int ultimoEnvio, string codigoAcceso) {
             object[] results = this.Invoke("buscarMarcasParaEnvioAMarcasWeb", new object[] {
                         ultimoEnvio,
@@ -1313,12 +1182,10 @@ namespace Logica.ElriNia_DiaDeTrabajo {
             return ((Marca[])(results[0]));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void buscarMarcasParaEnvioAMarcasWebAsync(int ultimoEnvio, string codigoAcceso) {
             this.buscarMarcasParaEnvioAMarcasWebAsync(ultimoEnvio, codigoAcceso, null);
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void buscarMarcasParaEnvioAMarcasWebAsync(int ultimoEnvio, string codigoAcceso, object userState) {
             if ((this.buscarMarcasParaEnvioAMarcasWebOperationCompleted == null)) {
                 this.buscarMarcasParaEnvioAMarcasWebOperationCompleted = new System.Threading.SendOrPostCallback(this.OnbuscarMarcasParaEnvioAMarcasWebOperationCompleted);
@@ -1327,7 +1194,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
                         ultimoEnvio,
                         codigoAcceso}, this.buscarMarcasParaEnvioAMarcasWebOperationCompleted, userState);
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnbuscarMarcasParaEnvioAMarcasWebOperationCompleted(object e) {
             if ((this.buscarMarcasParaEnvioAMarcasWebCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
@@ -1336,19 +1202,16 @@ namespace Logica.ElriNia_DiaDeTrabajo {
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://203.0.113.10/buscarMarcasSinFuncionario", RequestNamespace="http://203.0.113.10/", ResponseNamespace="http://203.0.113.10/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public Marca[] buscarMarcasSinFuncionario(string codigoAcceso) {
             object[] results = this.Invoke("buscarMarcasSinFuncionario", new object[] {
                         codigoAcceso});
             return ((Marca[])(results[0]));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void buscarMarcasSinFuncionarioAsync(string codigoAcceso) {
             this.buscarMarcasSinFuncionarioAsync(codigoAcceso, null);
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void buscarMarcasSinFuncionarioAsync(string codigoAcceso, object userState) {
             if ((this.buscarMarcasSinFuncionarioOperationCompleted == null)) {
                 this.buscarMarcasSinFuncionarioOperationCompleted = new System.Threading.SendOrPostCallback(this.OnbuscarMarcasSinFuncionarioOperationCompleted);
@@ -1356,7 +1219,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
             this.InvokeAsync("buscarMarcasSinFuncionario", new object[] {
                         codigoAcceso}, this.buscarMarcasSinFuncionarioOperationCompleted, userState);
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnbuscarMarcasSinFuncionarioOperationCompleted(object e) {
             if ((this.buscarMarcasSinFuncionarioCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
@@ -1365,7 +1227,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://203.0.113.10/abmMarcaMovil", RequestNamespace="http://203.0.113.10/", ResponseNamespace="http://203.0.113.10/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public int abmMarcaMovil(MarcaMovil marca, string codigoAcceso) {
             object[] results = this.Invoke("abmMarcaMovil", new object[] {
                         marca,
@@ -1373,12 +1234,10 @@ namespace Logica.ElriNia_DiaDeTrabajo {
             return ((int)(results[0]));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void abmMarcaMovilAsync(MarcaMovil marca, string codigoAcceso) {
             this.abmMarcaMovilAsync(marca, codigoAcceso, null);
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void abmMarcaMovilAsync(MarcaMovil marca, string codigoAcceso, object userState) {
             if ((this.abmMarcaMovilOperationCompleted == null)) {
                 this.abmMarcaMovilOperationCompleted = new System.Threading.SendOrPostCallback(this.OnabmMarcaMovilOperationCompleted);
@@ -1387,7 +1246,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
                         marca,
                         codigoAcceso}, this.abmMarcaMovilOperationCompleted, userState);
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnabmMarcaMovilOperationCompleted(object e) {
             if ((this.abmMarcaMovilCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
@@ -1396,7 +1254,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://203.0.113.10/buscarMarcasDeUnPeriodo", RequestNamespace="http://203.0.113.10/", ResponseNamespace="http://203.0.113.10/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public MarcaMovil[] buscarMarcasDeUnPeriodo(System.DateTime desde, System.DateTime hasta, int funcionario, string codigoAcceso) {
             object[] results = this.Invoke("buscarMarcasDeUnPeriodo", new object[] {
                         desde,
@@ -1406,12 +1263,10 @@ namespace Logica.ElriNia_DiaDeTrabajo {
             return ((MarcaMovil[])(results[0]));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void buscarMarcasDeUnPeriodoAsync(System.DateTime desde, System.DateTime hasta, int funcionario, string codigoAcceso) {
             this.buscarMarcasDeUnPeriodoAsync(desde, hasta, funcionario, codigoAcceso, null);
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void buscarMarcasDeUnPeriodoAsync(System.DateTime desde, System.DateTime hasta, int funcionario, string codigoAcceso, object userState) {
             if ((this.buscarMarcasDeUnPeriodoOperationCompleted == null)) {
                 this.buscarMarcasDeUnPeriodoOperationCompleted = new System.Threading.SendOrPostCallback(this.OnbuscarMarcasDeUnPeriodoOperationCompleted);
@@ -1422,7 +1277,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
                         funcionario,
                         codigoAcceso}, this.buscarMarcasDeUnPeriodoOperationCompleted, userState);
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnbuscarMarcasDeUnPeriodoOperationCompleted(object e) {
             if ((this.buscarMarcasDeUnPeriodoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
@@ -1431,7 +1285,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://203.0.113.10/buscarMarca", RequestNamespace="http://203.0.113.10/", ResponseNamespace="http://203.0.113.10/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public MarcaMovil buscarMarca(int funcionario, System.DateTime hora, string codigoAcceso) {
             object[] results = this.Invoke("buscarMarca", new object[] {
                         funcionario,
@@ -1440,12 +1293,10 @@ namespace Logica.ElriNia_DiaDeTrabajo {
             return ((MarcaMovil)(results[0]));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void buscarMarcaAsync(int funcionario, System.DateTime hora, string codigoAcceso) {
             this.buscarMarcaAsync(funcionario, hora, codigoAcceso, null);
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void buscarMarcaAsync(int funcionario, System.DateTime hora, string codigoAcceso, object userState) {
             if ((this.buscarMarcaOperationCompleted == null)) {
                 this.buscarMarcaOperationCompleted = new System.Threading.SendOrPostCallback(this.OnbuscarMarcaOperationCompleted);
@@ -1455,7 +1306,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
                         hora,
                         codigoAcceso}, this.buscarMarcaOperationCompleted, userState);
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnbuscarMarcaOperationCompleted(object e) {
             if ((this.buscarMarcaCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
@@ -1464,7 +1314,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://203.0.113.10/abmAuxiliaresLiquidacion", RequestNamespace="http://203.0.113.10/", ResponseNamespace="http://203.0.113.10/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public int abmAuxiliaresLiquidacion(Liquidacion aux, string codigoAcceso) {
             object[] results = this.Invoke("abmAuxiliaresLiquidacion", new object[] {
                         aux,
@@ -1472,12 +1321,10 @@ namespace Logica.ElriNia_DiaDeTrabajo {
             return ((int)(results[0]));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void abmAuxiliaresLiquidacionAsync(Liquidacion aux, string codigoAcceso) {
             this.abmAuxiliaresLiquidacionAsync(aux, codigoAcceso, null);
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void abmAuxiliaresLiquidacionAsync(Liquidacion aux, string codigoAcceso, object userState) {
             if ((this.abmAuxiliaresLiquidacionOperationCompleted == null)) {
                 this.abmAuxiliaresLiquidacionOperationCompleted = new System.Threading.SendOrPostCallback(this.OnabmAuxiliaresLiquidacionOperationCompleted);
@@ -1486,7 +1333,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
                         aux,
                         codigoAcceso}, this.abmAuxiliaresLiquidacionOperationCompleted, userState);
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnabmAuxiliaresLiquidacionOperationCompleted(object e) {
             if ((this.abmAuxiliaresLiquidacionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
@@ -1495,7 +1341,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://203.0.113.10/buscarLiquidacionPorFuncionario", RequestNamespace="http://203.0.113.10/", ResponseNamespace="http://203.0.113.10/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public Liquidacion buscarLiquidacionPorFuncionario(string nombre, int idFuncionario, string codigoAcceso) {
             object[] results = this.Invoke("buscarLiquidacionPorFuncionario", new object[] {
                         nombre,
@@ -1504,12 +1349,10 @@ namespace Logica.ElriNia_DiaDeTrabajo {
             return ((Liquidacion)(results[0]));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void buscarLiquidacionPorFuncionarioAsync(string nombre, int idFuncionario, string codigoAcceso) {
             this.buscarLiquidacionPorFuncionarioAsync(nombre, idFuncionario, codigoAcceso, null);
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void buscarLiquidacionPorFuncionarioAsync(string nombre, int idFuncionario, string codigoAcceso, object userState) {
             if ((this.buscarLiquidacionPorFuncionarioOperationCompleted == null)) {
                 this.buscarLiquidacionPorFuncionarioOperationCompleted = new System.Threading.SendOrPostCallback(this.OnbuscarLiquidacionPorFuncionarioOperationCompleted);
@@ -1519,7 +1362,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
                         idFuncionario,
                         codigoAcceso}, this.buscarLiquidacionPorFuncionarioOperationCompleted, userState);
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnbuscarLiquidacionPorFuncionarioOperationCompleted(object e) {
             if ((this.buscarLiquidacionPorFuncionarioCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
@@ -1528,7 +1370,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://203.0.113.10/buscarLiquidacionTodos", RequestNamespace="http://203.0.113.10/", ResponseNamespace="http://203.0.113.10/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public Liquidacion[] buscarLiquidacionTodos(string nombre, string codigoAcceso) {
             object[] results = this.Invoke("buscarLiquidacionTodos", new object[] {
                         nombre,
@@ -1536,12 +1377,10 @@ namespace Logica.ElriNia_DiaDeTrabajo {
             return ((Liquidacion[])(results[0]));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void buscarLiquidacionTodosAsync(string nombre, string codigoAcceso) {
             this.buscarLiquidacionTodosAsync(nombre, codigoAcceso, null);
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void buscarLiquidacionTodosAsync(string nombre, string codigoAcceso, object userState) {
             if ((this.buscarLiquidacionTodosOperationCompleted == null)) {
                 this.buscarLiquidacionTodosOperationCompleted = new System.Threading.SendOrPostCallback(this.OnbuscarLiquidacionTodosOperationCompleted);
@@ -1550,7 +1389,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
                         nombre,
                         codigoAcceso}, this.buscarLiquidacionTodosOperationCompleted, userState);
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnbuscarLiquidacionTodosOperationCompleted(object e) {
             if ((this.buscarLiquidacionTodosCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
@@ -1559,7 +1397,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://203.0.113.10/buscarLiquidacionPorFuncionarioPorAdministracion", RequestNamespace="http://203.0.113.10/", ResponseNamespace="http://203.0.113.10/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public Liquidacion[] buscarLiquidacionPorFuncionarioPorAdministracion(string nombre, int idFuncionario, string administracion, string codigoAcceso) {
             object[] results = this.Invoke("buscarLiquidacionPorFuncionarioPorAdministracion", new object[] {
                         nombre,
@@ -1569,12 +1406,10 @@ namespace Logica.ElriNia_DiaDeTrabajo {
             return ((Liquidacion[])(results[0]));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void buscarLiquidacionPorFuncionarioPorAdministracionAsync(string nombre, int idFuncionario, string administracion, string codigoAcceso) {
             this.buscarLiquidacionPorFuncionarioPorAdministracionAsync(nombre, idFuncionario, administracion, codigoAcceso, null);
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void buscarLiquidacionPorFuncionarioPorAdministracionAsync(string nombre, int idFuncionario, string administracion, string codigoAcceso, object userState) {
             if ((this.buscarLiquidacionPorFuncionarioPorAdministracionOperationCompleted == null)) {
                 this.buscarLiquidacionPorFuncionarioPorAdministracionOperationCompleted = new System.Threading.SendOrPostCallback(this.OnbuscarLiquidacionPorFuncionarioPorAdministracionOperationCompleted);
@@ -1585,7 +1420,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
                         administracion,
                         codigoAcceso}, this.buscarLiquidacionPorFuncionarioPorAdministracionOperationCompleted, userState);
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnbuscarLiquidacionPorFuncionarioPorAdministracionOperationCompleted(object e) {
             if ((this.buscarLiquidacionPorFuncionarioPorAdministracionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
@@ -1594,7 +1428,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://203.0.113.10/buscarLiquidacionPorFuncionarioPorSeccion", RequestNamespace="http://203.0.113.10/", ResponseNamespace="http://203.0.113.10/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public Liquidacion[] buscarLiquidacionPorFuncionarioPorSeccion(string nombre, int idFuncionario, string seccion, string codigoAcceso) {
             object[] results = this.Invoke("buscarLiquidacionPorFuncionarioPorSeccion", new object[] {
                         nombre,
@@ -1604,12 +1437,10 @@ namespace Logica.ElriNia_DiaDeTrabajo {
             return ((Liquidacion[])(results[0]));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void buscarLiquidacionPorFuncionarioPorSeccionAsync(string nombre, int idFuncionario, string seccion, string codigoAcceso) {
             this.buscarLiquidacionPorFuncionarioPorSeccionAsync(nombre, idFuncionario, seccion, codigoAcceso, null);
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void buscarLiquidacionPorFuncionarioPorSeccionAsync(string nombre, int idFuncionario, string seccion, string codigoAcceso, object userState) {
             if ((this.buscarLiquidacionPorFuncionarioPorSeccionOperationCompleted == null)) {
                 this.buscarLiquidacionPorFuncionarioPorSeccionOperationCompleted = new System.Threading.SendOrPostCallback(this.OnbuscarLiquidacionPorFuncionarioPorSeccionOperationCompleted);
@@ -1620,7 +1451,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
                         seccion,
                         codigoAcceso}, this.buscarLiquidacionPorFuncionarioPorSeccionOperationCompleted, userState);
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnbuscarLiquidacionPorFuncionarioPorSeccionOperationCompleted(object e) {
             if ((this.buscarLiquidacionPorFuncionarioPorSeccionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
@@ -1629,7 +1459,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://203.0.113.10/borrarLiquidacionDeUnFuncionario", RequestNamespace="http://203.0.113.10/", ResponseNamespace="http://203.0.113.10/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public int borrarLiquidacionDeUnFuncionario(string liquidacion, int idFun, string codigoAcceso) {
             object[] results = this.Invoke("borrarLiquidacionDeUnFuncionario", new object[] {
                         liquidacion,
@@ -1638,12 +1467,10 @@ namespace Logica.ElriNia_DiaDeTrabajo {
             return ((int)(results[0]));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void borrarLiquidacionDeUnFuncionarioAsync(string liquidacion, int idFun, string codigoAcceso) {
             this.borrarLiquidacionDeUnFuncionarioAsync(liquidacion, idFun, codigoAcceso, null);
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void borrarLiquidacionDeUnFuncionarioAsync(string liquidacion, int idFun, string codigoAcceso, object userState) {
             if ((this.borrarLiquidacionDeUnFuncionarioOperationCompleted == null)) {
                 this.borrarLiquidacionDeUnFuncionarioOperationCompleted = new System.Threading.SendOrPostCallback(this.OnborrarLiquidacionDeUnFuncionarioOperationCompleted);
@@ -1653,7 +1480,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
                         idFun,
                         codigoAcceso}, this.borrarLiquidacionDeUnFuncionarioOperationCompleted, userState);
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnborrarLiquidacionDeUnFuncionarioOperationCompleted(object e) {
             if ((this.borrarLiquidacionDeUnFuncionarioCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
@@ -1662,7 +1488,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://203.0.113.10/guardarNuevosRegistros", RequestNamespace="http://203.0.113.10/", ResponseNamespace="http://203.0.113.10/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public int guardarNuevosRegistros(PreMarca[] preMarcas, string codigoAcceso) {
             object[] results = this.Invoke("guardarNuevosRegistros", new object[] {
                         preMarcas,
@@ -1670,12 +1495,10 @@ namespace Logica.ElriNia_DiaDeTrabajo {
             return ((int)(results[0]));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void guardarNuevosRegistrosAsync(PreMarca[] preMarcas, string codigoAcceso) {
             this.guardarNuevosRegistrosAsync(preMarcas, codigoAcceso, null);
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void guardarNuevosRegistrosAsync(PreMarca[] preMarcas, string codigoAcceso, object userState) {
             if ((this.guardarNuevosRegistrosOperationCompleted == null)) {
                 this.guardarNuevosRegistrosOperationCompleted = new System.Threading.SendOrPostCallback(this.OnguardarNuevosRegistrosOperationCompleted);
@@ -1684,7 +1507,6 @@ namespace Logica.ElriNia_DiaDeTrabajo {
                         preMarcas,
                         codigoAcceso}, this.guardarNuevosRegistrosOperationCompleted, userState);
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnguardarNuevosRegistrosOperationCompleted(object e) {
             if ((this.guardarNuevosRegistrosCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
@@ -1692,12 +1514,10 @@ namespace Logica.ElriNia_DiaDeTrabajo {
             }
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public new void CancelAsync(object userState) {
             base.CancelAsync(userState);
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private bool IsLocalFileSystemWebService(string url) {
             if (((url == null) 
                         || ((object)(url) == (object)(string.Empty)))) {
