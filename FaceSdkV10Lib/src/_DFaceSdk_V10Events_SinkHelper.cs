@@ -94,7 +94,7 @@ namespace FaceSdk_V10Lib
 		/// match that interface exactly. Reordering or retyping a parameter here would hand values
 		/// to the wrong delegate argument, or break the interface implementation.
 		/// </summary>
-		public void OnEventWriteStudentCard(int a, int b, int c, int d)
+		public void OnEventWriteStudentCard(int lDevHandle, int lOpCode, int lUserData, int lExtendParam)
 		{
 			// With no handler attached, the call returns without doing anything, so callbacks the
 			// host has not subscribed to are ignored.
@@ -102,31 +102,30 @@ namespace FaceSdk_V10Lib
 			{
 				// Any exception thrown by the handler is not caught here. It propagates back
 				// through COM interop to the component that raised the event.
-				m_OnEventWriteStudentCardDelegate(a, b, c, d);
+				m_OnEventWriteStudentCardDelegate(lDevHandle, lOpCode, lUserData, lExtendParam);
 				// This return is the last statement of the method, so removing it changes nothing.
 				return;
 			}
 		}
 
-		public void OnEventModifyUserAndFeature(int a, int b, int c, int d, int e, int f, int g, string h)
+		public void OnEventModifyUserAndFeature(int lDevHandle, int lOpCode, int lUserData, int lExtendParam, int lUserID, int lUserInfoOpCode, int lFeatureOpCode, string strPersonNo)
 		{
 			if (m_OnEventModifyUserAndFeatureDelegate != null)
 			{
-				m_OnEventModifyUserAndFeatureDelegate(a, b, c, d, e, f, g, h);
+				m_OnEventModifyUserAndFeatureDelegate(lDevHandle, lOpCode, lUserData, lExtendParam, lUserID, lUserInfoOpCode, lFeatureOpCode, strPersonNo);
 				return;
 			}
 		}
 
 		/// <summary>
-		/// This callback carries 33 arguments that alternate between int and string. The
-		/// single-letter names carry no meaning, so only the position of each argument identifies
-		/// it. Keep the order identical in the call on line 106.
+		/// This callback carries 33 arguments that alternate between int and string. Keep the order
+		/// identical in the handler call below.
 		/// </summary>
-		public void OnEventGetSingleUserTmplPhotoInfo(int a, int b, int c, int d, int e, int f, string g, int h, string i, int j, int k, int l, int m, int n, string o, int p, string q, int r, string s, int t, string u, int v, string w, int x, string y, int z, string aa, int ab, string ac, int ad, string ae, int af, string ag)
+		public void OnEventGetSingleUserTmplPhotoInfo(int lDevHandle, int lOpCode, int lUserData, int lExtendParam, int lUserType, int lUserID, string strCardNo, int lPower, string strUserName, int lDeptID, int lUserStatus, int lRegStatus, int lPhotoType, int lPhotoLen1, string strBase64PhotoData1, int lPhotoLen2, string strBase64PhotoData2, int lPhotoLen3, string strBase64PhotoData3, int lPhotoLen4, string strBase64PhotoData4, int lPhotoLen5, string strBase64PhotoData5, int lPhotoLen6, string strBase64PhotoData6, int lPhotoLen7, string strBase64PhotoData7, int lPhotoLen8, string strBase64PhotoData8, int lPhotoLen9, string strBase64PhotoData9, int lPhotoLen10, string strBase64PhotoData10)
 		{
 			if (m_OnEventGetSingleUserTmplPhotoInfoDelegate != null)
 			{
-				m_OnEventGetSingleUserTmplPhotoInfoDelegate(a, b, c, d, e, f, g, h, i, j, k, l, m, n, o, p, q, r, s, t, u, v, w, x, y, z, aa, ab, ac, ad, ae, af, ag);
+				m_OnEventGetSingleUserTmplPhotoInfoDelegate(lDevHandle, lOpCode, lUserData, lExtendParam, lUserType, lUserID, strCardNo, lPower, strUserName, lDeptID, lUserStatus, lRegStatus, lPhotoType, lPhotoLen1, strBase64PhotoData1, lPhotoLen2, strBase64PhotoData2, lPhotoLen3, strBase64PhotoData3, lPhotoLen4, strBase64PhotoData4, lPhotoLen5, strBase64PhotoData5, lPhotoLen6, strBase64PhotoData6, lPhotoLen7, strBase64PhotoData7, lPhotoLen8, strBase64PhotoData8, lPhotoLen9, strBase64PhotoData9, lPhotoLen10, strBase64PhotoData10);
 				return;
 			}
 		}
@@ -136,11 +135,11 @@ namespace FaceSdk_V10Lib
 		/// from OnEventGetSingleUserTmplPhotoInfo, so the two handlers are not interchangeable even
 		/// though the names are similar.
 		/// </summary>
-		public void OnEventGetAllUsersTmplPhotoInfo(int a, int b, int c, int d, int e, int f, int g, int h, string i, int j, string k, int l, int m, int n, int o, int p, string q, int r, string s, int t, string u, int v, string w, int x, string y, int z, string aa, int ab, string ac, int ad, string ae, int af, string ag, int ah, string ai)
+		public void OnEventGetAllUsersTmplPhotoInfo(int lDevHandle, int lOpCode, int lUserData, int lExtendParam, int lCurrentItem, int lTotalItems, int lUserType, int lUserID, string strCardNo, int lPower, string strUserName, int lDeptID, int lUserStatus, int lRegStatus, int lPhotoType, int lPhotoLen1, string strBase64PhotoData1, int lPhotoLen2, string strBase64PhotoData2, int lPhotoLen3, string strBase64PhotoData3, int lPhotoLen4, string strBase64PhotoData4, int lPhotoLen5, string strBase64PhotoData5, int lPhotoLen6, string strBase64PhotoData6, int lPhotoLen7, string strBase64PhotoData7, int lPhotoLen8, string strBase64PhotoData8, int lPhotoLen9, string strBase64PhotoData9, int lPhotoLen10, string strBase64PhotoData10)
 		{
 			if (m_OnEventGetAllUsersTmplPhotoInfoDelegate != null)
 			{
-				m_OnEventGetAllUsersTmplPhotoInfoDelegate(a, b, c, d, e, f, g, h, i, j, k, l, m, n, o, p, q, r, s, t, u, v, w, x, y, z, aa, ab, ac, ad, ae, af, ag, ah, ai);
+				m_OnEventGetAllUsersTmplPhotoInfoDelegate(lDevHandle, lOpCode, lUserData, lExtendParam, lCurrentItem, lTotalItems, lUserType, lUserID, strCardNo, lPower, strUserName, lDeptID, lUserStatus, lRegStatus, lPhotoType, lPhotoLen1, strBase64PhotoData1, lPhotoLen2, strBase64PhotoData2, lPhotoLen3, strBase64PhotoData3, lPhotoLen4, strBase64PhotoData4, lPhotoLen5, strBase64PhotoData5, lPhotoLen6, strBase64PhotoData6, lPhotoLen7, strBase64PhotoData7, lPhotoLen8, strBase64PhotoData8, lPhotoLen9, strBase64PhotoData9, lPhotoLen10, strBase64PhotoData10);
 				return;
 			}
 		}
@@ -150,334 +149,335 @@ namespace FaceSdk_V10Lib
 		/// lists, but they are separate interface members with separate delegate fields. A handler
 		/// attached to one is never called for the other.
 		/// </summary>
-		public void OnEventGenPhotoAndFeatureExtend(int a, int b, int c, int d, int e, string f, int g, string h, int i, int j, string k, int l, string m, int n, string o, int p, string q, int r, string s, int t, string u, int v, string w, int x, string y, int z, string aa, int ab, string ac, int ad, string ae)
+		public void OnEventGenPhotoAndFeatureExtend(int lDevHandle, int lOpCode, int lUserData, int lExtendParam, int lUserID, string strCardNo, int lFeatureLen, string strBase64FeatureData, int lPhotoType, int lPhotoLen, string strBase64PhotoData, int lPhotoLen1, string strBase64PhotoData1, int lPhotoLen2, string strBase64PhotoData2, int lPhotoLen3, string strBase64PhotoData3, int lPhotoLen4, string strBase64PhotoData4, int lPhotoLen5, string strBase64PhotoData5, int lPhotoLen6, string strBase64PhotoData6, int lPhotoLen7, string strBase64PhotoData7, int lPhotoLen8, string strBase64PhotoData8, int lPhotoLen9, string strBase64PhotoData9, int lPhotoLen10, string strBase64PhotoData10)
 		{
 			if (m_OnEventGenPhotoAndFeatureExtendDelegate != null)
 			{
-				m_OnEventGenPhotoAndFeatureExtendDelegate(a, b, c, d, e, f, g, h, i, j, k, l, m, n, o, p, q, r, s, t, u, v, w, x, y, z, aa, ab, ac, ad, ae);
+				m_OnEventGenPhotoAndFeatureExtendDelegate(lDevHandle, lOpCode, lUserData, lExtendParam, lUserID, strCardNo, lFeatureLen, strBase64FeatureData, lPhotoType, lPhotoLen, strBase64PhotoData, lPhotoLen1, strBase64PhotoData1, lPhotoLen2, strBase64PhotoData2, lPhotoLen3, strBase64PhotoData3, lPhotoLen4, strBase64PhotoData4, lPhotoLen5, strBase64PhotoData5, lPhotoLen6, strBase64PhotoData6, lPhotoLen7, strBase64PhotoData7, lPhotoLen8, strBase64PhotoData8, lPhotoLen9, strBase64PhotoData9, lPhotoLen10, strBase64PhotoData10);
 				return;
 			}
 		}
 
-		public void OnEventEnrollUserExtend(int a, int b, int c, int d, int e, string f, int g, string h, int i, int j, string k, int l, string m, int n, string o, int p, string q, int r, string s, int t, string u, int v, string w, int x, string y, int z, string aa, int ab, string ac, int ad, string ae)
+		public void OnEventEnrollUserExtend(int lDevHandle, int lOpCode, int lUserData, int lExtendParam, int lUserID, string strCardNo, int lFeatureLen, string strBase64FeatureData, int lPhotoType, int lPhotoLen, string strBase64PhotoData, int lPhotoLen1, string strBase64PhotoData1, int lPhotoLen2, string strBase64PhotoData2, int lPhotoLen3, string strBase64PhotoData3, int lPhotoLen4, string strBase64PhotoData4, int lPhotoLen5, string strBase64PhotoData5, int lPhotoLen6, string strBase64PhotoData6, int lPhotoLen7, string strBase64PhotoData7, int lPhotoLen8, string strBase64PhotoData8, int lPhotoLen9, string strBase64PhotoData9, int lPhotoLen10, string strBase64PhotoData10)
 		{
 			if (m_OnEventEnrollUserExtendDelegate != null)
 			{
-				m_OnEventEnrollUserExtendDelegate(a, b, c, d, e, f, g, h, i, j, k, l, m, n, o, p, q, r, s, t, u, v, w, x, y, z, aa, ab, ac, ad, ae);
+				m_OnEventEnrollUserExtendDelegate(lDevHandle, lOpCode, lUserData, lExtendParam, lUserID, strCardNo, lFeatureLen, strBase64FeatureData, lPhotoType, lPhotoLen, strBase64PhotoData, lPhotoLen1, strBase64PhotoData1, lPhotoLen2, strBase64PhotoData2, lPhotoLen3, strBase64PhotoData3, lPhotoLen4, strBase64PhotoData4, lPhotoLen5, strBase64PhotoData5, lPhotoLen6, strBase64PhotoData6, lPhotoLen7, strBase64PhotoData7, lPhotoLen8, strBase64PhotoData8, lPhotoLen9, strBase64PhotoData9, lPhotoLen10, strBase64PhotoData10);
 				return;
 			}
 		}
 
 		/// <summary>
 		/// The string arguments sit at different positions from the other photo callbacks: the
-		/// first string is j, not f or g. Check positions against this signature rather than
-		/// copying them from a neighbouring handler.
+		/// first string is the tenth argument, strBase64FeatureData. Check positions against this
+		/// signature rather than copying them from a neighbouring handler.
 		/// </summary>
-		public void OnEventVerifyUserByDownloadFeatureAndGrayPhoto(int a, int b, int c, int d, int e, int f, int g, int h, int i, string j, int k, int l, string m, int n, string o, int p, string q, int r, string s, int t, string u, int v, string w, int x, string y, int z, string aa, int ab, string ac, int ad, string ae, int af, string ag)
+		public void OnEventVerifyUserByDownloadFeatureAndGrayPhoto(int lDevHandle, int lOpCode, int lUserData, int lExtendParam, int lUserID, int lVerifyResult, int lScore, int lFeatUpdate, int lFeatureLen, string strBase64FeatureData, int lPhotoType, int lPhotoLen, string strBase64PhotoData, int lPhotoLen1, string strBase64PhotoData1, int lPhotoLen2, string strBase64PhotoData2, int lPhotoLen3, string strBase64PhotoData3, int lPhotoLen4, string strBase64PhotoData4, int lPhotoLen5, string strBase64PhotoData5, int lPhotoLen6, string strBase64PhotoData6, int lPhotoLen7, string strBase64PhotoData7, int lPhotoLen8, string strBase64PhotoData8, int lPhotoLen9, string strBase64PhotoData9, int lPhotoLen10, string strBase64PhotoData10)
 		{
 			if (m_OnEventVerifyUserByDownloadFeatureAndGrayPhotoDelegate != null)
 			{
-				m_OnEventVerifyUserByDownloadFeatureAndGrayPhotoDelegate(a, b, c, d, e, f, g, h, i, j, k, l, m, n, o, p, q, r, s, t, u, v, w, x, y, z, aa, ab, ac, ad, ae, af, ag);
+				m_OnEventVerifyUserByDownloadFeatureAndGrayPhotoDelegate(lDevHandle, lOpCode, lUserData, lExtendParam, lUserID, lVerifyResult, lScore, lFeatUpdate, lFeatureLen, strBase64FeatureData, lPhotoType, lPhotoLen, strBase64PhotoData, lPhotoLen1, strBase64PhotoData1, lPhotoLen2, strBase64PhotoData2, lPhotoLen3, strBase64PhotoData3, lPhotoLen4, strBase64PhotoData4, lPhotoLen5, strBase64PhotoData5, lPhotoLen6, strBase64PhotoData6, lPhotoLen7, strBase64PhotoData7, lPhotoLen8, strBase64PhotoData8, lPhotoLen9, strBase64PhotoData9, lPhotoLen10, strBase64PhotoData10);
 				return;
 			}
 		}
 
-		public void OnEventGetSingleUserInfoFast(int a, int b, int c, int d, int e, string f)
+		public void OnEventGetSingleUserInfoFast(int lDevHandle, int lOpCode, int lUserData, int lExtendParam, int lSinglePersonInfoLen, string strSinglePersonData)
 		{
 			if (m_OnEventGetSingleUserInfoFastDelegate != null)
 			{
-				m_OnEventGetSingleUserInfoFastDelegate(a, b, c, d, e, f);
+				m_OnEventGetSingleUserInfoFastDelegate(lDevHandle, lOpCode, lUserData, lExtendParam, lSinglePersonInfoLen, strSinglePersonData);
 				return;
 			}
 		}
 
-		public void OnEventGetAllUsersInfoFast(int a, int b, int c, int d, int e, int f, string g)
+		public void OnEventGetAllUsersInfoFast(int lDevHandle, int lOpCode, int lUserData, int lExtendParam, int lTotalItems, int lAllPersonsInfoLen, string strAllPersonsData)
 		{
 			if (m_OnEventGetAllUsersInfoFastDelegate != null)
 			{
-				m_OnEventGetAllUsersInfoFastDelegate(a, b, c, d, e, f, g);
+				m_OnEventGetAllUsersInfoFastDelegate(lDevHandle, lOpCode, lUserData, lExtendParam, lTotalItems, lAllPersonsInfoLen, strAllPersonsData);
 				return;
 			}
 		}
 
-		public void OnEventGetLfmUserPhotoInfo(int a, int b, int c, int d, int e, int f, int g, int h, int i, int j, int k, string l)
+		public void OnEventGetLfmUserPhotoInfo(int lDevHandle, int lOpCode, int lUserData, int lExtendParam, int lCurrentItem, int lTotalItems, int lUserID, int lWidth, int lHeight, int lPhotoType, int lPhotoLen, string strBase64PhotoData)
 		{
 			if (m_OnEventGetLfmUserPhotoInfoDelegate != null)
 			{
-				m_OnEventGetLfmUserPhotoInfoDelegate(a, b, c, d, e, f, g, h, i, j, k, l);
+				m_OnEventGetLfmUserPhotoInfoDelegate(lDevHandle, lOpCode, lUserData, lExtendParam, lCurrentItem, lTotalItems, lUserID, lWidth, lHeight, lPhotoType, lPhotoLen, strBase64PhotoData);
 				return;
 			}
 		}
 
-		public void OnEventSetLfmUserPhotoInfo(int a, int b, int c, int d, int e)
+		public void OnEventSetLfmUserPhotoInfo(int lDevHandle, int lOpCode, int lUserData, int lExtendParam, int lUserID)
 		{
 			if (m_OnEventSetLfmUserPhotoInfoDelegate != null)
 			{
-				m_OnEventSetLfmUserPhotoInfoDelegate(a, b, c, d, e);
+				m_OnEventSetLfmUserPhotoInfoDelegate(lDevHandle, lOpCode, lUserData, lExtendParam, lUserID);
 				return;
 			}
 		}
 
-		public void OnEventDownloadLfmModelLib(int a, int b, int c, int d)
+		public void OnEventDownloadLfmModelLib(int lDevHandle, int lOpCode, int lUserData, int lExtendParam)
 		{
 			if (m_OnEventDownloadLfmModelLibDelegate != null)
 			{
-				m_OnEventDownloadLfmModelLibDelegate(a, b, c, d);
+				m_OnEventDownloadLfmModelLibDelegate(lDevHandle, lOpCode, lUserData, lExtendParam);
 				return;
 			}
 		}
 
-		public void OnEventAddUser2Info(int a, int b, int c, int d, int e)
+		public void OnEventAddUser2Info(int lDevHandle, int lOpCode, int lUserData, int lExtendParam, int lUserID)
 		{
 			if (m_OnEventAddUser2InfoDelegate != null)
 			{
-				m_OnEventAddUser2InfoDelegate(a, b, c, d, e);
+				m_OnEventAddUser2InfoDelegate(lDevHandle, lOpCode, lUserData, lExtendParam, lUserID);
 				return;
 			}
 		}
 
-		public void OnEventModifyUser2Info(int a, int b, int c, int d, int e)
+		public void OnEventModifyUser2Info(int lDevHandle, int lOpCode, int lUserData, int lExtendParam, int lUserID)
 		{
 			if (m_OnEventModifyUser2InfoDelegate != null)
 			{
-				m_OnEventModifyUser2InfoDelegate(a, b, c, d, e);
+				m_OnEventModifyUser2InfoDelegate(lDevHandle, lOpCode, lUserData, lExtendParam, lUserID);
 				return;
 			}
 		}
 
 		/// <summary>
 		/// This callback takes the 15 parameters of OnEventGetSingleUserInfo and adds four more
-		/// after them (p to s). A handler written for the shorter form cannot be attached here.
+		/// after them (recogMode to verifyOption2). A handler written for the shorter form cannot be
+		/// attached here.
 		/// </summary>
-		public void OnEventGetSingleUserInfo2(int a, int b, int c, int d, int e, int f, string g, int h, string i, int j, int k, int l, int m, int n, string o, int p, int q, int r, int s)
+		public void OnEventGetSingleUserInfo2(int lDevHandle, int lOpCode, int lUserData, int lExtendParam, int lUserType, int lUserID, string strCardNo, int lPower, string strUserName, int lDeptID, int lUserStatus, int lRegStatus, int lPhotoType, int lPhotoLen, string strBase64PhotoData, int recogMode, int verifyOption, int recogMode2, int verifyOption2)
 		{
 			if (m_OnEventGetSingleUserInfo2Delegate != null)
 			{
-				m_OnEventGetSingleUserInfo2Delegate(a, b, c, d, e, f, g, h, i, j, k, l, m, n, o, p, q, r, s);
+				m_OnEventGetSingleUserInfo2Delegate(lDevHandle, lOpCode, lUserData, lExtendParam, lUserType, lUserID, strCardNo, lPower, strUserName, lDeptID, lUserStatus, lRegStatus, lPhotoType, lPhotoLen, strBase64PhotoData, recogMode, verifyOption, recogMode2, verifyOption2);
 				return;
 			}
 		}
 
 		/// <summary>
 		/// This callback takes the 17 parameters of OnEventGetAllUsersInfo and adds four more ints
-		/// after them (r to u).
+		/// after them (recogMode to verifyOption2).
 		/// </summary>
-		public void OnEventGetAllUsersInfo2(int a, int b, int c, int d, int e, int f, int g, int h, string i, int j, string k, int l, int m, int n, int o, int p, string q, int r, int s, int t, int u)
+		public void OnEventGetAllUsersInfo2(int lDevHandle, int lOpCode, int lUserData, int lExtendParam, int lCurrentItem, int lTotalItems, int lUserType, int lUserID, string strCardNo, int lPower, string strUserName, int lDeptID, int lUserStatus, int lRegStatus, int lPhotoType, int lPhotoLen, string strBase64PhotoData, int recogMode, int verifyOption, int recogMode2, int verifyOption2)
 		{
 			if (m_OnEventGetAllUsersInfo2Delegate != null)
 			{
-				m_OnEventGetAllUsersInfo2Delegate(a, b, c, d, e, f, g, h, i, j, k, l, m, n, o, p, q, r, s, t, u);
+				m_OnEventGetAllUsersInfo2Delegate(lDevHandle, lOpCode, lUserData, lExtendParam, lCurrentItem, lTotalItems, lUserType, lUserID, strCardNo, lPower, strUserName, lDeptID, lUserStatus, lRegStatus, lPhotoType, lPhotoLen, strBase64PhotoData, recogMode, verifyOption, recogMode2, verifyOption2);
 				return;
 			}
 		}
 
-		public void OnEventGetUserTts(int a, int b, int c, int d, int e, int f, string g)
+		public void OnEventGetUserTts(int lDevHandle, int lOpCode, int lUserData, int lExtendParam, int lUserID, int lVoiceG711Len, string strBase64TtsG711FmtVoice)
 		{
 			if (m_OnEventGetUserTtsDelegate != null)
 			{
-				m_OnEventGetUserTtsDelegate(a, b, c, d, e, f, g);
+				m_OnEventGetUserTtsDelegate(lDevHandle, lOpCode, lUserData, lExtendParam, lUserID, lVoiceG711Len, strBase64TtsG711FmtVoice);
 				return;
 			}
 		}
 
-		public void OnEventSetUserTts(int a, int b, int c, int d, int e)
+		public void OnEventSetUserTts(int lDevHandle, int lOpCode, int lUserData, int lExtendParam, int lUserID)
 		{
 			if (m_OnEventSetUserTtsDelegate != null)
 			{
-				m_OnEventSetUserTtsDelegate(a, b, c, d, e);
+				m_OnEventSetUserTtsDelegate(lDevHandle, lOpCode, lUserData, lExtendParam, lUserID);
 				return;
 			}
 		}
 
 		/// <summary>
-		/// This callback has 30 arguments, alternating int and string from j onwards. As with the
-		/// other wide callbacks, only position identifies a value.
+		/// This callback has 30 arguments, alternating int and string from strBase64ColorData
+		/// onwards.
 		/// </summary>
-		public void OnEventGetUserTmplNf2011Style(int a, int b, int c, int d, int e, int f, int g, int h, int i, string j, int k, string l, int m, string n, int o, string p, int q, string r, int s, string t, int u, string v, int w, string x, int y, string z, int aa, string ab, int ac, string ad)
+		public void OnEventGetUserTmplNf2011Style(int lDevHandle, int lOpCode, int lUserData, int lExtendParam, int lStyle, int lCurrentItem, int lTotalItems, int lUserID, int lPhotoColor, string strBase64ColorData, int lPhotoLen1, string strBase64PhotoData1, int lPhotoLen2, string strBase64PhotoData2, int lPhotoLen3, string strBase64PhotoData3, int lPhotoLen4, string strBase64PhotoData4, int lPhotoLen5, string strBase64PhotoData5, int lPhotoLen6, string strBase64PhotoData6, int lPhotoLen7, string strBase64PhotoData7, int lPhotoLen8, string strBase64PhotoData8, int lPhotoLen9, string strBase64PhotoData9, int lPhotoLen10, string strBase64PhotoData10)
 		{
 			if (m_OnEventGetUserTmplNf2011StyleDelegate != null)
 			{
-				m_OnEventGetUserTmplNf2011StyleDelegate(a, b, c, d, e, f, g, h, i, j, k, l, m, n, o, p, q, r, s, t, u, v, w, x, y, z, aa, ab, ac, ad);
+				m_OnEventGetUserTmplNf2011StyleDelegate(lDevHandle, lOpCode, lUserData, lExtendParam, lStyle, lCurrentItem, lTotalItems, lUserID, lPhotoColor, strBase64ColorData, lPhotoLen1, strBase64PhotoData1, lPhotoLen2, strBase64PhotoData2, lPhotoLen3, strBase64PhotoData3, lPhotoLen4, strBase64PhotoData4, lPhotoLen5, strBase64PhotoData5, lPhotoLen6, strBase64PhotoData6, lPhotoLen7, strBase64PhotoData7, lPhotoLen8, strBase64PhotoData8, lPhotoLen9, strBase64PhotoData9, lPhotoLen10, strBase64PhotoData10);
 				return;
 			}
 		}
 
 		/// <summary>
 		/// This callback and OnEventVerifyUserFreeReg both have 11 parameters, but the types
-		/// differ: here h and i are ints, there i is a string. The two signatures are not
-		/// interchangeable.
+		/// differ: here lPhotoType and lPhotoLen are ints, there the ninth argument is a string.
+		/// The two signatures are not interchangeable.
 		/// </summary>
-		public void OnEventTrapExtend(int a, int b, int c, int d, int e, int f, int g, int h, int i, string j, string k)
+		public void OnEventTrapExtend(int lDevHandle, int lOpCode, int lUserData, int lExtendParam, int lUserID, int lVerifyResult, int lScore, int lPhotoType, int lPhotoLen, string strBase64PhotoData, string strPersonNo)
 		{
 			if (m_OnEventTrapExtendDelegate != null)
 			{
-				m_OnEventTrapExtendDelegate(a, b, c, d, e, f, g, h, i, j, k);
+				m_OnEventTrapExtendDelegate(lDevHandle, lOpCode, lUserData, lExtendParam, lUserID, lVerifyResult, lScore, lPhotoType, lPhotoLen, strBase64PhotoData, strPersonNo);
 				return;
 			}
 		}
 
-		public void OnEventVerifyUserFreeReg(int a, int b, int c, int d, int e, int f, int g, int h, string i, string j, string k)
+		public void OnEventVerifyUserFreeReg(int lDevHandle, int lOpCode, int lUserData, int lExtendParam, int lUserID, int lResult, int lScore, int lPhotoType, string strBase64ColorPhoto, string strBase64GrayPhoto, string strBase64FeatData)
 		{
 			if (m_OnEventVerifyUserFreeRegDelegate != null)
 			{
-				m_OnEventVerifyUserFreeRegDelegate(a, b, c, d, e, f, g, h, i, j, k);
+				m_OnEventVerifyUserFreeRegDelegate(lDevHandle, lOpCode, lUserData, lExtendParam, lUserID, lResult, lScore, lPhotoType, strBase64ColorPhoto, strBase64GrayPhoto, strBase64FeatData);
 				return;
 			}
 		}
 
-		public void OnEventSetAuthCode(int a, int b, int c, int d)
+		public void OnEventSetAuthCode(int lDevHandle, int lOpCode, int lUserData, int lExtendParam)
 		{
 			if (m_OnEventSetAuthCodeDelegate != null)
 			{
-				m_OnEventSetAuthCodeDelegate(a, b, c, d);
+				m_OnEventSetAuthCodeDelegate(lDevHandle, lOpCode, lUserData, lExtendParam);
 				return;
 			}
 		}
 
-		public void OnEventGetAuthCode(int a, int b, int c, int d, string e)
+		public void OnEventGetAuthCode(int lDevHandle, int lOpCode, int lUserData, int lExtendParam, string strAuthCode)
 		{
 			if (m_OnEventGetAuthCodeDelegate != null)
 			{
-				m_OnEventGetAuthCodeDelegate(a, b, c, d, e);
+				m_OnEventGetAuthCodeDelegate(lDevHandle, lOpCode, lUserData, lExtendParam, strAuthCode);
 				return;
 			}
 		}
 
-		public void OnEventClearAuthCode(int a, int b, int c, int d)
+		public void OnEventClearAuthCode(int lDevHandle, int lOpCode, int lUserData, int lExtendParam)
 		{
 			if (m_OnEventClearAuthCodeDelegate != null)
 			{
-				m_OnEventClearAuthCodeDelegate(a, b, c, d);
+				m_OnEventClearAuthCodeDelegate(lDevHandle, lOpCode, lUserData, lExtendParam);
 				return;
 			}
 		}
 
-		public void OnEventGetDeviceIP(int a, int b, int c, int d, string e)
+		public void OnEventGetDeviceIP(int lDevHandle, int lOpCode, int lUserData, int lExtendParam, string szIP)
 		{
 			if (m_OnEventGetDeviceIPDelegate != null)
 			{
-				m_OnEventGetDeviceIPDelegate(a, b, c, d, e);
+				m_OnEventGetDeviceIPDelegate(lDevHandle, lOpCode, lUserData, lExtendParam, szIP);
 				return;
 			}
 		}
 
-		public void OnEventSetDeviceIP(int a, int b, int c, int d)
+		public void OnEventSetDeviceIP(int lDevHandle, int lOpCode, int lUserData, int lExtendParam)
 		{
 			if (m_OnEventSetDeviceIPDelegate != null)
 			{
-				m_OnEventSetDeviceIPDelegate(a, b, c, d);
+				m_OnEventSetDeviceIPDelegate(lDevHandle, lOpCode, lUserData, lExtendParam);
 				return;
 			}
 		}
 
-		public void OnEventSetAdminPwd(int a, int b, int c, int d)
+		public void OnEventSetAdminPwd(int lDevHandle, int lOpCode, int lUserData, int lExtendParam)
 		{
 			if (m_OnEventSetAdminPwdDelegate != null)
 			{
-				m_OnEventSetAdminPwdDelegate(a, b, c, d);
+				m_OnEventSetAdminPwdDelegate(lDevHandle, lOpCode, lUserData, lExtendParam);
 				return;
 			}
 		}
 
-		public void OnEventSetThreshRecog(int a, int b, int c, int d)
+		public void OnEventSetThreshRecog(int lDevHandle, int lOpCode, int lUserData, int lExtendParam)
 		{
 			if (m_OnEventSetThreshRecogDelegate != null)
 			{
-				m_OnEventSetThreshRecogDelegate(a, b, c, d);
+				m_OnEventSetThreshRecogDelegate(lDevHandle, lOpCode, lUserData, lExtendParam);
 				return;
 			}
 		}
 
-		public void OnEventTrapPlaySound(int a, int b, int c, int d, int e)
+		public void OnEventTrapPlaySound(int lDevHandle, int lOpCode, int lUserData, int lExtendParam, int lSoundIndex)
 		{
 			if (m_OnEventTrapPlaySoundDelegate != null)
 			{
-				m_OnEventTrapPlaySoundDelegate(a, b, c, d, e);
+				m_OnEventTrapPlaySoundDelegate(lDevHandle, lOpCode, lUserData, lExtendParam, lSoundIndex);
 				return;
 			}
 		}
 
 		/// <summary>
-		/// The strings arrive at positions h and k, with ints in between. A handler must read them
-		/// by position.
+		/// The strings arrive eighth and eleventh (szRecTime, strBase64PhotoData), with ints in
+		/// between.
 		/// </summary>
-		public void OnEventTrapAccess(int a, int b, int c, int d, int e, int f, int g, string h, int i, int j, string k)
+		public void OnEventTrapAccess(int lDevHandle, int lOpCode, int lUserData, int lExtendParam, int lUserID, int lVerifyResult, int lScore, string szRecTime, int lPhotoType, int lPhotoLen, string strBase64PhotoData)
 		{
 			if (m_OnEventTrapAccessDelegate != null)
 			{
-				m_OnEventTrapAccessDelegate(a, b, c, d, e, f, g, h, i, j, k);
+				m_OnEventTrapAccessDelegate(lDevHandle, lOpCode, lUserData, lExtendParam, lUserID, lVerifyResult, lScore, szRecTime, lPhotoType, lPhotoLen, strBase64PhotoData);
 				return;
 			}
 		}
 
-		public void OnEventTrapCurUserTmpNum(int a, int b, int c, int d, int e, int f)
+		public void OnEventTrapCurUserTmpNum(int lDevHandle, int lOpCode, int lUserData, int lExtendParam, int lCurTmpNum, int lTotTmpNum)
 		{
 			if (m_OnEventTrapCurUserTmpNumDelegate != null)
 			{
-				m_OnEventTrapCurUserTmpNumDelegate(a, b, c, d, e, f);
+				m_OnEventTrapCurUserTmpNumDelegate(lDevHandle, lOpCode, lUserData, lExtendParam, lCurTmpNum, lTotTmpNum);
 				return;
 			}
 		}
 
-		public void OnEventGetDeviceInfo(int a, int b, int c, int d, int e, int f, int g, int h, string i, string j)
+		public void OnEventGetDeviceInfo(int lDevHandle, int lOpCode, int lUserData, int lExtendParam, int lUserCount, int lPwdCount, int lRecordCount, int lNewRecordCount, string strSoftWareVersion, string strSerialNumber)
 		{
 			if (m_OnEventGetDeviceInfoDelegate != null)
 			{
-				m_OnEventGetDeviceInfoDelegate(a, b, c, d, e, f, g, h, i, j);
+				m_OnEventGetDeviceInfoDelegate(lDevHandle, lOpCode, lUserData, lExtendParam, lUserCount, lPwdCount, lRecordCount, lNewRecordCount, strSoftWareVersion, strSerialNumber);
 				return;
 			}
 		}
 
-		public void OnEventWriteTeacherCard(int a, int b, int c, int d)
+		public void OnEventWriteTeacherCard(int lDevHandle, int lOpCode, int lUserData, int lExtendParam)
 		{
 			if (m_OnEventWriteTeacherCardDelegate != null)
 			{
-				m_OnEventWriteTeacherCardDelegate(a, b, c, d);
+				m_OnEventWriteTeacherCardDelegate(lDevHandle, lOpCode, lUserData, lExtendParam);
 				return;
 			}
 		}
 
-		public void OnEventGetDeviceVersion(int a, int b, int c, int d, int e, int f, string g, string h, string i)
+		public void OnEventGetDeviceVersion(int lDevHandle, int lOpCode, int lUserData, int lExtendParam, int lProtocolVer, int lDeviceType, string strDeviceName, string strDeviceModel, string strDeviceSn)
 		{
 			if (m_OnEventGetDeviceVersionDelegate != null)
 			{
-				m_OnEventGetDeviceVersionDelegate(a, b, c, d, e, f, g, h, i);
+				m_OnEventGetDeviceVersionDelegate(lDevHandle, lOpCode, lUserData, lExtendParam, lProtocolVer, lDeviceType, strDeviceName, strDeviceModel, strDeviceSn);
 				return;
 			}
 		}
 
-		public void OnEventGetDeviceTime(int a, int b, int c, int d, int e, string f, int g, string h)
+		public void OnEventGetDeviceTime(int lDevHandle, int lOpCode, int lUserData, int lExtendParam, int lTimeZone, string strTime, int lNtpType, string strNtpServer)
 		{
 			if (m_OnEventGetDeviceTimeDelegate != null)
 			{
-				m_OnEventGetDeviceTimeDelegate(a, b, c, d, e, f, g, h);
+				m_OnEventGetDeviceTimeDelegate(lDevHandle, lOpCode, lUserData, lExtendParam, lTimeZone, strTime, lNtpType, strNtpServer);
 				return;
 			}
 		}
 
-		public void OnEventGetSingleUserInfo(int a, int b, int c, int d, int e, int f, string g, int h, string i, int j, int k, int l, int m, int n, string o)
+		public void OnEventGetSingleUserInfo(int lDevHandle, int lOpCode, int lUserData, int lExtendParam, int lUserType, int lUserID, string strCardNo, int lPower, string strUserName, int lDeptID, int lUserStatus, int lRegStatus, int lPhotoType, int lPhotoLen, string strBase64PhotoData)
 		{
 			if (m_OnEventGetSingleUserInfoDelegate != null)
 			{
-				m_OnEventGetSingleUserInfoDelegate(a, b, c, d, e, f, g, h, i, j, k, l, m, n, o);
+				m_OnEventGetSingleUserInfoDelegate(lDevHandle, lOpCode, lUserData, lExtendParam, lUserType, lUserID, strCardNo, lPower, strUserName, lDeptID, lUserStatus, lRegStatus, lPhotoType, lPhotoLen, strBase64PhotoData);
 				return;
 			}
 		}
 
-		public void OnEventGetAllUsersInfo(int a, int b, int c, int d, int e, int f, int g, int h, string i, int j, string k, int l, int m, int n, int o, int p, string q)
+		public void OnEventGetAllUsersInfo(int lDevHandle, int lOpCode, int lUserData, int lExtendParam, int lCurrentItem, int lTotalItems, int lUserType, int lUserID, string strCardNo, int lPower, string strUserName, int lDeptID, int lUserStatus, int lRegStatus, int lPhotoType, int lPhotoLen, string strBase64PhotoData)
 		{
 			if (m_OnEventGetAllUsersInfoDelegate != null)
 			{
-				m_OnEventGetAllUsersInfoDelegate(a, b, c, d, e, f, g, h, i, j, k, l, m, n, o, p, q);
+				m_OnEventGetAllUsersInfoDelegate(lDevHandle, lOpCode, lUserData, lExtendParam, lCurrentItem, lTotalItems, lUserType, lUserID, strCardNo, lPower, strUserName, lDeptID, lUserStatus, lRegStatus, lPhotoType, lPhotoLen, strBase64PhotoData);
 				return;
 			}
 		}
 
-		public void OnEventGetSingleUserFeature(int a, int b, int c, int d, int e, int f, string g)
+		public void OnEventGetSingleUserFeature(int lDevHandle, int lOpCode, int lUserData, int lExtendParam, int lUserID, int lFeatureLen, string strBase64Feature)
 		{
 			if (m_OnEventGetSingleUserFeatureDelegate != null)
 			{
-				m_OnEventGetSingleUserFeatureDelegate(a, b, c, d, e, f, g);
+				m_OnEventGetSingleUserFeatureDelegate(lDevHandle, lOpCode, lUserData, lExtendParam, lUserID, lFeatureLen, strBase64Feature);
 				return;
 			}
 		}
@@ -487,74 +487,74 @@ namespace FaceSdk_V10Lib
 		/// OnEventGetAllUsersFailAccess share this 15-argument shape, but each forwards only to its
 		/// own delegate field.
 		/// </summary>
-		public void OnEventGetSingleUserSuccessAccess(int a, int b, int c, int d, int e, int f, int g, string h, int i, int j, int k, int l, int m, int n, string o)
+		public void OnEventGetSingleUserSuccessAccess(int lDevHandle, int lOpCode, int lUserData, int lExtendParam, int lCurrentItem, int lTotalItems, int lUserID, string strRecTime, int lRecType, int lScore, int lStatus, int lPhotoType, int lPhotoLen, int lReason, string strBase64PhotoData)
 		{
 			if (m_OnEventGetSingleUserSuccessAccessDelegate != null)
 			{
-				m_OnEventGetSingleUserSuccessAccessDelegate(a, b, c, d, e, f, g, h, i, j, k, l, m, n, o);
+				m_OnEventGetSingleUserSuccessAccessDelegate(lDevHandle, lOpCode, lUserData, lExtendParam, lCurrentItem, lTotalItems, lUserID, strRecTime, lRecType, lScore, lStatus, lPhotoType, lPhotoLen, lReason, strBase64PhotoData);
 				return;
 			}
 		}
 
-		public void OnEventGetAllUsersAccess(int a, int b, int c, int d, int e, int f, int g, string h, int i, int j, int k, int l, int m, int n, string o)
+		public void OnEventGetAllUsersAccess(int lDevHandle, int lOpCode, int lUserData, int lExtendParam, int lCurrentItem, int lTotalItems, int lUserID, string strRecTime, int lRecType, int lScore, int lStatus, int lPhotoType, int lPhotoLen, int lReason, string strBase64PhotoData)
 		{
 			if (m_OnEventGetAllUsersAccessDelegate != null)
 			{
-				m_OnEventGetAllUsersAccessDelegate(a, b, c, d, e, f, g, h, i, j, k, l, m, n, o);
+				m_OnEventGetAllUsersAccessDelegate(lDevHandle, lOpCode, lUserData, lExtendParam, lCurrentItem, lTotalItems, lUserID, strRecTime, lRecType, lScore, lStatus, lPhotoType, lPhotoLen, lReason, strBase64PhotoData);
 				return;
 			}
 		}
 
-		public void OnEventGetAllUsersFailAccess(int a, int b, int c, int d, int e, int f, int g, string h, int i, int j, int k, int l, int m, int n, string o)
+		public void OnEventGetAllUsersFailAccess(int lDevHandle, int lOpCode, int lUserData, int lExtendParam, int lCurrentItem, int lTotalItems, int lUserID, string strRecTime, int lRecType, int lScore, int lStatus, int lPhotoType, int lPhotoLen, int lReason, string strBase64PhotoData)
 		{
 			if (m_OnEventGetAllUsersFailAccessDelegate != null)
 			{
-				m_OnEventGetAllUsersFailAccessDelegate(a, b, c, d, e, f, g, h, i, j, k, l, m, n, o);
+				m_OnEventGetAllUsersFailAccessDelegate(lDevHandle, lOpCode, lUserData, lExtendParam, lCurrentItem, lTotalItems, lUserID, strRecTime, lRecType, lScore, lStatus, lPhotoType, lPhotoLen, lReason, strBase64PhotoData);
 				return;
 			}
 		}
 
-		public void OnEventAddUserInfo(int a, int b, int c, int d, int e)
+		public void OnEventAddUserInfo(int lDevHandle, int lOpCode, int lUserData, int lExtendParam, int lUserID)
 		{
 			if (m_OnEventAddUserInfoDelegate != null)
 			{
-				m_OnEventAddUserInfoDelegate(a, b, c, d, e);
+				m_OnEventAddUserInfoDelegate(lDevHandle, lOpCode, lUserData, lExtendParam, lUserID);
 				return;
 			}
 		}
 
-		public void OnEventModifyUserInfo(int a, int b, int c, int d, int e)
+		public void OnEventModifyUserInfo(int lDevHandle, int lOpCode, int lUserData, int lExtendParam, int lUserID)
 		{
 			if (m_OnEventModifyUserInfoDelegate != null)
 			{
-				m_OnEventModifyUserInfoDelegate(a, b, c, d, e);
+				m_OnEventModifyUserInfoDelegate(lDevHandle, lOpCode, lUserData, lExtendParam, lUserID);
 				return;
 			}
 		}
 
-		public void OnEventDelSingleUser(int a, int b, int c, int d, int e)
+		public void OnEventDelSingleUser(int lDevHandle, int lOpCode, int lUserData, int lExtendParam, int lUserID)
 		{
 			if (m_OnEventDelSingleUserDelegate != null)
 			{
-				m_OnEventDelSingleUserDelegate(a, b, c, d, e);
+				m_OnEventDelSingleUserDelegate(lDevHandle, lOpCode, lUserData, lExtendParam, lUserID);
 				return;
 			}
 		}
 
-		public void OnEventDelAllUsers(int a, int b, int c, int d)
+		public void OnEventDelAllUsers(int lDevHandle, int lOpCode, int lUserData, int lExtendParam)
 		{
 			if (m_OnEventDelAllUsersDelegate != null)
 			{
-				m_OnEventDelAllUsersDelegate(a, b, c, d);
+				m_OnEventDelAllUsersDelegate(lDevHandle, lOpCode, lUserData, lExtendParam);
 				return;
 			}
 		}
 
-		public void OnEventModifyUserFeature(int a, int b, int c, int d, int e)
+		public void OnEventModifyUserFeature(int lDevHandle, int lOpCode, int lUserData, int lExtendParam, int lUserID)
 		{
 			if (m_OnEventModifyUserFeatureDelegate != null)
 			{
-				m_OnEventModifyUserFeatureDelegate(a, b, c, d, e);
+				m_OnEventModifyUserFeatureDelegate(lDevHandle, lOpCode, lUserData, lExtendParam, lUserID);
 				return;
 			}
 		}
@@ -563,20 +563,20 @@ namespace FaceSdk_V10Lib
 		/// OnEventGenPhotoAndFeature and OnEventEnrollUser have the same 11-argument shape. They
 		/// are still distinct callbacks with distinct handlers.
 		/// </summary>
-		public void OnEventGenPhotoAndFeature(int a, int b, int c, int d, int e, string f, int g, string h, int i, int j, string k)
+		public void OnEventGenPhotoAndFeature(int lDevHandle, int lOpCode, int lUserData, int lExtendParam, int lUserID, string strCardNo, int lFeatureLen, string strBase64FeatureData, int lPhotoType, int lPhotoLen, string strBase64PhotoData)
 		{
 			if (m_OnEventGenPhotoAndFeatureDelegate != null)
 			{
-				m_OnEventGenPhotoAndFeatureDelegate(a, b, c, d, e, f, g, h, i, j, k);
+				m_OnEventGenPhotoAndFeatureDelegate(lDevHandle, lOpCode, lUserData, lExtendParam, lUserID, strCardNo, lFeatureLen, strBase64FeatureData, lPhotoType, lPhotoLen, strBase64PhotoData);
 				return;
 			}
 		}
 
-		public void OnEventEnrollUser(int a, int b, int c, int d, int e, string f, int g, string h, int i, int j, string k)
+		public void OnEventEnrollUser(int lDevHandle, int lOpCode, int lUserData, int lExtendParam, int lUserID, string strCardNo, int lFeatureLen, string strBase64FeatureData, int lPhotoType, int lPhotoLen, string strBase64PhotoData)
 		{
 			if (m_OnEventEnrollUserDelegate != null)
 			{
-				m_OnEventEnrollUserDelegate(a, b, c, d, e, f, g, h, i, j, k);
+				m_OnEventEnrollUserDelegate(lDevHandle, lOpCode, lUserData, lExtendParam, lUserID, strCardNo, lFeatureLen, strBase64FeatureData, lPhotoType, lPhotoLen, strBase64PhotoData);
 				return;
 			}
 		}
@@ -585,65 +585,65 @@ namespace FaceSdk_V10Lib
 		/// OnEventVerifyUserDownload, OnEventVerifyUser and OnEventTrap all have the same nine ints
 		/// followed by one string. Each still dispatches only to its own field.
 		/// </summary>
-		public void OnEventVerifyUserDownload(int a, int b, int c, int d, int e, int f, int g, int h, int i, string j)
+		public void OnEventVerifyUserDownload(int lDevHandle, int lOpCode, int lUserData, int lExtendParam, int lUserID, int lVerifyResult, int lScore, int lPhotoType, int lPhotoLen, string strBase64PhotoData)
 		{
 			if (m_OnEventVerifyUserDownloadDelegate != null)
 			{
-				m_OnEventVerifyUserDownloadDelegate(a, b, c, d, e, f, g, h, i, j);
+				m_OnEventVerifyUserDownloadDelegate(lDevHandle, lOpCode, lUserData, lExtendParam, lUserID, lVerifyResult, lScore, lPhotoType, lPhotoLen, strBase64PhotoData);
 				return;
 			}
 		}
 
-		public void OnEventVerifyUser(int a, int b, int c, int d, int e, int f, int g, int h, int i, string j)
+		public void OnEventVerifyUser(int lDevHandle, int lOpCode, int lUserData, int lExtendParam, int lUserID, int lVerifyResult, int lScore, int lPhotoType, int lPhotoLen, string strBase64PhotoData)
 		{
 			if (m_OnEventVerifyUserDelegate != null)
 			{
-				m_OnEventVerifyUserDelegate(a, b, c, d, e, f, g, h, i, j);
+				m_OnEventVerifyUserDelegate(lDevHandle, lOpCode, lUserData, lExtendParam, lUserID, lVerifyResult, lScore, lPhotoType, lPhotoLen, strBase64PhotoData);
 				return;
 			}
 		}
 
-		public void OnEventTrap(int a, int b, int c, int d, int e, int f, int g, int h, int i, string j)
+		public void OnEventTrap(int lDevHandle, int lOpCode, int lUserData, int lExtendParam, int lUserID, int lVerifyResult, int lScore, int lPhotoType, int lPhotoLen, string strBase64PhotoData)
 		{
 			if (m_OnEventTrapDelegate != null)
 			{
-				m_OnEventTrapDelegate(a, b, c, d, e, f, g, h, i, j);
+				m_OnEventTrapDelegate(lDevHandle, lOpCode, lUserData, lExtendParam, lUserID, lVerifyResult, lScore, lPhotoType, lPhotoLen, strBase64PhotoData);
 				return;
 			}
 		}
 
-		public void OnEventDelUserAccess(int a, int b, int c, int d, int e)
+		public void OnEventDelUserAccess(int lDevHandle, int lOpCode, int lUserData, int lExtendParam, int lUserID)
 		{
 			if (m_OnEventDelUserAccessDelegate != null)
 			{
-				m_OnEventDelUserAccessDelegate(a, b, c, d, e);
+				m_OnEventDelUserAccessDelegate(lDevHandle, lOpCode, lUserData, lExtendParam, lUserID);
 				return;
 			}
 		}
 
-		public void OnEventGetSystemLog(int a, int b, int c, int d, int e, int f, string g, int h, int i, string j, string k)
+		public void OnEventGetSystemLog(int lDevHandle, int lOpCode, int lUserData, int lExtendParam, int lCurrentItem, int lTotalItems, string strRecTime, int lLogType, int lLogLevel, string strLogTitle, string strLogDesc)
 		{
 			if (m_OnEventGetSystemLogDelegate != null)
 			{
-				m_OnEventGetSystemLogDelegate(a, b, c, d, e, f, g, h, i, j, k);
+				m_OnEventGetSystemLogDelegate(lDevHandle, lOpCode, lUserData, lExtendParam, lCurrentItem, lTotalItems, strRecTime, lLogType, lLogLevel, strLogTitle, strLogDesc);
 				return;
 			}
 		}
 
-		public void OnEventSetDeviceTime(int a, int b, int c, int d)
+		public void OnEventSetDeviceTime(int lDevHandle, int lOpCode, int lUserData, int lExtendParam)
 		{
 			if (m_OnEventSetDeviceTimeDelegate != null)
 			{
-				m_OnEventSetDeviceTimeDelegate(a, b, c, d);
+				m_OnEventSetDeviceTimeDelegate(lDevHandle, lOpCode, lUserData, lExtendParam);
 				return;
 			}
 		}
 
-		public void OnEventDisconnect(int a, int b, int c, int d)
+		public void OnEventDisconnect(int lDevHandle, int lOpCode, int lUserData, int lExtendParam)
 		{
 			if (m_OnEventDisconnectDelegate != null)
 			{
-				m_OnEventDisconnectDelegate(a, b, c, d);
+				m_OnEventDisconnectDelegate(lDevHandle, lOpCode, lUserData, lExtendParam);
 				return;
 			}
 		}
@@ -651,20 +651,20 @@ namespace FaceSdk_V10Lib
 		/// <summary>
 		/// Every argument to this callback is an int, 14 in all, and no string is passed.
 		/// </summary>
-		public void OnEventTransparencyTransmitData(int a, int b, int c, int d, int e, int f, int g, int h, int i, int j, int k, int l, int m, int n)
+		public void OnEventTransparencyTransmitData(int lDevHandle, int lOpCode, int lUserData, int lExtendParam, int lFrmHead, int lCtlCmd, int lData1, int lData2, int lData3, int lData4, int lData5, int lData6, int lData7, int lData8)
 		{
 			if (m_OnEventTransparencyTransmitDataDelegate != null)
 			{
-				m_OnEventTransparencyTransmitDataDelegate(a, b, c, d, e, f, g, h, i, j, k, l, m, n);
+				m_OnEventTransparencyTransmitDataDelegate(lDevHandle, lOpCode, lUserData, lExtendParam, lFrmHead, lCtlCmd, lData1, lData2, lData3, lData4, lData5, lData6, lData7, lData8);
 				return;
 			}
 		}
 
-		public void OnEventGetDoorSensorStatus(int a, int b, int c, int d, int e)
+		public void OnEventGetDoorSensorStatus(int lDevHandle, int lOpCode, int lUserData, int lExtendParam, int lDoorSensorStatus)
 		{
 			if (m_OnEventGetDoorSensorStatusDelegate != null)
 			{
-				m_OnEventGetDoorSensorStatusDelegate(a, b, c, d, e);
+				m_OnEventGetDoorSensorStatusDelegate(lDevHandle, lOpCode, lUserData, lExtendParam, lDoorSensorStatus);
 				return;
 			}
 		}
@@ -674,69 +674,69 @@ namespace FaceSdk_V10Lib
 		/// names follow the same pattern, so search for both prefixes when matching a callback to
 		/// its handler.
 		/// </summary>
-		public void OnTrapDoorSensorStatus(int a, int b, int c, int d, int e)
+		public void OnTrapDoorSensorStatus(int lDevHandle, int lOpCode, int lUserData, int lExtendParam, int lDoorSensorStatus)
 		{
 			if (m_OnTrapDoorSensorStatusDelegate != null)
 			{
-				m_OnTrapDoorSensorStatusDelegate(a, b, c, d, e);
+				m_OnTrapDoorSensorStatusDelegate(lDevHandle, lOpCode, lUserData, lExtendParam, lDoorSensorStatus);
 				return;
 			}
 		}
 
-		public void OnTrapInvalidUser(int a, int b, int c, int d, int e, int f, string g)
+		public void OnTrapInvalidUser(int lDevHandle, int lOpCode, int lUserData, int lExtendParam, int lType, int lRawNo, string strNo)
 		{
 			if (m_OnTrapInvalidUserDelegate != null)
 			{
-				m_OnTrapInvalidUserDelegate(a, b, c, d, e, f, g);
+				m_OnTrapInvalidUserDelegate(lDevHandle, lOpCode, lUserData, lExtendParam, lType, lRawNo, strNo);
 				return;
 			}
 		}
 
-		public void OnTrapRequestVerify(int a, int b, int c, int d, int e, int f, int g, int h)
+		public void OnTrapRequestVerify(int lDevHandle, int lOpCode, int lUserData, int lExtendParam, int lUserID, int lVerifyResult, int lScore, int lCardNo)
 		{
 			if (m_OnTrapRequestVerifyDelegate != null)
 			{
-				m_OnTrapRequestVerifyDelegate(a, b, c, d, e, f, g, h);
+				m_OnTrapRequestVerifyDelegate(lDevHandle, lOpCode, lUserData, lExtendParam, lUserID, lVerifyResult, lScore, lCardNo);
 				return;
 			}
 		}
 
-		public void OnEventGetVerifyMode(int a, int b, int c, int d, int e, int f, int g, int h)
+		public void OnEventGetVerifyMode(int lDevHandle, int lOpCode, int lUserData, int lExtendParam, int lCurrentItem, int lTotalItems, int lUserID, int lVerifyMode)
 		{
 			if (m_OnEventGetVerifyModeDelegate != null)
 			{
-				m_OnEventGetVerifyModeDelegate(a, b, c, d, e, f, g, h);
+				m_OnEventGetVerifyModeDelegate(lDevHandle, lOpCode, lUserData, lExtendParam, lCurrentItem, lTotalItems, lUserID, lVerifyMode);
 				return;
 			}
 		}
 
-		public void OnEventSetVerifyMode(int a, int b, int c, int d, int e)
+		public void OnEventSetVerifyMode(int lDevHandle, int lOpCode, int lUserData, int lExtendParam, int lUserID)
 		{
 			if (m_OnEventSetVerifyModeDelegate != null)
 			{
-				m_OnEventSetVerifyModeDelegate(a, b, c, d, e);
+				m_OnEventSetVerifyModeDelegate(lDevHandle, lOpCode, lUserData, lExtendParam, lUserID);
 				return;
 			}
 		}
 
-		public void OnEventAlarmOutput(int a, int b, int c, int d)
+		public void OnEventAlarmOutput(int lDevHandle, int lOpCode, int lUserData, int lExtendParam)
 		{
 			if (m_OnEventAlarmOutputDelegate != null)
 			{
-				m_OnEventAlarmOutputDelegate(a, b, c, d);
+				m_OnEventAlarmOutputDelegate(lDevHandle, lOpCode, lUserData, lExtendParam);
 				return;
 			}
 		}
 
 		/// <summary>
 		/// This callback takes the 15 arguments of OnEventGetSingleUserInfo and adds an int and a
-		/// string after them (p and q).
+		/// string after them (lFeatureLen and strBase64Feature).
 		/// </summary>
-		public void OnEventGetSingleUserInfoAndFeature(int a, int b, int c, int d, int e, int f, string g, int h, string i, int j, int k, int l, int m, int n, string o, int p, string q)
+		public void OnEventGetSingleUserInfoAndFeature(int lDevHandle, int lOpCode, int lUserData, int lExtendParam, int lUserType, int lUserID, string strCardNo, int lPower, string strUserName, int lDeptID, int lUserStatus, int lRegStatus, int lPhotoType, int lPhotoLen, string strBase64PhotoData, int lFeatureLen, string strBase64Feature)
 		{
 			if (m_OnEventGetSingleUserInfoAndFeatureDelegate != null)
 			{
-				m_OnEventGetSingleUserInfoAndFeatureDelegate(a, b, c, d, e, f, g, h, i, j, k, l, m, n, o, p, q);
+				m_OnEventGetSingleUserInfoAndFeatureDelegate(lDevHandle, lOpCode, lUserData, lExtendParam, lUserType, lUserID, strCardNo, lPower, strUserName, lDeptID, lUserStatus, lRegStatus, lPhotoType, lPhotoLen, strBase64PhotoData, lFeatureLen, strBase64Feature);
 				return;
 			}
 		}
@@ -745,11 +745,11 @@ namespace FaceSdk_V10Lib
 		/// OnEventAddUserAndFeature has the same shape as OnEventModifyUserAndFeature, seven ints
 		/// and then a string, but each forwards only to its own handler.
 		/// </summary>
-		public void OnEventAddUserAndFeature(int a, int b, int c, int d, int e, int f, int g, string h)
+		public void OnEventAddUserAndFeature(int lDevHandle, int lOpCode, int lUserData, int lExtendParam, int lUserID, int lUserInfoOpCode, int lFeatureOpCode, string strPersonNo)
 		{
 			if (m_OnEventAddUserAndFeatureDelegate != null)
 			{
-				m_OnEventAddUserAndFeatureDelegate(a, b, c, d, e, f, g, h);
+				m_OnEventAddUserAndFeatureDelegate(lDevHandle, lOpCode, lUserData, lExtendParam, lUserID, lUserInfoOpCode, lFeatureOpCode, strPersonNo);
 				return;
 			}
 		}
