@@ -50,156 +50,154 @@ namespace Sentinels
         /// Keeps the Configuracion only for crearTablasCentinela; the other methods take their
         /// connection details from the decoded string.
         /// </summary>
-        public SentinelPersistence(Configuracion e)
+        public SentinelPersistence(Configuracion config)
         {
-            configuracion = e;
+            configuracion = config;
         }
         /// <summary>
         /// Opens a connection and delegates to listarTerminales; the connection stays open while
         /// the reader runs there.
         /// </summary>
-        public List<Terminal> buscarTerminalesDeUnCentinela(string e)
+        public List<Terminal> buscarTerminalesDeUnCentinela(string idCentinela)
         {
           
-            SqlConnection txh = new SqlConnection();
+            SqlConnection cnn = new SqlConnection();
             
-              txh.ConnectionString =new Cifrado.Descifrador().descifrar(new Codificacion.Decodificador().descifrar("52XGmcbBUQ/4ZaYlskC35jvOe9/jutnXhqsQxQhJOE9+gCw="));
-              txh.Open();
+              cnn.ConnectionString =new Cifrado.Descifrador().descifrar(new Codificacion.Decodificador().descifrar("52XGmcbBUQ/4ZaYlskC35jvOe9/jutnXhqsQxQhJOE9+gCw="));
+              cnn.Open();
                  
-                return listarTerminales(e, txh); 
+                return listarTerminales(idCentinela, cnn); 
               
              
         }
         /// <summary>
-        /// Matches idCentinela with LIKE, so % and _ in e act as wildcards, and a null e becomes an
+        /// Matches idCentinela with LIKE, so % and _ in it act as wildcards, and a null id becomes an
         /// empty string, which matches only empty ids. Only column index 2 is read, into Ip, so the
         /// third column of TerminalesCentinela must hold the terminal address. An id with no links
         /// yields an empty list, never null.
         /// </summary>
-        private List<Terminal> listarTerminales(string e, SqlConnection h)
+        private List<Terminal> listarTerminales(string idCentinela, SqlConnection cnn)
         {
         
-            string b = "SELECT * FROM TerminalesCentinela WHERE idCentinela LIKE @idCentinela";
-            SqlDataReader o;
-            b += ";";
-               SqlCommand t = new SqlCommand(b, h);
-               t.Parameters.AddWithValue("@idCentinela", e ?? "");
-            List<Terminal> z = new List<Terminal>();
-               o = t.ExecuteReader();
-               while (o.Read() == true)
+            string sql = "SELECT * FROM TerminalesCentinela WHERE idCentinela LIKE @idCentinela";
+            SqlDataReader registros;
+            sql += ";";
+               SqlCommand cmd = new SqlCommand(sql, cnn);
+               cmd.Parameters.AddWithValue("@idCentinela", idCentinela ?? "");
+            List<Terminal> terminales = new List<Terminal>();
+               registros = cmd.ExecuteReader();
+               while (registros.Read() == true)
                {
-                   Terminal l = new Terminal();
-                   l.Ip = o.GetString(2);
-                   z.Add(l);
+                   Terminal terminal = new Terminal();
+                   terminal.Ip = registros.GetString(2);
+                   terminales.Add(terminal);
                }
-               o.Close();
-               return z;
+               registros.Close();
+               return terminales;
         
           
         }
         /// <summary>
         /// Runs three steps on one connection and transaction: it removes the terminal row by IP,
-        /// updates the occupied count of e.centinelaActual, and inserts the sentinel-terminal link.
+        /// updates the occupied count of reloj.centinelaActual, and inserts the sentinel-terminal link.
         /// If any step returns -1, the method returns -1 before Commit; otherwise it commits,
         /// closes and returns 1.
         /// </summary>
-        public int asignarUnTerminalACentinela(Reloj e,string h)
+        public int asignarUnTerminalACentinela(Reloj reloj,string idCentinela)
         {
             
-            SqlConnection o=new SqlConnection();
-            o.ConnectionString =new Cifrado.Descifrador().descifrar(new Codificacion.Decodificador().descifrar("52XGmcbBUQ/4ZaYlskC35jvOe9/jutnXhqsQxQhJOE9+gCw="));
-            o.Open();
-           SqlTransaction t = o.BeginTransaction();
+            SqlConnection cnn=new SqlConnection();
+            cnn.ConnectionString =new Cifrado.Descifrador().descifrar(new Codificacion.Decodificador().descifrar("52XGmcbBUQ/4ZaYlskC35jvOe9/jutnXhqsQxQhJOE9+gCw="));
+            cnn.Open();
+           SqlTransaction transaccion = cnn.BeginTransaction();
                
-                    int p = eliminarTerminal(e.Ip, o, t);
-                if(p ==-1)
+                    int eliminados = eliminarTerminal(reloj.Ip, cnn, transaccion);
+                if(eliminados ==-1)
                 {
-                    return p;
+                    return eliminados;
                 }
-                 int temp = actualizarOcupados(e.centinelaActual, o, t);
-                 if (temp == -1)
+                 int actualizados = actualizarOcupados(reloj.centinelaActual, cnn, transaccion);
+                 if (actualizados == -1)
                  {
                      return -1;
                  }
-                // e's centinelaActual, not h, supplies the sentinel side of the link.
-                int y =insertarTerminalCentinela(e, e.centinelaActual, o, t);
-                if (y == -1)
+                // reloj's centinelaActual, not idCentinela, supplies the sentinel side of the link.
+                int insertados =insertarTerminalCentinela(reloj, reloj.centinelaActual, cnn, transaccion);
+                if (insertados == -1)
                 {
                     return -1;
                 }
           
-            t.Commit();
+            transaccion.Commit();
           
-            o.Close();
+            cnn.Close();
           
             return 1;
         }
-        private int actualizarOcupados(Centinela e,SqlConnection h,SqlTransaction o)
+        private int actualizarOcupados(Centinela centinela,SqlConnection cnn,SqlTransaction transaccion)
         {
-            string t = "UPDATE CENTINELAS SET ocupados =@ocupados WHERE centinela LIKE '"+e.Id+"';";
-              SqlCommand z = new SqlCommand(t, h, o);
-            z.CommandType = CommandType.Text;
-            z.Parameters.AddWithValue("@ocupados", e.terminalesConectados);
-            return z.ExecuteNonQuery();
+            string sql = "UPDATE CENTINELAS SET ocupados =@ocupados WHERE centinela LIKE '"+centinela.Id+"';";
+              SqlCommand cmd = new SqlCommand(sql, cnn, transaccion);
+            cmd.CommandType = CommandType.Text;
+            cmd.Parameters.AddWithValue("@ocupados", centinela.terminalesConectados);
+            return cmd.ExecuteNonQuery();
         }
-        private int insertarTerminalCentinela(Reloj e,Centinela h,SqlConnection o,SqlTransaction t)
+        private int insertarTerminalCentinela(Reloj reloj,Centinela centinela,SqlConnection cnn,SqlTransaction transaccion)
         {
-            string z = "SELECT count(*) FROM TERMINALES";
-            SqlCommand p = new SqlCommand(z,o,t);
-            int l = (int)p.ExecuteScalar();
+            string sql = "SELECT count(*) FROM TERMINALES";
+            SqlCommand cmd = new SqlCommand(sql,cnn,transaccion);
+            int cantidadTerminales = (int)cmd.ExecuteScalar();
          
-             z = "INSERT INTO TerminalesCentinela (idTerminal, idCentinela) VALUES (@idTerminal,@idCentinela);";
-            p.CommandText = z;
-            p.CommandType = System.Data.CommandType.Text;
-            string zy = new Cifrado.Descifrador().descifrar(new Codificacion.Decodificador().descifrar("52XGmcbBUQ/4ZaYlskC35jvOe9/jutnXhqsQxQhJOE9+gCw="));
-            SqlParameter j = new SqlParameter("@idTerminal", DbType.Int32);
-            j.Direction = ParameterDirection.Input;
-            j.Value =zy+e.Ip;
-             SqlParameter k = new SqlParameter("@idCentinela", DbType.String);
-            k.Direction = ParameterDirection.Input;
-            k.Value = zy+h.Id;
-            p.Parameters.Add(j);
-            p.Parameters.Add(k);
+             sql = "INSERT INTO TerminalesCentinela (idTerminal, idCentinela) VALUES (@idTerminal,@idCentinela);";
+            cmd.CommandText = sql;
+            cmd.CommandType = System.Data.CommandType.Text;
+            string cadenaDescifrada = new Cifrado.Descifrador().descifrar(new Codificacion.Decodificador().descifrar("52XGmcbBUQ/4ZaYlskC35jvOe9/jutnXhqsQxQhJOE9+gCw="));
+            SqlParameter pIdTerminal = new SqlParameter("@idTerminal", DbType.Int32);
+            pIdTerminal.Direction = ParameterDirection.Input;
+            pIdTerminal.Value =cadenaDescifrada+reloj.Ip;
+             SqlParameter pIdCentinela = new SqlParameter("@idCentinela", DbType.String);
+            pIdCentinela.Direction = ParameterDirection.Input;
+            pIdCentinela.Value = cadenaDescifrada+centinela.Id;
+            cmd.Parameters.Add(pIdTerminal);
+            cmd.Parameters.Add(pIdCentinela);
 
-            int x = p.ExecuteNonQuery();
-           
-            return x;
+            return cmd.ExecuteNonQuery();
         }
         /// <summary>
         /// Runs the CENTINELAS insert inside its own transaction, commits and closes, and returns
         /// the row count from ExecuteNonQuery.
         /// </summary>
-        public int abmCentinela(Centinela e)
+        public int abmCentinela(Centinela centinela)
         {
 
            
-                    SqlConnection h = new SqlConnection();
-                    h.ConnectionString = new Cifrado.Descifrador().descifrar(new Codificacion.Decodificador().descifrar("52XGmcbBUQ/4ZaYlskC35jvOe9/jutnXhqsQxQhJOE9+gCw="));
-                    string o = "INSERT INTO CENTINELAS "
+                    SqlConnection cnn = new SqlConnection();
+                    cnn.ConnectionString = new Cifrado.Descifrador().descifrar(new Codificacion.Decodificador().descifrar("52XGmcbBUQ/4ZaYlskC35jvOe9/jutnXhqsQxQhJOE9+gCw="));
+                    string sql = "INSERT INTO CENTINELAS "
                                 + "(centinela,cantidadTerminales, ocupados, estado,activo,fechaConexion,fechaDesconexion,url) "
                                 + "VALUES (@centinela,@cantidadTerminales,@ocupados,@estado,@activo,@fechaConexion,@fechaDesconexion,@url);";
 
-                    h.Open();
+                    cnn.Open();
 
-                    SqlCommand t = new SqlCommand();
-                    t.Connection = h;
-                    SqlTransaction z = h.BeginTransaction();
-                    t.Transaction = z;
-                    t.CommandType = System.Data.CommandType.Text;
-                    t.CommandText = o;
-                    t.Parameters.AddWithValue("@centinela", e.Id);
-                    t.Parameters.AddWithValue("@cantidadTerminales", e.cantidadTerminales);
-                    t.Parameters.AddWithValue("@ocupados", e.terminalesConectados);
-                    t.Parameters.AddWithValue("@estado", DBNull.Value);
-                    t.Parameters.AddWithValue("@activo", e.Activo);
-                    t.Parameters.AddWithValue("@fechaConexion", e.UltimaConexion);
-                    t.Parameters.AddWithValue("@fechaDesconexion", e.fechaDesconexion);
-                    t.Parameters.AddWithValue("@url", DBNull.Value);
+                    SqlCommand cmd = new SqlCommand();
+                    cmd.Connection = cnn;
+                    SqlTransaction transaccion = cnn.BeginTransaction();
+                    cmd.Transaction = transaccion;
+                    cmd.CommandType = System.Data.CommandType.Text;
+                    cmd.CommandText = sql;
+                    cmd.Parameters.AddWithValue("@centinela", centinela.Id);
+                    cmd.Parameters.AddWithValue("@cantidadTerminales", centinela.cantidadTerminales);
+                    cmd.Parameters.AddWithValue("@ocupados", centinela.terminalesConectados);
+                    cmd.Parameters.AddWithValue("@estado", DBNull.Value);
+                    cmd.Parameters.AddWithValue("@activo", centinela.Activo);
+                    cmd.Parameters.AddWithValue("@fechaConexion", centinela.UltimaConexion);
+                    cmd.Parameters.AddWithValue("@fechaDesconexion", centinela.fechaDesconexion);
+                    cmd.Parameters.AddWithValue("@url", DBNull.Value);
 
-                    int p = t.ExecuteNonQuery();
-                    z.Commit();
-                    h.Close();
-                    return p;
+                    int filas = cmd.ExecuteNonQuery();
+                    transaccion.Commit();
+                    cnn.Close();
+                    return filas;
             
 
            
@@ -208,57 +206,56 @@ namespace Sentinels
         /// Returns the affected-row count from ExecuteNonQuery, which is 0 when no terminal
         /// matches; the caller treats 0 as success and stops only on -1.
         /// </summary>
-        private int eliminarTerminal(string e,SqlConnection h,SqlTransaction o)
+        private int eliminarTerminal(string ip,SqlConnection cnn,SqlTransaction transaccion)
         {
-            string t = "DELETE FROM TERMINALES WHERE ip LIKE @ip;";
+            string sql = "DELETE FROM TERMINALES WHERE ip LIKE @ip;";
 
-            SqlCommand z = new SqlCommand(t, h);
-            z.Transaction = o;
-            z.Parameters.AddWithValue("@ip", e ?? "");
-            int p = z.ExecuteNonQuery();
-            return p;
+            SqlCommand cmd = new SqlCommand(sql, cnn);
+            cmd.Transaction = transaccion;
+            cmd.Parameters.AddWithValue("@ip", ip ?? "");
+            return cmd.ExecuteNonQuery();
         }
         /// <summary>
-        /// Returns the first CENTINELAS row whose centinela matches e by LIKE, or null when none
-        /// does. e.ToString() throws when e is null, so callers must pass a value.
+        /// Returns the first CENTINELAS row whose centinela matches idCentinela by LIKE, or null when
+        /// none does. idCentinela.ToString() throws when it is null, so callers must pass a value.
         /// </summary>
-        public Centinela buscarCentinela(string e)
+        public Centinela buscarCentinela(string idCentinela)
         {
             
-                    SqlConnection h= new SqlConnection();
-                    h.ConnectionString = new Cifrado.Descifrador().descifrar(new Codificacion.Decodificador().descifrar("52XGmcbBUQ/4ZaYlskC35jvOe9/jutnXhqsQxQhJOE9+gCw="));
+                    SqlConnection cnn= new SqlConnection();
+                    cnn.ConnectionString = new Cifrado.Descifrador().descifrar(new Codificacion.Decodificador().descifrar("52XGmcbBUQ/4ZaYlskC35jvOe9/jutnXhqsQxQhJOE9+gCw="));
 
-                    string o = "SELECT TOP 1* FROM CENTINELAS " +
+                    string sql = "SELECT TOP 1* FROM CENTINELAS " +
                                 "WHERE centinela LIKE @centinela;";
 
-                    SqlCommand t = new SqlCommand();
-                    t.CommandType = System.Data.CommandType.Text;
-                    t.Connection = h;
-                    t.CommandText = o;
-                    t.Parameters.AddWithValue("@centinela", e.ToString());
-                    Centinela z = null;
-                    h.Open();
+                    SqlCommand cmd = new SqlCommand();
+                    cmd.CommandType = System.Data.CommandType.Text;
+                    cmd.Connection = cnn;
+                    cmd.CommandText = sql;
+                    cmd.Parameters.AddWithValue("@centinela", idCentinela.ToString());
+                    Centinela centinela = null;
+                    cnn.Open();
                 // SequentialAccess requires columns to be read in ascending ordinal order, so the
                 // reads below must keep 0, 1, 2, 4, 5, 6 in that order; columns 3 and 7 are
                 // skipped.
-                SqlDataReader p = t.ExecuteReader(System.Data.CommandBehavior.SequentialAccess);
-                    if (p.Read() == true)
+                SqlDataReader registros = cmd.ExecuteReader(System.Data.CommandBehavior.SequentialAccess);
+                    if (registros.Read() == true)
                     {
 
-                        z = new Centinela();
-                        z.Id= p.GetString(0);
-                        z.cantidadTerminales = p.GetInt32(1);
+                        centinela = new Centinela();
+                        centinela.Id= registros.GetString(0);
+                        centinela.cantidadTerminales = registros.GetInt32(1);
                         // Column 2 is the ocupados column in the insert's column list, read here
                         // into terminalesConectados.
-                        z.terminalesConectados = p.GetInt32(2);
-                        z.Activo = p.GetBoolean(4);
+                        centinela.terminalesConectados = registros.GetInt32(2);
+                        centinela.Activo = registros.GetBoolean(4);
                         // GetDateTime throws on a NULL date, so a row without fechaConexion or
                         // fechaDesconexion cannot be loaded.
-                        z.UltimaConexion = p.GetDateTime(5);
-                        z.fechaDesconexion = p.GetDateTime(6);
+                        centinela.UltimaConexion = registros.GetDateTime(5);
+                        centinela.fechaDesconexion = registros.GetDateTime(6);
                     }
-                    h.Close();
-                    return z;
+                    cnn.Close();
+                    return centinela;
             
         }
         /// <summary>
@@ -268,38 +265,38 @@ namespace Sentinels
         public List<Centinela> listarTodosLosCentinelas()
         {
  
-                    SqlConnection h = new SqlConnection();
-                    h.ConnectionString = new Cifrado.Descifrador().descifrar(new Codificacion.Decodificador().descifrar("52XGmcbBUQ/4ZaYlskC35jvOe9/jutnXhqsQxQhJOE9+gCw="));
+                    SqlConnection cnn = new SqlConnection();
+                    cnn.ConnectionString = new Cifrado.Descifrador().descifrar(new Codificacion.Decodificador().descifrar("52XGmcbBUQ/4ZaYlskC35jvOe9/jutnXhqsQxQhJOE9+gCw="));
                     
-                    string o = "SELECT * FROM CENTINELAS;";
+                    string sql = "SELECT * FROM CENTINELAS;";
 
-                    SqlCommand t = new SqlCommand();
-                    t.CommandType = System.Data.CommandType.Text;
-                    t.Connection = h;
-                    t.CommandText = o;
-                    h.Open();
-                SqlDataReader z = t.ExecuteReader(System.Data.CommandBehavior.SequentialAccess);
-                    List<Centinela> p = null;
-                    if (z.HasRows == true)
+                    SqlCommand cmd = new SqlCommand();
+                    cmd.CommandType = System.Data.CommandType.Text;
+                    cmd.Connection = cnn;
+                    cmd.CommandText = sql;
+                    cnn.Open();
+                SqlDataReader registros = cmd.ExecuteReader(System.Data.CommandBehavior.SequentialAccess);
+                    List<Centinela> centinelas = null;
+                    if (registros.HasRows == true)
                     {
-                        p = new List<Centinela>();
-                        Centinela l = null;
-                        while (z.Read() == true)
+                        centinelas = new List<Centinela>();
+                        Centinela centinela = null;
+                        while (registros.Read() == true)
                         {
-                            l = new Centinela();
-                            l.Id = z.GetString(0);
-                            l.cantidadTerminales = z.GetInt32(1);
-                            l.terminalesConectados = z.GetInt32(2);
-                            l.Activo = z.GetBoolean(4);
-                            l.UltimaConexion = z.GetDateTime(5);
-                            l.fechaDesconexion = z.GetDateTime(6);
-                            p.Add(l);
-                            l = null;
+                            centinela = new Centinela();
+                            centinela.Id = registros.GetString(0);
+                            centinela.cantidadTerminales = registros.GetInt32(1);
+                            centinela.terminalesConectados = registros.GetInt32(2);
+                            centinela.Activo = registros.GetBoolean(4);
+                            centinela.UltimaConexion = registros.GetDateTime(5);
+                            centinela.fechaDesconexion = registros.GetDateTime(6);
+                            centinelas.Add(centinela);
+                            centinela = null;
 
                         }
                     }
-                    h.Close();
-                    return p;
+                    cnn.Close();
+                    return centinelas;
                     
 
         }
