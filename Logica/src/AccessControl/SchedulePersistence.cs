@@ -428,11 +428,11 @@ namespace AccessControl
         /// </summary>
         private Int32 borrarItem(Int32 idItem, SqlConnection cnn,SqlTransaction transaccion)
         {
-                SqlCommand cmdInsert = new SqlCommand();
-                cmdInsert.CommandText = "borrarItemHorario";
-                cmdInsert.Connection = cnn;
-                cmdInsert.CommandType = CommandType.StoredProcedure;
-                cmdInsert.Transaction = transaccion;
+                SqlCommand cmdDelete = new SqlCommand();
+                cmdDelete.CommandText = "borrarItemHorario";
+                cmdDelete.Connection = cnn;
+                cmdDelete.CommandType = CommandType.StoredProcedure;
+                cmdDelete.Transaction = transaccion;
                 
                 SqlParameter pId = new SqlParameter();
                 pId.ParameterName = "@id";
@@ -440,8 +440,8 @@ namespace AccessControl
                 pId.Direction = ParameterDirection.Input;
                 pId.Value = idItem;
 
-                cmdInsert.Parameters.Add(pId);
-                Int32 salida = cmdInsert.ExecuteNonQuery();
+                cmdDelete.Parameters.Add(pId);
+                Int32 salida = cmdDelete.ExecuteNonQuery();
                 return salida;
         }
 
@@ -1061,11 +1061,11 @@ namespace AccessControl
         /// </summary>
         private Int32 borrarHorario(Int32 idHorario, SqlConnection cnn, SqlTransaction transaccion)
         {
-            SqlCommand cmdInsert = new SqlCommand();
-            cmdInsert.CommandText = "horarioDelete";
-            cmdInsert.Connection = cnn;
-            cmdInsert.CommandType = CommandType.StoredProcedure;
-            cmdInsert.Transaction = transaccion;
+            SqlCommand cmdDelete = new SqlCommand();
+            cmdDelete.CommandText = "horarioDelete";
+            cmdDelete.Connection = cnn;
+            cmdDelete.CommandType = CommandType.StoredProcedure;
+            cmdDelete.Transaction = transaccion;
 
             SqlParameter pIdHorario = new SqlParameter();
             pIdHorario.ParameterName = "@idHorario";
@@ -1073,8 +1073,8 @@ namespace AccessControl
             pIdHorario.Direction = ParameterDirection.Input;
             pIdHorario.Value = idHorario;
 
-            cmdInsert.Parameters.Add(pIdHorario);
-            Int32 salida = cmdInsert.ExecuteNonQuery();
+            cmdDelete.Parameters.Add(pIdHorario);
+            Int32 salida = cmdDelete.ExecuteNonQuery();
             return salida;
         }
 
@@ -1498,11 +1498,11 @@ namespace AccessControl
         /// </summary>
         private Int32 borrarHorarioEspecial(DateTime fecha,Int32 idLegajo,SqlConnection cnn,SqlTransaction transaccion)
         {
-            SqlCommand cmdInsert = new SqlCommand();
-            cmdInsert.CommandText = "borrarHorarioEspecial";
-            cmdInsert.Connection = cnn;
-            cmdInsert.CommandType = System.Data.CommandType.StoredProcedure;
-            cmdInsert.Transaction = transaccion;            
+            SqlCommand cmdDelete = new SqlCommand();
+            cmdDelete.CommandText = "borrarHorarioEspecial";
+            cmdDelete.Connection = cnn;
+            cmdDelete.CommandType = System.Data.CommandType.StoredProcedure;
+            cmdDelete.Transaction = transaccion;            
             
             SqlParameter pIdLegajo = new SqlParameter();
             pIdLegajo.ParameterName = "@idLegajo";
@@ -1515,9 +1515,9 @@ namespace AccessControl
             pFecha.SqlDbType=System.Data.SqlDbType.DateTime;
             pFecha.Direction=System.Data.ParameterDirection.Input;
             pFecha.Value=fecha;
-            cmdInsert.Parameters.Add(pIdLegajo);
-            cmdInsert.Parameters.Add(pFecha);
-            return cmdInsert.ExecuteNonQuery();          
+            cmdDelete.Parameters.Add(pIdLegajo);
+            cmdDelete.Parameters.Add(pFecha);
+            return cmdDelete.ExecuteNonQuery();          
         }
         #endregion
     }

@@ -404,7 +404,7 @@ namespace AccessControl2
             => escribir(tx => guardar(tx, "Estados", 1, P("@nombre", estado.Nombre), P("@diasAlAnio", estado.DiasAlAnio), P("@pago", estado.Pago), P("@informa", estado.Informa)));
         public Estado buscarEstado(String nombre) => leer("SELECT * FROM Estados WHERE nombre = @n", cargarEstado, P("@n", nombre)).FirstOrDefault();
         public List<Estado> listarTodosLosEstados() => leer("SELECT * FROM Estados ORDER BY nombre", cargarEstado);
-        public int altaSeccion(Seccion estado) => altaNombre("Secciones", estado.Nombre);
+        public int altaSeccion(Seccion seccion) => altaNombre("Secciones", seccion.Nombre);
         public Seccion buscarSeccion(string nombre) => nombres("Secciones", nombre).Select(n => new Seccion { Nombre = n }).FirstOrDefault();
         public List<Seccion> listarTodasLasSecciones() => nombres("Secciones").Select(n => new Seccion { Nombre = n }).ToList();
         public List<EstadoCivil> listarTodosLosEstadosCiviles() => nombres("EstadosCiviles").Select(n => new EstadoCivil(n)).ToList();

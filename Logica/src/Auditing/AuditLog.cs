@@ -31,19 +31,19 @@ class AuditLog:ILogicaAuditoria
             return persistencia;
         }
 
-        public  int agregarAuditoria(Auditoria e)
+        public  int agregarAuditoria(Auditoria auditoria)
         {
        
-            return iniciar().agregarAuditoria(e);    
+            return iniciar().agregarAuditoria(auditoria);    
 
         }
 
 
-        public List<Auditoria> buscarAuditorias(DateTime e, DateTime h, int o)
+        public List<Auditoria> buscarAuditorias(DateTime desde, DateTime hasta, int codigoDeError)
         {
             
             
-                       return iniciar().buscarAuditorias(e, h, o);
+                       return iniciar().buscarAuditorias(desde, hasta, codigoDeError);
                     
         }
     }

@@ -329,7 +329,7 @@ namespace Audits
         /// if no "funcioarios" file exists the method returns 4 straight away. If that file imports
         /// but funcionarios.xlsx is absent, it also returns 4.
         /// </summary>
-        public int cargarFuncionariosDesdeArchivo(string ext) 
+        public int cargarFuncionariosDesdeArchivo(string ruta) 
         {
             if (this.conexion == null) 
             {
@@ -355,7 +355,7 @@ namespace Audits
             // holds the last candidate, but finish stays false and that path is never opened.
             for (int i = 0; i < extensections.Length && !finish; i++)
             {
-                ruta1 = Path.Combine(ext, nombreArchivoFuncionarios2 + extensections[i]);
+                ruta1 = Path.Combine(ruta, nombreArchivoFuncionarios2 + extensections[i]);
 
                 if (File.Exists(ruta1))
                     finish = true;
@@ -466,7 +466,7 @@ namespace Audits
             if (resultado != -2 && resultado != 4) 
             {
                 // Fixed name with its extension, so no extension search is done for this file.
-                ruta1 = Path.Combine(ext, nombreArchivoFuncionarios3);
+                ruta1 = Path.Combine(ruta, nombreArchivoFuncionarios3);
                 if (File.Exists(ruta1))
                     finish = true;
                 

@@ -109,13 +109,13 @@ namespace ClientStorage
         }
 
         /// <summary>
-        /// Clients whose surname starts with vApellido; PositionAlFinal (the logic layer's activo)
+        /// Clients whose surname starts with vApellido; soloActivos (the logic layer's activo)
         /// true keeps only active ones. Ordered by surname and name.
         /// </summary>
-        public List<Cliente> buscarClientesPorApellido(string vApellido, bool PositionAlFinal)
+        public List<Cliente> buscarClientesPorApellido(string vApellido, bool soloActivos)
         {
             return leerClientes("WHERE apellido LIKE @texto AND (@activo = 0 OR activo = 1) ORDER BY apellido, nombre",
-                "@texto", vApellido + "%", "@activo", PositionAlFinal);
+                "@texto", vApellido + "%", "@activo", soloActivos);
         }
 
         /// <summary>
@@ -129,22 +129,22 @@ namespace ClientStorage
 
         /// <summary>
         /// The search by cédula, as ILogicaCliente and the web service name it: clients whose cédula
-        /// starts with vApellido; PositionAlFinal (activo) true keeps only active ones.
+        /// starts with vCedula; soloActivos (activo) true keeps only active ones.
         /// </summary>
-        public List<Cliente> buscarClientes(string vApellido, bool PositionAlFinal)
+        public List<Cliente> buscarClientes(string vCedula, bool soloActivos)
         {
             return leerClientes("WHERE cedula LIKE @texto AND (@activo = 0 OR activo = 1) ORDER BY cedula",
-                "@texto", vApellido + "%", "@activo", PositionAlFinal);
+                "@texto", vCedula + "%", "@activo", soloActivos);
         }
 
         /// <summary>
         /// Clients whose name starts with vNombre, or, with PorApellido, whose name or surname does;
-        /// PositionAlFinal (activos) true keeps only active ones. Ordered by surname and name.
+        /// soloActivos (activos) true keeps only active ones. Ordered by surname and name.
         /// </summary>
-        public List<Cliente> buscarClientesPorNombre(string vNombre, bool PositionAlFinal, Boolean PorApellido)
+        public List<Cliente> buscarClientesPorNombre(string vNombre, bool soloActivos, Boolean PorApellido)
         {
             return leerClientes("WHERE (nombre LIKE @texto OR (@porApellido = 1 AND apellido LIKE @texto)) AND (@activo = 0 OR activo = 1) ORDER BY apellido, nombre",
-                "@texto", vNombre + "%", "@porApellido", PorApellido, "@activo", PositionAlFinal);
+                "@texto", vNombre + "%", "@porApellido", PorApellido, "@activo", soloActivos);
         }
 
         public List<Cliente> buscarClientes()

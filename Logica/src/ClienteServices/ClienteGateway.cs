@@ -19,9 +19,9 @@ namespace ClienteServices
             return new FabricaDatosV9().getControladorCliente(Sistema.Configuracion);
         }
 
-        public int abmCliente(Cliente fun)
+        public int abmCliente(Cliente cliente)
         {
-            return clientes().abmCliente(fun);
+            return clientes().abmCliente(cliente);
         }
 
         public List<Cliente> buscarClientes(String cedula, bool activo)

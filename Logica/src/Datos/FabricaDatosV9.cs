@@ -160,13 +160,13 @@ namespace Datos
             
                 int retorno = 0;
                 IPersistenciaFuncionario funcio =getControladorFuncionario(config);
-                IPersistenciaComunicacionCorreo cometelionCorreo = getControladorComunicacionCorreo(config);
+                IPersistenciaComunicacionCorreo persistenciaCorreo = getControladorComunicacionCorreo(config);
                 IPersistenciaDiaDeTrabajo persistenciaDia = getControladorDia(config);
                
                 ILogin persitenciaLogin = getControladorLogin(config);
                 retorno = persitenciaLogin.crearTablasLogin();
                 retorno = funcio.crearTablasFuncionario();
-                retorno = cometelionCorreo.crearTablasComunicacionCorreo();
+                retorno = persistenciaCorreo.crearTablasComunicacionCorreo();
                 IPersistenciaAccesos accesos = getControladorAcceso(config);
                 IPersistenciaHorario horario = getControladorHorario(config);
                 retorno = accesos.crearTablasAccesos();
@@ -174,8 +174,8 @@ namespace Datos
                 IPersistenciaCliente cliente = getControladorCliente(config);
                 retorno = cliente.crearTablasCliente();
                 
-                IPersistenciaTerminales guarda = getControladorTerminal(config);
-                retorno = guarda.crearTablasTerminales();
+                IPersistenciaTerminales persistenciaTerminales = getControladorTerminal(config);
+                retorno = persistenciaTerminales.crearTablasTerminales();
 
                 IPersistenciaAuditoria auditoriass= getControladorAuditoria(config);
                 retorno =auditoriass.crearTablasAluditoria();

@@ -125,12 +125,12 @@ namespace ScheduleManagement
             }
         }
 
-        public int abmHorarioSemanal(CompartidosV9.HorarioSemanal horarioSemanal, int operacion)
+        public int abmHorarioSemanal(CompartidosV9.HorarioSemanal horarioSemanal, int idFuncionario)
         {
             IPersistenciaHorario persistencia = new FabricaDatosV9().getControladorHorario(Sistema.Configuracion);
             lock (this.bloqueoHorario)
             {
-                return persistencia.abmHorarioSemanal(horarioSemanal, operacion);
+                return persistencia.abmHorarioSemanal(horarioSemanal, idFuncionario);
             }
         }
 

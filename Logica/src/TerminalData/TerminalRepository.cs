@@ -82,7 +82,7 @@ namespace TerminalData
         /// <summary>
         /// Modifica el estado un terminal.
         /// </summary>
-        public int RegisterClock(Reloj cx, string estado)
+        public int RegisterClock(Reloj reloj, string estado)
         {
             ObvanorMentorWS.ServicicMentorV9v2 _ws = CACHE.PROPIEDADES.Instancia.Obtener<ObvanorMentorWS.ServicicMentorV9v2>("WS");
                       
@@ -96,7 +96,7 @@ namespace TerminalData
 
                 p[0].Value = estado;
                 // The Reloj's Id is sent as @NroTerminal alongside the new estado.
-                p[1].Value = cx.Id;
+                p[1].Value = reloj.Id;
 
                 return _ws.EjecutarSPNonQueryInt("ModificarEstadoDeTerminal", p);
 			}

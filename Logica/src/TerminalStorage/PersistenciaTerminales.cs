@@ -117,7 +117,7 @@ namespace TerminalStorage
         {
             // Returns only the terminals whose terminalEstado equals acceso, ordered by name. The
             // value is bound as a typed parameter and is not concatenated into the SQL.
-            CompartidosV9.Reloj chofer = null;
+            CompartidosV9.Reloj reloj = null;
             List<CompartidosV9.Reloj> misRelojes = new List<CompartidosV9.Reloj>();
             log.Debug("PersistenciaRelojes 'buscarTodosLosRelojesAcceso'");
             string strSQL = "SELECT t.terminalId, t.terminalNombre, t.terminalIp, t.terminalUUID, t.terminalPuerto, t.terminalEstado FROM Terminal t where t.terminalEstado=@estado ORDER BY t.terminalNombre";
@@ -131,19 +131,19 @@ namespace TerminalStorage
                 log.Debug("Loop en lector y reset del dataset");
                 while (reader.Read())
                 {
-                    chofer = new CompartidosV9.Reloj();
+                    reloj = new CompartidosV9.Reloj();
                     // Each column goes through ToString before conversion. A NULL text column
                     // therefore becomes an empty string, while a NULL in an integer column makes
                     // Convert.ToInt32 throw FormatException; that is not a SqlException, so it
                     // reaches the caller.
-                    chofer.Id = Convert.ToInt32(reader[0].ToString().Trim());
-                    chofer.Nombre = Convert.ToString(reader[1].ToString().Trim());
-                    chofer.Ip = Convert.ToString(reader[2].ToString().Trim());
-                    chofer.CodWeb = Convert.ToString(reader[3].ToString().Trim());
-                    chofer.Puerto = Convert.ToInt32(reader[4].ToString().Trim());
-                    chofer.Estado = Convert.ToInt32(reader[5].ToString().Trim());
-                    chofer.EnLinea = chofer.Estado != 0;
-                    misRelojes.Add(chofer);
+                    reloj.Id = Convert.ToInt32(reader[0].ToString().Trim());
+                    reloj.Nombre = Convert.ToString(reader[1].ToString().Trim());
+                    reloj.Ip = Convert.ToString(reader[2].ToString().Trim());
+                    reloj.CodWeb = Convert.ToString(reader[3].ToString().Trim());
+                    reloj.Puerto = Convert.ToInt32(reader[4].ToString().Trim());
+                    reloj.Estado = Convert.ToInt32(reader[5].ToString().Trim());
+                    reloj.EnLinea = reloj.Estado != 0;
+                    misRelojes.Add(reloj);
                 }
                 log.Debug("Fin del loop, lector cerrado");
                 log.Debug("");
@@ -199,7 +199,7 @@ namespace TerminalStorage
         /// </summary>
         public List<CompartidosV9.Reloj> LoadClocks(SqlConnection conn)
         {
-            CompartidosV9.Reloj chofer = null;
+            CompartidosV9.Reloj reloj = null;
             List<CompartidosV9.Reloj> misRelojes = new List<CompartidosV9.Reloj>();
             log.Debug("PersistenciaTerminales 'buscarTodosLosRelojes'");
             string strSQL = "SELECT t.terminalId, t.terminalNombre, t.terminalIp, t.terminalUUID, t.terminalPuerto, t.terminalEstado FROM Terminal t ORDER BY t.terminalNombre";
@@ -211,15 +211,15 @@ namespace TerminalStorage
                 log.Debug("Loop en lector y reset del dataset");
                 while (reader.Read())
                 {
-                    chofer = new CompartidosV9.Reloj();
-                    chofer.Id = Convert.ToInt32(reader[0].ToString().Trim());
-                    chofer.Nombre = Convert.ToString(reader[1].ToString().Trim());
-                    chofer.Ip = Convert.ToString(reader[2].ToString().Trim());
-                    chofer.CodWeb = Convert.ToString(reader[3].ToString().Trim());
-                    chofer.Puerto = Convert.ToInt32(reader[4].ToString().Trim());
-                    chofer.Estado = Convert.ToInt32(reader[5].ToString().Trim());
-                    chofer.EnLinea = chofer.Estado != 0;
-                    misRelojes.Add(chofer);
+                    reloj = new CompartidosV9.Reloj();
+                    reloj.Id = Convert.ToInt32(reader[0].ToString().Trim());
+                    reloj.Nombre = Convert.ToString(reader[1].ToString().Trim());
+                    reloj.Ip = Convert.ToString(reader[2].ToString().Trim());
+                    reloj.CodWeb = Convert.ToString(reader[3].ToString().Trim());
+                    reloj.Puerto = Convert.ToInt32(reader[4].ToString().Trim());
+                    reloj.Estado = Convert.ToInt32(reader[5].ToString().Trim());
+                    reloj.EnLinea = reloj.Estado != 0;
+                    misRelojes.Add(reloj);
                 }
                 log.Debug("Fin del loop, lector cerrado");
                 log.Debug("");

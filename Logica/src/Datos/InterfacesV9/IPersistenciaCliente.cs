@@ -13,10 +13,10 @@ namespace Datos.InterfacesV9
     {
         int crearTablasCliente();
         Cliente ReadClient(SqlDataReader drDatos, SqlConnection oConexion, bool PositionAlFinal);
-        List<Cliente> buscarClientesPorApellido(string vApellido, bool PositionAlFinal);
+        List<Cliente> buscarClientesPorApellido(string vApellido, bool soloActivos);
         Cliente buscarClientePorLegajo(int pLegajo);
-        List<Cliente> buscarClientes(string vApellido, bool PositionAlFinal);
-        List<Cliente> buscarClientesPorNombre(string vNombre, bool PositionAlFinal, Boolean PorApellido);
+        List<Cliente> buscarClientes(string vCedula, bool soloActivos);
+        List<Cliente> buscarClientesPorNombre(string vNombre, bool soloActivos, Boolean PorApellido);
         List<Cliente> buscarClientes();
         List<Cliente> LoadAllClients(SqlConnection oConexion);
         Cliente buscarCliente(int pCodigoCliente);

@@ -60,7 +60,7 @@ namespace Datos.InterfacesV9
         int abmEstado(Estado estado);
         Estado buscarEstado(String nombre);
         List<Estado> listarTodosLosEstados();
-        int altaSeccion(Seccion estado);
+        int altaSeccion(Seccion seccion);
         Seccion buscarSeccion(string nombre);
         List<Seccion> listarTodasLasSecciones();
         List<EstadoCivil> listarTodosLosEstadosCiviles();
