@@ -844,7 +844,7 @@ namespace CompartidosV9
          private void CalcularNocturnas()
         {
             DateTime fecha=this.Fecha;
-            DateTime fechaHEntrada = this._horario.Salida.Value;
+            DateTime horaSalida = this._horario.Salida.Value;
 
             int total = 0, total2=0;
 
@@ -866,22 +866,22 @@ namespace CompartidosV9
             // SalidaCalculada, with seconds zeroed.
             if (DiaBase(this._horario.Salida.Value) <= 2 && DiaBase(this._horario.Entrada.Value) > 2)
             {
-                fechaHEntrada = new DateTime(fechaHEntrada.Year, fechaHEntrada.Month, fechaHEntrada.Day, this._horario.Salida.Value.Hour, this._horario.Salida.Value.Minute, 0);
+                horaSalida = new DateTime(horaSalida.Year, horaSalida.Month, horaSalida.Day, this._horario.Salida.Value.Hour, this._horario.Salida.Value.Minute, 0);
 
             }
             else if (DiaBase(this._horario.Salida.Value) > 2 && DiaBase(this._horario.Entrada.Value) <= 2)
             {
-                fechaHEntrada = new DateTime(fechaHEntrada.Year, fechaHEntrada.Month, fechaHEntrada.Day, this.Horario.SalidaCalculada.Hour, this.Horario.SalidaCalculada.Minute, 0);
+                horaSalida = new DateTime(horaSalida.Year, horaSalida.Month, horaSalida.Day, this.Horario.SalidaCalculada.Hour, this.Horario.SalidaCalculada.Minute, 0);
             }
             
 
-            marcarLasNocturnas(ref total, fecha, fechaHEntrada);
+            marcarLasNocturnas(ref total, fecha, horaSalida);
            
             int aux4;
             int auxTotal= CalcularPromedio.calcularDiferenciaEnMinutos(this._horario.MinutosCorridosN, this._horario.MinutosCorridosStringN);
 
             DateTime fechaNocturnasDesdeAux = _horario.NocturnasDesde;
-            aux4 =Marca.calcularMinutosTanto2(fechaNocturnasDesdeAux, fechaHEntrada, this.Funcionario, "calcularMinutosTanto2", this._marcas[_horario.MarcaMaxima-1].TerminalTexto);
+            aux4 =Marca.calcularMinutosTanto2(fechaNocturnasDesdeAux, horaSalida, this.Funcionario, "calcularMinutosTanto2", this._marcas[_horario.MarcaMaxima-1].TerminalTexto);
 
             // The threshold is Merienda minus TiempoEspera, for example 30 - 5 = 25. Below it, the
             // stretch from the computed exit to the scheduled exit also counts as night.
@@ -894,13 +894,13 @@ namespace CompartidosV9
                 // measured again into total2 and that value alone becomes the total.
                 if (total < auxTotal)
                 {
-                    Marca.calcularMinutosTanto2(fechaNocturnasDesdeAux, fechaHEntrada, this.Funcionario, "calcularMinutosTanto2", this._marcas[_horario.MarcaMaxima - 1].TerminalTexto);
+                    Marca.calcularMinutosTanto2(fechaNocturnasDesdeAux, horaSalida, this.Funcionario, "calcularMinutosTanto2", this._marcas[_horario.MarcaMaxima - 1].TerminalTexto);
                     marcarLasNocturnas(ref total2, this._horario.SalidaCalculada, this._horario.Salida.Value);
                     total = total2;
                 }
             }
 
-            Marca.calcularMinutosTanto2(fechaNocturnasDesdeAux, fechaHEntrada, this.Funcionario, "calcularMinutosTanto2", this._marcas[_horario.MarcaMaxima - 1].TerminalTexto);
+            Marca.calcularMinutosTanto2(fechaNocturnasDesdeAux, horaSalida, this.Funcionario, "calcularMinutosTanto2", this._marcas[_horario.MarcaMaxima - 1].TerminalTexto);
             _hsn = total;
             _hsng = total;
 		
@@ -926,7 +926,7 @@ namespace CompartidosV9
     /// </summary>
     private void CalcularExtras()
     {
-        DateTime fechaHEntrada = this._horario.Salida.Value;
+        DateTime horaSalida = this._horario.Salida.Value;
 
         
 
@@ -969,15 +969,15 @@ namespace CompartidosV9
 
                 if (DiaBase(this._horario.Salida.Value) <= 2 && DiaBase(this._horario.Entrada.Value) > 2)
                 {
-                    fechaHEntrada = new DateTime(fechaHEntrada.Year, fechaHEntrada.Month, fechaHEntrada.Day, this._horario.Salida.Value.Hour, this._horario.Salida.Value.Minute, 0);
+                    horaSalida = new DateTime(horaSalida.Year, horaSalida.Month, horaSalida.Day, this._horario.Salida.Value.Hour, this._horario.Salida.Value.Minute, 0);
                 
                 }
                 else if (DiaBase(this._horario.Salida.Value) > 2 && DiaBase(this._horario.Entrada.Value) <= 2)
                 {
-                    fechaHEntrada = new DateTime(fechaHEntrada.Year, fechaHEntrada.Month, fechaHEntrada.Day, this.Horario.SalidaCalculada.Hour, this.Horario.SalidaCalculada.Minute, 0);
+                    horaSalida = new DateTime(horaSalida.Year, horaSalida.Month, horaSalida.Day, this.Horario.SalidaCalculada.Hour, this.Horario.SalidaCalculada.Minute, 0);
                 }
                 // Night extras are the night minutes past the scheduled exit.
-                marcarLasNocturnas(ref total, fechaHEntrada, this._horario.SalidaCalculada);
+                marcarLasNocturnas(ref total, horaSalida, this._horario.SalidaCalculada);
 
                 int aux4 = this.Horario.MinutosDeHaberEntradoTarde(this._fecha);
                 if (aux4 < this._config.Merienda - this._config.TiempoEspera)
@@ -985,7 +985,7 @@ namespace CompartidosV9
                     marcarLasNocturnas(ref total2, this._horario.SalidaCalculada, this._horario.Salida.Value);
                     total += total2;
                 }
-                Marca.calcularMinutosTanto2(this.Horario.NocturnasDesde, fechaHEntrada, this.Funcionario, "calcularMinutosTanto2", this._marcas[_horario.MarcaMaxima-1].TerminalTexto);
+                Marca.calcularMinutosTanto2(this.Horario.NocturnasDesde, horaSalida, this.Funcionario, "calcularMinutosTanto2", this._marcas[_horario.MarcaMaxima-1].TerminalTexto);
                     _hsne = total;
             
            
@@ -1387,8 +1387,8 @@ namespace CompartidosV9
                         }
 
                         this.PuntoDeControl();
-                        int fa = CalcularPromedio.CalcularMinutosDeMerienda(this.Config.ZonaLibreDeDescansoIntermedio, this._horario.CantidadDescanso, ref horaFin, this, meriendaConsiderada, ref horaInicio, ref this._minutosDescansoIntermedio, i);
-                        if (fa == 0 && (horaFin - this.Horario.CalcularMarcaSalida(this)).TotalMinutes >= meriendaConsiderada && horaInicio < this.Horario.CalcularMarcaSalida(this))
+                        int minutosFaltantes = CalcularPromedio.CalcularMinutosDeMerienda(this.Config.ZonaLibreDeDescansoIntermedio, this._horario.CantidadDescanso, ref horaFin, this, meriendaConsiderada, ref horaInicio, ref this._minutosDescansoIntermedio, i);
+                        if (minutosFaltantes == 0 && (horaFin - this.Horario.CalcularMarcaSalida(this)).TotalMinutes >= meriendaConsiderada && horaInicio < this.Horario.CalcularMarcaSalida(this))
                         {
                             this.ActualizarTotales();
                         }

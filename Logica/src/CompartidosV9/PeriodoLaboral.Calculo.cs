@@ -346,11 +346,11 @@ namespace CompartidosV9
             // same name inside this method.
             List<int> dias = new List<int>();
             bool finde = conf.GetI("Asistencias_a_checar_finde") == 1 ? true : false;
-            // The week length is read from the configuration's copy of the employee, while rr
-            // below uses the funcionario field.
-            int indiceTmpDia = conf.GetFuncionario(funcionario.NombreMaqReloj).Dias;
+            // The week length is read from the configuration's copy of the employee, while
+            // recorrerFechas below uses the funcionario field.
+            int diasPorSemana = conf.GetFuncionario(funcionario.NombreMaqReloj).Dias;
 
-            switch(indiceTmpDia)
+            switch(diasPorSemana)
             {
                 case 5:
                     {
@@ -401,7 +401,7 @@ namespace CompartidosV9
             // The walk runs when the configuration includes weekends and holidays. Without that
             // setting it runs only for staff not on a 5-day week, so 5-day staff get no missed-day
             // entries.
-            bool rr = conf.getBool("LiquidacionesIncluirSabadoDomingoFeriado") == true ? true : (funcionario.Dias == 5 ? false : true);
+            bool recorrerFechas = conf.getBool("LiquidacionesIncluirSabadoDomingoFeriado") == true ? true : (funcionario.Dias == 5 ? false : true);
             if (dias.Count > 0)
             {
                 dias.Sort(delegate(int a, int b){return  a.CompareTo(b); });
@@ -409,24 +409,24 @@ namespace CompartidosV9
                 DateTime start = desde;
                 // Visits every date from Desde to Hasta inclusive. A scheduled weekday with no
                 // entry marked worked or on leave is passed as not worked.
-                while (start.Date <= end.Date && rr)
+                while (start.Date <= end.Date && recorrerFechas)
                 {
                     if (dias.Contains((int)start.DayOfWeek))
                     {
-                        pioneroCalcPresentismo(start, this.dias.Exists(j => j.Fecha.Date == start.Date && j.TrabajoElDiaOPermiso == true));
+                        registrarFaltaSiNoTrabajo(start, this.dias.Exists(j => j.Fecha.Date == start.Date && j.TrabajoElDiaOPermiso == true));
                     }
                     start = start.AddDays(1);
                 }
             }
         }
 
-        private void pioneroCalcPresentismo(DateTime start, bool trabajo)
+        private void registrarFaltaSiNoTrabajo(DateTime fecha, bool trabajo)
         {
             if (!trabajo)
             {//Si no trabajó en el día
                 // Appends a "Falto" entry with the date and English weekday name; the ';'
                 // separator is later trimmed from the last entry.
-                arregloDePresentismo += "Falto |" + start.ToString("dd/MM") + "| el dia: " + start.DayOfWeek + ";";
+                arregloDePresentismo += "Falto |" + fecha.ToString("dd/MM") + "| el dia: " + fecha.DayOfWeek + ";";
             }
         }
 
@@ -494,17 +494,17 @@ namespace CompartidosV9
 
         public void calcularHaberesDescuentos()
         {
-            int hora = 0;
-            // Each pass sets hora to the largest CantMinutosFaltantes among the days, so the
-            // result is that maximum. An empty list skips the loop and gives 0.
+            int maximoMinutosFaltantes = 0;
+            // Each pass sets maximoMinutosFaltantes to the largest CantMinutosFaltantes among the
+            // days, so the result is that maximum. An empty list skips the loop and gives 0.
             foreach (int dia in this.dias.Select(j => (int)j.Desde.DayOfWeek))
             {
-                if (hora <= dias.Select(j => (int)j.CantMinutosFaltantes).Max())
+                if (maximoMinutosFaltantes <= dias.Select(j => (int)j.CantMinutosFaltantes).Max())
                 {
-                    hora = dias.Select(j => (int)j.CantMinutosFaltantes).Max();
+                    maximoMinutosFaltantes = dias.Select(j => (int)j.CantMinutosFaltantes).Max();
                 }
             }
-            minutosDescontadosDeLosDescansos = hora;
+            minutosDescontadosDeLosDescansos = maximoMinutosFaltantes;
         }
 
         public int MinutosDescontadosDeLosDescansos
