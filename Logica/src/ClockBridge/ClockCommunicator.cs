@@ -108,7 +108,7 @@ namespace ClockBridge
         /// Conecta al terminal y hace en él la llamada del SDK, con su resultado traducido; 0 si no
         /// contesta.
         /// </summary>
-        private int Ajustar(Comunicacion.Compartidos.Reloj reloj, Func<int, int> llamada)
+        private int LlamarEnTerminal(Comunicacion.Compartidos.Reloj reloj, Func<int, int> llamada)
         {
             return ConnectToClock(reloj) > 0 ? TranslateResult(llamada(terminalNumber)) : 0;
         }
@@ -158,12 +158,12 @@ namespace ClockBridge
 
         public int SetAdminPassword(Comunicacion.Compartidos.Reloj reloj, int value)
         {
-            return Ajustar(reloj, sno => Interop.Tc400Native.SetDeviceAdminPassword(sno, value.ToString()));
+            return LlamarEnTerminal(reloj, sno => Interop.Tc400Native.SetDeviceAdminPassword(sno, value.ToString()));
         }
 
         public int borrarTodosLosRegistros(Comunicacion.Compartidos.Reloj reloj)
         {
-            return Ajustar(reloj, sno => Interop.Tc400Native.ClearClockingRecord(sno, 0, 0));
+            return LlamarEnTerminal(reloj, sno => Interop.Tc400Native.ClearClockingRecord(sno, 0, 0));
         }
 
         public int desconectarLector(Comunicacion.Compartidos.Reloj reloj)
@@ -180,7 +180,7 @@ namespace ClockBridge
 
         public int setFechaYHora(Comunicacion.Compartidos.Reloj reloj, DateTime fechaYHora)
         {
-            return Ajustar(reloj, sno => Interop.Tc400Native.SetDeviceDate(sno, (short)fechaYHora.Year, (short)fechaYHora.Month, (short)fechaYHora.Day) > 0
+            return LlamarEnTerminal(reloj, sno => Interop.Tc400Native.SetDeviceDate(sno, (short)fechaYHora.Year, (short)fechaYHora.Month, (short)fechaYHora.Day) > 0
                 ? Interop.Tc400Native.SetDeviceTime(sno, (short)fechaYHora.Hour, (short)fechaYHora.Minute, (short)fechaYHora.Second) : 0);
         }
 
@@ -191,7 +191,7 @@ namespace ClockBridge
 
         public int setNumeroDeIntervaloDeMarcas(Comunicacion.Compartidos.Reloj reloj, int intervalo)
         {
-            return Ajustar(reloj, sno => Interop.Tc400Native.SetRepeatKq(sno, intervalo));
+            return LlamarEnTerminal(reloj, sno => Interop.Tc400Native.SetRepeatKq(sno, intervalo));
         }
 
         public DateTime ReadClockTime(Comunicacion.Compartidos.Reloj reloj)
@@ -216,7 +216,7 @@ namespace ClockBridge
 
         public int setVolumen(Comunicacion.Compartidos.Reloj reloj, int volumen)
         {
-            return Ajustar(reloj, sno => Interop.Tc400Native.SetSpeakerVolume(sno, volumen));
+            return LlamarEnTerminal(reloj, sno => Interop.Tc400Native.SetSpeakerVolume(sno, volumen));
         }
 
         public DateTime getFechaYHoraDelReloj(Comunicacion.Compartidos.Reloj reloj)
@@ -283,17 +283,17 @@ namespace ClockBridge
 
         public int abrirPuerta(Comunicacion.Compartidos.Reloj reloj, int segundos)
         {
-            return Ajustar(reloj, sno => Interop.Tc400Native.ForceOpenLock(sno));
+            return LlamarEnTerminal(reloj, sno => Interop.Tc400Native.ForceOpenLock(sno));
         }
 
         public int borrarAdministradorDeTerminal(Comunicacion.Compartidos.Reloj reloj)
         {
-            return Ajustar(reloj, sno => Interop.Tc400Native.DeleteAdmins(sno));
+            return LlamarEnTerminal(reloj, sno => Interop.Tc400Native.DeleteAdmins(sno));
         }
 
         public int resetearTerminal(Comunicacion.Compartidos.Reloj reloj)
         {
-            return Ajustar(reloj, sno => Interop.Tc400Native.ResetDevice(sno));
+            return LlamarEnTerminal(reloj, sno => Interop.Tc400Native.ResetDevice(sno));
         }
 
         public List<Comunicacion.Compartidos.Huella> obtenerHuellasDeUnFuncionario(Comunicacion.Compartidos.Reloj reloj, int funcionario, String nombre)
@@ -443,7 +443,7 @@ namespace ClockBridge
 
         public int borrarFuncionario(Comunicacion.Compartidos.Reloj reloj, int funcionario)
         {
-            return Ajustar(reloj, sno => Interop.Tc400Native.DeletePersonInfo(sno, funcionario, BorrarTodo));
+            return LlamarEnTerminal(reloj, sno => Interop.Tc400Native.DeletePersonInfo(sno, funcionario, BorrarTodo));
         }
 
         public int borrarFuncionarios(Comunicacion.Compartidos.Reloj reloj, List<int> funcionarios)
@@ -463,7 +463,7 @@ namespace ClockBridge
 
         public int guardarPresicionDeHUella(Comunicacion.Compartidos.Reloj reloj, int precision)
         {
-            return Ajustar(reloj, sno => Interop.Tc400Native.SetComparePrecision(sno, precision));
+            return LlamarEnTerminal(reloj, sno => Interop.Tc400Native.SetComparePrecision(sno, precision));
         }
 
         public int desactivarRelee(Comunicacion.Compartidos.Reloj reloj, bool desactivar)
@@ -493,7 +493,7 @@ namespace ClockBridge
 
         public int setTiempoPuertaAbierta(Comunicacion.Compartidos.Reloj reloj, int segundos)
         {
-            return Ajustar(reloj, sno => Interop.Tc400Native.SetDoor(sno, segundos));
+            return LlamarEnTerminal(reloj, sno => Interop.Tc400Native.SetDoor(sno, segundos));
         }
 
         public int setIp(Comunicacion.Compartidos.Reloj reloj, String ip)
@@ -503,7 +503,7 @@ namespace ClockBridge
             {
                 return 0;
             }
-            return Ajustar(reloj, sno => Interop.Tc400Native.SetDeviceIpAddr(sno, direccion.GetAddressBytes()));
+            return LlamarEnTerminal(reloj, sno => Interop.Tc400Native.SetDeviceIpAddr(sno, direccion.GetAddressBytes()));
         }
     }
 }

@@ -208,9 +208,9 @@ namespace ClockDriver
             return estado(objetoLector.guardarInfoUsuarios(reloj, lisInfoUsuarios));
         }
 
-        public List<InfoUsuario> obtenerInfoDeLosFuncionariosDeUnRelojTotal(Reloj Reloj, string filtrarPorGrupo)
+        public List<InfoUsuario> obtenerInfoDeLosFuncionariosDeUnRelojTotal(Reloj Reloj, string permiso)
         {
-            return objetoLector.obtenerInfoDeLosFuncionariosDeUnRelojTotal(Reloj, filtrarPorGrupo);
+            return objetoLector.obtenerInfoDeLosFuncionariosDeUnRelojTotal(Reloj, permiso);
         }
 
         public int borrarFuncionarios(Reloj Reloj, List<int> funcionario)
