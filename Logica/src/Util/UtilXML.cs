@@ -59,20 +59,20 @@ namespace Util
       return new XmlSerializer(tipo, new XmlRootAttribute(tipo.Name) { Namespace = espacio.NamespaceName }).Deserialize(documento.CreateReader());
     }
 
-    private bool esTipoSerializable(Type e)
+    private bool esTipoSerializable(Type tipo)
     {
       return true;
     }
 
     /// <summary>
-    /// A new objADevolver (the program's record) with the values of objAConvertir (the
+    /// A new tipoADevolver (the program's record) with the values of objAConvertir (the
     /// web-service class); null when there is nothing to convert.
     /// </summary>
-    public static object convertirDesdeServidor(Type objADevolver, object objAConvertir)
+    public static object convertirDesdeServidor(Type tipoADevolver, object objAConvertir)
     {
       if (objAConvertir == null || escribirXML(objAConvertir, objAConvertir.GetType(), null, null) == 0)
         return null;
-      return leerXML(objADevolver);
+      return leerXML(tipoADevolver);
     }
 
     /// <summary>
@@ -88,12 +88,12 @@ namespace Util
     }
 
     /// <summary>
-    /// Copies every public read-write property of e into h (both of one type).
+    /// Copies every public read-write property of origen into destino (both of one type).
     /// </summary>
-    private static void copiarValores(object e, object h)
+    private static void copiarValores(object origen, object destino)
     {
-      foreach (PropertyInfo propiedad in e.GetType().GetProperties().Where(p => p.CanRead && p.CanWrite && p.GetIndexParameters().Length == 0))
-        propiedad.SetValue(h, propiedad.GetValue(e));
+      foreach (PropertyInfo propiedad in origen.GetType().GetProperties().Where(p => p.CanRead && p.CanWrite && p.GetIndexParameters().Length == 0))
+        propiedad.SetValue(destino, propiedad.GetValue(origen));
     }
 
     public UtilXML()

@@ -13,7 +13,7 @@ namespace Logica.ElriNia_Cliente
         
         private string[] administracionesAutorizadasField;
         
-        private int[] terminalesIngresoField;
+        private int[] terminalesAutorizadosField;
         
         private int cantidadMinutosDescansoField;
         
@@ -25,7 +25,7 @@ namespace Logica.ElriNia_Cliente
         
         private string correoElectronicoField;
         
-        private bool actualizaDatosField;
+        private bool crtPreHorarioField;
         
         private string tipoUsuarioField;
         
@@ -43,7 +43,7 @@ namespace Logica.ElriNia_Cliente
         
         private string sexoField;
         
-        private EstadoCivil eCField;
+        private EstadoCivil estadoCiField;
         
         private string claveField;
         
@@ -96,10 +96,10 @@ namespace Logica.ElriNia_Cliente
         
         public int[] TerminalesAutorizados {
             get {
-                return this.terminalesIngresoField;
+                return this.terminalesAutorizadosField;
             }
             set {
-                this.terminalesIngresoField = value;
+                this.terminalesAutorizadosField = value;
             }
         }
         
@@ -159,10 +159,10 @@ namespace Logica.ElriNia_Cliente
 
         public bool CrtPreHorario {
             get {
-                return this.actualizaDatosField;
+                return this.crtPreHorarioField;
             }
             set {
-                this.actualizaDatosField = value;
+                this.crtPreHorarioField = value;
             }
         }
         
@@ -258,10 +258,10 @@ namespace Logica.ElriNia_Cliente
         
         public EstadoCivil EstadoCi {
             get {
-                return this.eCField;
+                return this.estadoCiField;
             }
             set {
-                this.eCField = value;
+                this.estadoCiField = value;
             }
         }
         

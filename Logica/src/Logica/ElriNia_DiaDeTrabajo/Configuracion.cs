@@ -65,7 +65,7 @@ namespace Logica.ElriNia_DiaDeTrabajo {
         
         private bool seMuestraPanelDeEstadoDeTerminalesField;
         
-        private Novedades[] nOVEDADESField;
+        private Novedades[] novedadesField;
         
         private int cadaCuantosDiasSeNotificaVencimientoDeDocumentosField;
         
@@ -93,7 +93,7 @@ namespace Logica.ElriNia_DiaDeTrabajo {
         
         private string mensajeParaInactivosField;
         
-        private Correo[] cORREOSField;
+        private Correo[] correosField;
         
         private string fixField;
         
@@ -460,10 +460,10 @@ namespace Logica.ElriNia_DiaDeTrabajo {
         /// <remarks/>
         public Novedades[] Novedades {
             get {
-                return this.nOVEDADESField;
+                return this.novedadesField;
             }
             set {
-                this.nOVEDADESField = value;
+                this.novedadesField = value;
             }
         }
         
@@ -600,10 +600,10 @@ namespace Logica.ElriNia_DiaDeTrabajo {
         /// <remarks/>
         public Correo[] Correos {
             get {
-                return this.cORREOSField;
+                return this.correosField;
             }
             set {
-                this.cORREOSField = value;
+                this.correosField = value;
             }
         }
         
