@@ -1412,7 +1412,7 @@ namespace AccessControl
             
 
             cmdUpdate.ExecuteNonQuery();
-            return Int32.Parse(item.IdItem.ToString());
+            return item.IdItem;
         }
 
 

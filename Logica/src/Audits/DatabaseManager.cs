@@ -925,8 +925,8 @@ namespace Audits
                     d1 = this.configuracion.listaPeriodoLaboral[i].PeriodoInicial;
                     d2 = this.configuracion.listaPeriodoLaboral[i].PeriodoFinal;
 
-                    tol1 = (TimeSpan)(this.configuracion.listaPeriodoLaboral[i].PeriodoInicial - d1);
-                    tol2 = (TimeSpan)(this.configuracion.listaPeriodoLaboral[i].PeriodoFinal - d2);
+                    tol1 = this.configuracion.listaPeriodoLaboral[i].PeriodoInicial - d1;
+                    tol2 = this.configuracion.listaPeriodoLaboral[i].PeriodoFinal - d2;
 
                     if (tol1.TotalMinutes > 10)
                     {
@@ -999,7 +999,7 @@ namespace Audits
 
 
                     this.configuracion.holgura = nReader.GetInt32(6);
-                    this.configuracion.divisor = (short)nReader.GetInt16(7);
+                    this.configuracion.divisor = nReader.GetInt16(7);
 
                     if (nReader.GetByte(8) == 1)
                         this.configuracion.mostrarFrases = true;

@@ -1324,7 +1324,7 @@ namespace CompartidosV9
               // This runs for chained schedules too, so it overwrites the _hsc and _hs set in the
               // chained branch.
               this._hsc = minutos;
-              this._hs = (float)this._hsc + this._hse;
+              this._hs = this._hsc + this._hse;
 
 
             return true;

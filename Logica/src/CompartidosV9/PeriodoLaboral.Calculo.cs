@@ -499,9 +499,9 @@ namespace CompartidosV9
             // days, so the result is that maximum. An empty list skips the loop and gives 0.
             foreach (int dia in this.dias.Select(j => (int)j.Desde.DayOfWeek))
             {
-                if (maximoMinutosFaltantes <= dias.Select(j => (int)j.CantMinutosFaltantes).Max())
+                if (maximoMinutosFaltantes <= dias.Select(j => j.CantMinutosFaltantes).Max())
                 {
-                    maximoMinutosFaltantes = dias.Select(j => (int)j.CantMinutosFaltantes).Max();
+                    maximoMinutosFaltantes = dias.Select(j => j.CantMinutosFaltantes).Max();
                 }
             }
             minutosDescontadosDeLosDescansos = maximoMinutosFaltantes;

@@ -87,7 +87,7 @@ namespace CompartidosV9
         {
             fecha = preMarca.Fecha;
             hora = preMarca.Hora;
-            funcionario = Convert.ToInt32(preMarca.IdFuncionario);
+            funcionario = preMarca.IdFuncionario;
             idReloj = preMarca.IdReloj;
             terminalTexto = preMarca.Reloj?.Nombre;
             CalcularHoraParaCalculo();

@@ -103,8 +103,7 @@ namespace Data
                 pCodigo.ParameterName = "@codigoError";
                 pCodigo.SqlDbType = System.Data.SqlDbType.Int;
                 pCodigo.Direction = System.Data.ParameterDirection.Input;
-                // The error code is sent as its integer value.
-                pCodigo.Value = (Int32)auditoria.CodigoDeError;
+                pCodigo.Value = auditoria.CodigoDeError;
 
                                  
                 // Agregar parámetros a los comandos

@@ -83,7 +83,7 @@ namespace MailRepositories
         private CompartidosV9.ComunicacionCorreo Cargar(SqlDataReader reader)
         {
             CompartidosV9.ComunicacionCorreo obj = new CompartidosV9.ComunicacionCorreo();
-            obj.Id = (int)reader.GetInt32(0);
+            obj.Id = reader.GetInt32(0);
             obj.Destinatario = reader.GetString(1).Trim();
             obj.Titulo = reader.GetString(2).Trim();
             obj.Cuerpo = reader.GetString(3).Trim();
@@ -115,14 +115,14 @@ namespace MailRepositories
                 // Operacion is bound twice, as @operacion and as @mmAccion, so the audit action
                 // always carries the requested operation (as its character code, 65 for 'A').
                 cmd.Parameters.AddWithValue("@operacion", c.Operacion);
-                cmd.Parameters.Add("@comunicacionCorreoId", System.Data.SqlDbType.Int).Value = Convert.ToInt32(c.Id);
+                cmd.Parameters.Add("@comunicacionCorreoId", System.Data.SqlDbType.Int).Value = c.Id;
                 // Destinatario, Asunto, Cuerpo and Log must be non-null, because each is trimmed.
                 // Trimming also strips leading and trailing whitespace from the stored body.
                 cmd.Parameters.Add("@comunicacionCorreoDestinatario", System.Data.SqlDbType.VarChar).Value = c.Destinatario.Trim();
                 cmd.Parameters.Add("@comunicacionCorreoAsunto", System.Data.SqlDbType.VarChar).Value = c.Titulo.Trim();
                 cmd.Parameters.Add("@comunicacionCorreoCuerpo", System.Data.SqlDbType.VarChar).Value = c.Cuerpo.Trim();
-                cmd.Parameters.Add("@comunicacionCorreoEnviado", System.Data.SqlDbType.Int).Value = Convert.ToInt32(c.Enviado);
-                cmd.Parameters.Add("@comunicacionCorreoIntentos", System.Data.SqlDbType.Int).Value = Convert.ToInt32(c.Intentos);
+                cmd.Parameters.Add("@comunicacionCorreoEnviado", System.Data.SqlDbType.Int).Value = c.Enviado;
+                cmd.Parameters.Add("@comunicacionCorreoIntentos", System.Data.SqlDbType.Int).Value = c.Intentos;
                 // Fecha, the creation time, is stored as supplied, while the update time always comes
                 // from the local clock at the moment of the call; c.Actualizado is ignored.
                 cmd.Parameters.Add("@comunicacionCorreoCreado", System.Data.SqlDbType.DateTime).Value = c.Fecha;
@@ -196,9 +196,9 @@ namespace MailRepositories
                     // makes Convert throw FormatException, which the SqlException handler does not
                     // catch.
                     correo.Id = Convert.ToInt32(reader[0].ToString().Trim());
-                    correo.Destinatario = Convert.ToString(reader[1].ToString().Trim());
-                    correo.Titulo = Convert.ToString(reader[2].ToString().Trim());
-                    correo.Cuerpo = Convert.ToString(reader[3].ToString().Trim());
+                    correo.Destinatario = reader[1].ToString().Trim();
+                    correo.Titulo = reader[2].ToString().Trim();
+                    correo.Cuerpo = reader[3].ToString().Trim();
                     correo.Enviado = Convert.ToInt32(reader[4].ToString().Trim());
                     correo.Intentos = Convert.ToInt32(reader[5].ToString().Trim());
                     // Dates make a round trip through DateTime.ToString() and Convert.ToDateTime,
@@ -206,7 +206,7 @@ namespace MailRepositories
                     // so 10:15:30.250 comes back as 10:15:30.
                     correo.Fecha = Convert.ToDateTime(reader[6].ToString().Trim());
                     correo.Actualizado = Convert.ToDateTime(reader[7].ToString().Trim());
-                    correo.Log = Convert.ToString(reader[8].ToString().Trim());
+                    correo.Log = reader[8].ToString().Trim();
                     correo.Prioridad = Convert.ToInt32(reader[9].ToString().Trim());
                     miLista.Add(correo);
                 }
@@ -279,14 +279,14 @@ namespace MailRepositories
                 {
                     correo = new CompartidosV9.ComunicacionCorreo();
                     correo.Id = Convert.ToInt32(reader[0].ToString().Trim());
-                    correo.Destinatario = Convert.ToString(reader[1].ToString().Trim());
-                    correo.Titulo = Convert.ToString(reader[2].ToString().Trim());
-                    correo.Cuerpo = Convert.ToString(reader[3].ToString().Trim());
+                    correo.Destinatario = reader[1].ToString().Trim();
+                    correo.Titulo = reader[2].ToString().Trim();
+                    correo.Cuerpo = reader[3].ToString().Trim();
                     correo.Enviado = Convert.ToInt32(reader[4].ToString().Trim());
                     correo.Intentos = Convert.ToInt32(reader[5].ToString().Trim());
                     correo.Fecha = Convert.ToDateTime(reader[6].ToString().Trim());
                     correo.Actualizado = Convert.ToDateTime(reader[7].ToString().Trim());
-                    correo.Log = Convert.ToString(reader[8].ToString().Trim());
+                    correo.Log = reader[8].ToString().Trim();
                     correo.Prioridad = Convert.ToInt32(reader[9].ToString().Trim());
                     miLista.Add(correo);
                 }
@@ -357,14 +357,14 @@ namespace MailRepositories
                 {
                     correo = new CompartidosV9.ComunicacionCorreo();
                     correo.Id = Convert.ToInt32(reader[0].ToString().Trim());
-                    correo.Destinatario = Convert.ToString(reader[1].ToString().Trim());
-                    correo.Titulo = Convert.ToString(reader[2].ToString().Trim());
-                    correo.Cuerpo = Convert.ToString(reader[3].ToString().Trim());
+                    correo.Destinatario = reader[1].ToString().Trim();
+                    correo.Titulo = reader[2].ToString().Trim();
+                    correo.Cuerpo = reader[3].ToString().Trim();
                     correo.Enviado = Convert.ToInt32(reader[4].ToString().Trim());
                     correo.Intentos = Convert.ToInt32(reader[5].ToString().Trim());
                     correo.Fecha = Convert.ToDateTime(reader[6].ToString().Trim());
                     correo.Actualizado = Convert.ToDateTime(reader[7].ToString().Trim());
-                    correo.Log = Convert.ToString(reader[8].ToString().Trim());
+                    correo.Log = reader[8].ToString().Trim();
                     correo.Prioridad = Convert.ToInt32(reader[9].ToString().Trim());
                     miLista.Add(correo);
                 }

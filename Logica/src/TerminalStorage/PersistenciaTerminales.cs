@@ -86,7 +86,7 @@ namespace TerminalStorage
         private CompartidosV9.Reloj Cargar(SqlDataReader reader)
         {
             CompartidosV9.Reloj obj = new CompartidosV9.Reloj();
-            obj.Id = (int)reader.GetInt32(0);
+            obj.Id = reader.GetInt32(0);
             obj.Nombre = reader.GetString(1).Trim();
             obj.Ip = reader.GetString(2).Trim();
             obj.CodWeb = reader.GetString(3).Trim();
@@ -137,9 +137,9 @@ namespace TerminalStorage
                     // Convert.ToInt32 throw FormatException; that is not a SqlException, so it
                     // reaches the caller.
                     reloj.Id = Convert.ToInt32(reader[0].ToString().Trim());
-                    reloj.Nombre = Convert.ToString(reader[1].ToString().Trim());
-                    reloj.Ip = Convert.ToString(reader[2].ToString().Trim());
-                    reloj.CodWeb = Convert.ToString(reader[3].ToString().Trim());
+                    reloj.Nombre = reader[1].ToString().Trim();
+                    reloj.Ip = reader[2].ToString().Trim();
+                    reloj.CodWeb = reader[3].ToString().Trim();
                     reloj.Puerto = Convert.ToInt32(reader[4].ToString().Trim());
                     reloj.Estado = Convert.ToInt32(reader[5].ToString().Trim());
                     reloj.EnLinea = reloj.Estado != 0;
@@ -213,9 +213,9 @@ namespace TerminalStorage
                 {
                     reloj = new CompartidosV9.Reloj();
                     reloj.Id = Convert.ToInt32(reader[0].ToString().Trim());
-                    reloj.Nombre = Convert.ToString(reader[1].ToString().Trim());
-                    reloj.Ip = Convert.ToString(reader[2].ToString().Trim());
-                    reloj.CodWeb = Convert.ToString(reader[3].ToString().Trim());
+                    reloj.Nombre = reader[1].ToString().Trim();
+                    reloj.Ip = reader[2].ToString().Trim();
+                    reloj.CodWeb = reader[3].ToString().Trim();
                     reloj.Puerto = Convert.ToInt32(reader[4].ToString().Trim());
                     reloj.Estado = Convert.ToInt32(reader[5].ToString().Trim());
                     reloj.EnLinea = reloj.Estado != 0;
@@ -263,8 +263,8 @@ namespace TerminalStorage
                     System.Data.ParameterDirection.ReturnValue;
   
                 cmd.Parameters.AddWithValue("@operacion", 2);
-                cmd.Parameters.Add("@terminalId", System.Data.SqlDbType.Int).Value = Convert.ToInt32(reloj.Id);
-                cmd.Parameters.Add("@terminalEstado", System.Data.SqlDbType.Int).Value = Convert.ToInt32(reloj.Estado);
+                cmd.Parameters.Add("@terminalId", System.Data.SqlDbType.Int).Value = reloj.Id;
+                cmd.Parameters.Add("@terminalEstado", System.Data.SqlDbType.Int).Value = reloj.Estado;
                 // memuseractivo must be non-null, because Trim is called on it.
                 cmd.Parameters.Add("@mmUser", System.Data.SqlDbType.VarChar).Value = memuseractivo.Trim();
                 cmd.Parameters.Add("@mmMembrana", System.Data.SqlDbType.Int).Value = IdMemranaGlobal;
@@ -310,12 +310,12 @@ namespace TerminalStorage
                 // A new terminal (Id 0) sends operation 0 (alta), an existing one operation 1.
                 cmd.Parameters.AddWithValue("@operacion",
                     ((reloj.Id == 0) ? 0 : 1));
-                cmd.Parameters.Add("@terminalId", System.Data.SqlDbType.Int).Value = Convert.ToInt32(reloj.Id);
+                cmd.Parameters.Add("@terminalId", System.Data.SqlDbType.Int).Value = reloj.Id;
                 // Nombre, Ip and Uuid must be non-null, as each is trimmed before being bound.
                 cmd.Parameters.Add("@terminalNombre", System.Data.SqlDbType.VarChar).Value = reloj.Nombre.Trim();
                 cmd.Parameters.Add("@terminalIp", System.Data.SqlDbType.VarChar).Value = reloj.Ip.Trim();
                 cmd.Parameters.Add("@terminalUUID", System.Data.SqlDbType.VarChar).Value = reloj.CodWeb.Trim();
-                cmd.Parameters.Add("@terminalPuerto", System.Data.SqlDbType.Int).Value = Convert.ToInt32(reloj.Puerto);
+                cmd.Parameters.Add("@terminalPuerto", System.Data.SqlDbType.Int).Value = reloj.Puerto;
                 cmd.Parameters.Add("@mmUser", System.Data.SqlDbType.VarChar).Value = memuseractivo.Trim();
                 cmd.Parameters.Add("@mmMembrana", System.Data.SqlDbType.Int).Value = IdMemranaGlobal;
                 cmd.Parameters.Add("@mmAccion", System.Data.SqlDbType.Int).Value = 1; // Alta
