@@ -702,8 +702,6 @@ namespace Audits
          */
         public bool testConexion()
         {
-            bool t = false;
-
             try
             {
                 using (SqlConnection prueba = new SqlConnection(this.configuracion.MyConnectionString))
@@ -714,7 +712,7 @@ namespace Audits
             }
             catch (Exception e_e2)
             {
-                return t;
+                return false;
             }
         }
 

@@ -69,8 +69,7 @@ namespace CompartidosV9
         /// </summary>
         public override string ToString()
         {
-            string row1 = "";
-            row1 = Dia.Diaa + ": ";
+            string row1 = Dia.Diaa + ": ";
             row1 += _horario.Entrada1.ToShortTimeString();
             row1 += " a ";
             row1 += _horario.Salida1.ToShortTimeString();

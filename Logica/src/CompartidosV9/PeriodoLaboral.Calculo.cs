@@ -320,9 +320,8 @@ namespace CompartidosV9
             cantidadHorasDeParo = 0;
             agregaDiasQueNoTrabajo();
             //Calculando Compensación a partir de los permisos y llegadas tardes (Viene del personal de salud)
-            float porSalud = 0.0f;
+            float porSalud = funcionario.ObtenerSumatorio();
             float porSaludDescuento = 0.0f;
-            porSalud = funcionario.ObtenerSumatorio();
             // The type column is compared with "COPES" ignoring case. Those staff are discounted
             // by their late-arrival sum, and everyone else by the general discount sum.
             if (funcionario.TipoPersonal[Funcionario.APELLIDOS].Value.ToString().Equals("COPES",StringComparison.OrdinalIgnoreCase))

@@ -88,11 +88,9 @@ namespace ScheduleManagement
         {
             lock (this.bloqueoHorarioEspecial)
             {
-                CompartidosV9.HorarioEspecial especial = new CompartidosV9.HorarioEspecial();
-                // The new object created above is discarded here: especial now refers to the
-                // caller's own object, so the caller sees Desde and Hasta rewritten after the
-                // call.
-                especial = horarioEspecial;
+                // especial is the caller's own object, so the caller sees Desde and Hasta rewritten
+                // after the call.
+                CompartidosV9.HorarioEspecial especial = horarioEspecial;
                 // Only hour and minute of the incoming Desde are kept; year, month and day come
                 // from fecha and seconds become 0.
                 especial.Desde = new DateTime(fecha.Year, fecha.Month, fecha.Day, horarioEspecial.Desde.Hour, horarioEspecial.Desde.Minute, 0);

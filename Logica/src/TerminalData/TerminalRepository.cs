@@ -43,7 +43,6 @@ namespace TerminalData
 
 
                 List<Terminal> terminales = new List<Terminal>();
-                Terminal _terminal = new Terminal();
 
                 if (data.Tables[0].Rows.Count > 0)
                 {
@@ -51,7 +50,7 @@ namespace TerminalData
                     {
                         // A fresh Terminal is created for each row so every list entry is a
                         // separate object.
-                        _terminal = new Terminal();
+                        Terminal _terminal = new Terminal();
 
                         // Each value goes through ToString and Parse, so a DBNull Caja or Codigo
                         // becomes an empty string and int.Parse throws. The catch then returns

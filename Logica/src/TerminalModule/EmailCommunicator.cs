@@ -52,9 +52,7 @@ namespace TerminalModule
 				// The body is sent as HTML, so Cuerpo must already be markup or escaped text.
 				mail.IsBodyHtml = true;
 
-				// Leer y cargar el log
-				String log = c.Cuerpo.ToString();
-				mail.Body = log;
+				mail.Body = c.Cuerpo.ToString();
 
 				// Send is synchronous and blocks until the server accepts or refuses the message.
 				client.Send(mail);

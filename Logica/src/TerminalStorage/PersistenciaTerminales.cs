@@ -101,11 +101,10 @@ namespace TerminalStorage
         /// </summary>
         public List<CompartidosV9.Reloj> buscarTodosLosRelojes()
         {
-            List<CompartidosV9.Reloj> miLista = new List<CompartidosV9.Reloj>();
             SqlConnection conn = conectarBD();
             // LoadClocks does the querying and ordering. When the query fails, LoadClocks rethrows
             // the SqlException instead of returning a list.
-            miLista = LoadClocks(conn);
+            List<CompartidosV9.Reloj> miLista = LoadClocks(conn);
             desconectarBD(conn);
             return miLista;
         }

@@ -105,10 +105,9 @@ WindowEnumProc proc, [In, Out] WindowSearchState lParam);
         /// <param name="mensaje"></param>
         public static bool cuadroDeDialogo(string titulo, string mensaje)
         {
-            DialogResult result = DialogResult.OK; ;
             // Shows an information box with OK and Cancel buttons and returns true only for OK;
             // the UtilFecha error reports ignore this result.
-            result = MessageBox.Show(mensaje, titulo, MessageBoxButtons.OKCancel, MessageBoxIcon.Information);
+            DialogResult result = MessageBox.Show(mensaje, titulo, MessageBoxButtons.OKCancel, MessageBoxIcon.Information);
             if (result == System.Windows.Forms.DialogResult.OK)
                 return true;
             return false;

@@ -11,8 +11,7 @@ namespace Validation
 
         public bool TryValidate(ref string errorMsg)
         {
-            bool flag = true;
-            return flag;
+            return true;
         }
     }
 }

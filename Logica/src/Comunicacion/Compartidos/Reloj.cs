@@ -142,8 +142,7 @@ namespace Comunicacion.Compartidos
                 // a numeric string such as "4". A null Marca throws ArgumentNullException, and an
                 // empty or unknown name throws ArgumentException. An undefined number such as "9"
                 // comes back as an unnamed value without error.
-                Enum conDesc = (Enum)Enum.Parse(typeof(MarcasSoportadas), _Marca);
-                return (MarcasSoportadas)conDesc ;
+                return (MarcasSoportadas)Enum.Parse(typeof(MarcasSoportadas), _Marca);
             }
         }
     }
