@@ -569,9 +569,8 @@ namespace Audits
 
             int resul = 24;
 
-            // Fixed list of 24 ID numbers to delete. The loop bound below is also 24, so the array
-            // and the loop must change together.
-            string[] cedulas = new string[24];
+            // Fixed list of the CuentasCompartidas ID numbers to delete.
+            string[] cedulas = new string[CuentasCompartidas];
 
             cedulas[0] = "90000001";
             cedulas[1] = "90000002";
@@ -630,7 +629,7 @@ namespace Audits
                     // Each ID is spliced into the SQL text and deleted one by one. Afterwards
                     // existeFuncionario checks whether the row is still there and sets resul to 27
                     // if it is.
-                    for (int i = 0; i < 24; i++)
+                    for (int i = 0; i < CuentasCompartidas; i++)
                     {
                         cmd = new SqlCommand("DELETE FROM funcionario WHERE cedula='" + cedulas[i] + "'", this.conexion);
                         cmd.ExecuteNonQuery();
