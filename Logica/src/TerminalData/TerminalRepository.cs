@@ -85,8 +85,6 @@ namespace TerminalData
         {
             ObvanorMentorWS.ServicicMentorV9v2 _ws = CACHE.PROPIEDADES.Instancia.Obtener<ObvanorMentorWS.ServicicMentorV9v2>("WS");
                       
-			try
-			{
                 SqlParameter[] p =
 						{
 					new SqlParameter("@Estado", SqlDbType.VarChar, 20),
@@ -97,14 +95,9 @@ namespace TerminalData
                 // The Reloj's Id is sent as @NroTerminal alongside the new estado.
                 p[1].Value = reloj.Id;
 
+                // Any exception reaches the caller; otherwise the result is whatever integer the
+                // service returns.
                 return _ws.EjecutarSPNonQueryInt("ModificarEstadoDeTerminal", p);
-			}
-			catch(Exception ex)
-			{
-                // Any exception is passed on to the caller; otherwise the result is whatever
-                // integer the service returns.
-                throw;
-			}
 
 
         }
