@@ -67,6 +67,18 @@ namespace Logica.Tests
 		}
 
 		[Fact]
+		public void StartLoadsTheClocksOnTheCallersConnectionAndLeavesItOpen()
+		{
+			terminales.AbmReloj(NuevoReloj("T-Inicio", 1));
+			using (SqlConnection cnn = new SqlConnection(BaseTerminales.Config.MyConnectionString))
+			{
+				cnn.Open();
+				Assert.Equal(0, ((IPersistenciaInicio)terminales).inicioSistema(cnn));
+				Assert.Equal(System.Data.ConnectionState.Open, cnn.State);
+			}
+		}
+
+		[Fact]
 		public void ModifiesAnExistingClockWhateverItsStateAndKeepsTheState()
 		{
 			// The operation follows the Id: an online clock that exists is changed, not added again.

@@ -2,10 +2,10 @@
  * Reads and writes clock terminals in the Terminal table over a SQL Server connection obtained
  * from conectarBD. Each read runs a SELECT over the same six columns, maps every row to a
  * CompartidosV9.Reloj (EnLinea false when its state is 0, off line) and finishes by passing the
- * connection to desconectarBD. LoadClocks does this on a connection supplied by its caller, and the
- * other readers either wrap it or repeat it with a state filter. Writes go through the
- * AbmTerminalReloj stored procedure under dalSyncLock and return the procedure's RETURN value or
- * the errorHandler result. inicioSistema fills the per-instance list _ListaTodosLosRelojes once,
+ * connection to desconectarBD. LoadClocks reads on a connection supplied by its caller and leaves it
+ * to the caller to close, and the other readers either wrap it or repeat it with a state filter.
+ * Writes go through the AbmTerminalReloj stored procedure under dalSyncLock and return the
+ * procedure's RETURN value or the errorHandler result. inicioSistema fills the per-instance list _ListaTodosLosRelojes once,
  * under IniciaSyncLock.
  */
 using System;
@@ -194,7 +194,7 @@ namespace TerminalStorage
 
         /// <summary>
         /// Runs the unfiltered query on the caller's connection, which ExecuteReader needs already
-        /// open, and hands that same connection to desconectarBD at the end.
+        /// open, and leaves it open for the caller; only a failed query hands it to desconectarBD.
         /// </summary>
         public List<CompartidosV9.Reloj> LoadClocks(SqlConnection conn)
         {
@@ -230,15 +230,6 @@ namespace TerminalStorage
                 throw;
             }
             reader.Close();
-            try
-            {
-                desconectarBD(conn);
-            }
-            catch (Compartidos.DalSqlException dex)
-            {
-                errorHandler(dex);
-                return misRelojes;
-            }
             return misRelojes;
         }
 
