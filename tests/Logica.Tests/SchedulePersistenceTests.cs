@@ -123,6 +123,22 @@ namespace Logica.Tests
 		}
 
 		[Fact]
+		public void LaBusquedaPorRangoDaLosHorariosSemanalesEnLaSemanaYMasAlla()
+		{
+			SchedulePersistence almacen = Almacen();
+			BaseDeDatos.Ejecutar("PruebaHorarios", "INSERT INTO empleado(idLegajo, apellido, nombre, idDepartamento) VALUES(40, 'Perez', 'Ana', 3)");
+			int id = almacen.abmHorario(NuevoHorario("Rango", 7));
+			HorarioSemanal semana = new HorarioSemanal();
+			semana.Items.Add(new ItemHorarioSemanal { Dia = new Dia(NombreDe(DateTime.Today)), Horario = new Horario { Id = id } });
+			almacen.abmHorarioSemanal(semana, 40);
+
+			List<Horario> hallados = almacen.FindSchedulesInRange(40, 40, 3, DateTime.Today);
+			Assert.Equal(new[] { id }, hallados.Select(h => h.Id));
+			Assert.Equal(7, hallados[0].Items.Count);
+			Assert.Equal(new[] { id }, almacen.FindSchedulesInRange(40, 40, 3, DateTime.Today.AddDays(10)).Select(h => h.Id));
+		}
+
+		[Fact]
 		public void FueraDeLaSemanaSoloUnHorarioEspecialGuardadoDaHorario()
 		{
 			SchedulePersistence almacen = Almacen();

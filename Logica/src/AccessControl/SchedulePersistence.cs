@@ -642,7 +642,8 @@ namespace AccessControl
                                 {
                                     // When no candidate starts on fecha, a marker item with IdItem
                                     // 2 and TipoItem 3 is added to the candidates. It sits in a
-                                    // Horario whose Id holds the legajo number.
+                                    // Horario whose Id holds the legajo number, with an empty
+                                    // HorarioEspecial so that its one item is the one shown.
                                     itemsHorario = new List<ItemHorario>();
                                     ItemHorario atraso = new ItemHorario();
                                     atraso.IdItem = 2;
@@ -650,6 +651,7 @@ namespace AccessControl
                                     itemsHorario.Add(atraso);
                                     Horario atrasado = new Horario();
                                     atrasado.Items = itemsHorario;
+                                    atrasado.HorarioEspecial = new HorarioEspecial();
                                     atrasado.Id = actualEmpleado.IdLegajo;
                                     horariosDelEmpleado.Add(atrasado);
                                 }
@@ -658,7 +660,8 @@ namespace AccessControl
                         else
                         {
                             // Dates later than today plus six days get only a marker item with
-                            // IdItem 1 and TipoItem 3, again with the legajo number in Id.
+                            // IdItem 1 and TipoItem 3, again with the legajo number in Id and an
+                            // empty HorarioEspecial.
                             itemsHorario = new List<ItemHorario>();
                             ItemHorario adelanto = new ItemHorario();
                             adelanto.IdItem = 1;
@@ -666,14 +669,14 @@ namespace AccessControl
                             itemsHorario.Add(adelanto);
                             Horario adelantado = new Horario();
                             adelantado.Items = itemsHorario;
+                            adelantado.HorarioEspecial = new HorarioEspecial();
                             adelantado.Id = actualEmpleado.IdLegajo;
                             horariosDelEmpleado.Add(adelantado);
                         }
                        
-                        // The seed has an empty HorarioEspecial, so the first candidate is judged
-                        // by the special-schedule rules below instead of being taken outright.
+                        // The seed has no HorarioEspecial, so the first candidate is taken
+                        // outright and the ones after it are judged by the rules below.
                         Horario horarioSeleccionado=new Horario();
-                        horarioSeleccionado.HorarioEspecial=new HorarioEspecial();
                         // A candidate with special type 1 always replaces the current pick. Type 2
                         // replaces it only when the pick has no item of type 5 or 6, and any other
                         // special type replaces it. A candidate without a special replaces it only
