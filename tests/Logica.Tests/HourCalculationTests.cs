@@ -77,6 +77,23 @@ namespace Logica.Tests
 		}
 
 		[Fact]
+		public void MenosMarcasQueLasEsperadasYMarcasMovilesNoCortanElCalculo()
+		{
+			// The split schedule expects four punches; with entry and exit only, 08:00-17:00 less the meal = 480.
+			Assert.Equal(new[] { 480, 0, 0, 0 }, Minutos(Lunes, false, "08:00", "17:00"));
+			// Without punches the day has no hours.
+			Assert.Equal(new[] { 0, 0, 0, 0 }, Minutos(Lunes, false));
+			// A mobile punch marks the day as having them, and leaves the figures as without one.
+			DiaDeTrabajo movil = new DiaDeTrabajo(new Configuracion { Merienda = 60, HoraNocurnaAPartir = 22, HoraNocturnaHastaQueHora = 6 }) { Fecha = Lunes, Estado = new Estado("Trabajado"),
+				Horario = new Horario { Items = new List<ItemHorario> { new ItemHorario(Lunes.AddHours(8), Lunes.AddHours(12)), new ItemHorario(Lunes.AddHours(13), Lunes.AddHours(17)) } },
+				Funcionario = new Funcionario(), GetMarcasMobiles = new List<Marca> { new Marca { Hora = Lunes.AddHours(17) } },
+				Marcas = new[] { "08:00", "12:00", "12:40", "17:00" }.Select(m => new Marca { Hora = Lunes + TimeSpan.Parse(m), Activa = true }).ToList() };
+			movil.calcularHoras();
+			Assert.True(movil.ExistenMarcasMobiles);
+			Assert.Equal(Minutos(Lunes, false, "08:00", "12:00", "12:40", "17:00"), new[] { movil.getTotalMinutosComunes, movil.getTotalMinutosExtras, movil.getTotalMinutosNocturnas, movil.getTotalMinutosNocturnasExtras });
+		}
+
+		[Fact]
 		public void DiaComunDaMinutosComunesYExtras()
 		{
 			DiaDeTrabajo dia = Dia(Lunes, 8, 17, "07:58", "12:00", "12:30", "17:45");

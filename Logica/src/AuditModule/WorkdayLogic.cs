@@ -214,7 +214,7 @@ namespace AuditModule
                     horario.CantidadDescanso = Sistema.Configuracion.Merienda;
                 if (horario != null && activas >= horario.MarcaMaxima)
                 {
-                    // The calculation reads punch number MarcaMaxima, so it runs only with them all.
+                    // A day counts as worked, and is calculated, only with all the punches its schedule expects.
                     dia.Estado = estado(es, Trabajado);
                     dia.calcularHoras();
                 }

@@ -9,6 +9,7 @@
  */
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Web;
 using System.Windows.Forms;
 
@@ -169,8 +170,7 @@ namespace CompartidosV9
         }
 
         /// <summary>
-        /// Any non-null list, even an empty one, makes TieneMarcasMobiles true, which stops
-        /// CalcularMinutos from recomputing the search window.
+        /// A non-empty list sets the end of the search window (CalcularRangoMarcasMobiles).
         /// </summary>
         public List<Marca> GetMarcasMobiles
         {
@@ -617,10 +617,10 @@ namespace CompartidosV9
                     {
                         int marcaMaxima = this._horario.MarcaMaxima;
 
-                        // With fewer punches than MarcaMaxima the closing index moves down one:
-                        // MarcaMaxima 4 with 3 punches reads index 2, the last punch.
+                        // With fewer punches than MarcaMaxima the closing punch is the last one:
+                        // MarcaMaxima 4 with 2 punches reads index 1.
                         if (OpimizarCpu.LongitudDeElementos(this._marcas)<marcaMaxima)
-                            marcaMaxima = this._horario.MarcaMaxima - 1;
+                            marcaMaxima = OpimizarCpu.LongitudDeElementos(this._marcas);
 
                         
 
@@ -714,14 +714,14 @@ namespace CompartidosV9
         public int MinutosDeDescansoTrabajados { get; set; }
 
         /// <summary>
-        /// Integer division happens before the conversion to float, so 90 minutes gives 1, not 1.5.
-        /// The same truncation applies to the next two properties.
+        /// Minutes over 60 as a fraction: 90 minutes gives 1.5. The same applies to the next two
+        /// properties.
         /// </summary>
         public float HorasDeDescansoIntermedioTrabajado
         {
             get
             {
-                return this.MinutosDeDescansoIntermedioTrabajado / 60;
+                return this.MinutosDeDescansoIntermedioTrabajado / 60f;
             }
         }
 
@@ -729,20 +729,19 @@ namespace CompartidosV9
         {
             get
             {
-                return this.MinutosExtrasEspeciales / 60;
+                return this.MinutosExtrasEspeciales / 60f;
             }
         }
         public float HorasDeDescansoTrabajados
         {
             get
             {
-                return this.MinutosDeDescansoTrabajados / 60;
+                return this.MinutosDeDescansoTrabajados / 60f;
             }
         }
 
         /// <summary>
-        /// Because of that truncation, this is true only from 60 worked rest minutes on; 45 gives
-        /// false.
+        /// True from the first worked rest minute on; 45 gives true.
         /// </summary>
         public bool TrabajoDescanso
         {
@@ -838,8 +837,8 @@ namespace CompartidosV9
             }
         }
          /// <summary>
-         /// Computes night minutes into _hsn and _hsng. It needs _marcas to hold at least
-         /// MarcaMaxima punches, because the terminal of punch MarcaMaxima-1 is read.
+         /// Computes night minutes into _hsn and _hsng. The terminal of punch MarcaMaxima-1 is
+         /// passed on, or null when the day has fewer punches.
          /// </summary>
          private void CalcularNocturnas()
         {
@@ -881,7 +880,7 @@ namespace CompartidosV9
             int auxTotal= CalcularPromedio.calcularDiferenciaEnMinutos(this._horario.MinutosCorridosN, this._horario.MinutosCorridosStringN);
 
             DateTime fechaNocturnasDesdeAux = _horario.NocturnasDesde;
-            aux4 =Marca.calcularMinutosTanto2(fechaNocturnasDesdeAux, horaSalida, this.Funcionario, "calcularMinutosTanto2", this._marcas[_horario.MarcaMaxima-1].TerminalTexto);
+            aux4 =Marca.calcularMinutosTanto2(fechaNocturnasDesdeAux, horaSalida, this.Funcionario, "calcularMinutosTanto2", this._marcas.ElementAtOrDefault(_horario.MarcaMaxima-1)?.TerminalTexto);
 
             // The threshold is Merienda minus TiempoEspera, for example 30 - 5 = 25. Below it, the
             // stretch from the computed exit to the scheduled exit also counts as night.
@@ -894,13 +893,13 @@ namespace CompartidosV9
                 // measured again into total2 and that value alone becomes the total.
                 if (total < auxTotal)
                 {
-                    Marca.calcularMinutosTanto2(fechaNocturnasDesdeAux, horaSalida, this.Funcionario, "calcularMinutosTanto2", this._marcas[_horario.MarcaMaxima - 1].TerminalTexto);
+                    Marca.calcularMinutosTanto2(fechaNocturnasDesdeAux, horaSalida, this.Funcionario, "calcularMinutosTanto2", this._marcas.ElementAtOrDefault(_horario.MarcaMaxima - 1)?.TerminalTexto);
                     marcarLasNocturnas(ref total2, this._horario.SalidaCalculada, this._horario.Salida.Value);
                     total = total2;
                 }
             }
 
-            Marca.calcularMinutosTanto2(fechaNocturnasDesdeAux, horaSalida, this.Funcionario, "calcularMinutosTanto2", this._marcas[_horario.MarcaMaxima - 1].TerminalTexto);
+            Marca.calcularMinutosTanto2(fechaNocturnasDesdeAux, horaSalida, this.Funcionario, "calcularMinutosTanto2", this._marcas.ElementAtOrDefault(_horario.MarcaMaxima - 1)?.TerminalTexto);
             _hsn = total;
             _hsng = total;
 		
@@ -985,7 +984,7 @@ namespace CompartidosV9
                     marcarLasNocturnas(ref total2, this._horario.SalidaCalculada, this._horario.Salida.Value);
                     total += total2;
                 }
-                Marca.calcularMinutosTanto2(this.Horario.NocturnasDesde, horaSalida, this.Funcionario, "calcularMinutosTanto2", this._marcas[_horario.MarcaMaxima-1].TerminalTexto);
+                Marca.calcularMinutosTanto2(this.Horario.NocturnasDesde, horaSalida, this.Funcionario, "calcularMinutosTanto2", this._marcas.ElementAtOrDefault(_horario.MarcaMaxima-1)?.TerminalTexto);
                     _hsne = total;
             
            
@@ -1180,8 +1179,7 @@ namespace CompartidosV9
         /// <summary>
         /// Returns false only for an unchained day with no active punches, where _hs takes the seed
         /// value (the minutes from the first to the closing punch, so 0) and every other total is
-        /// zeroed. Night and extra minutes are always computed, so
-        /// _marcas must hold MarcaMaxima punches even then.
+        /// zeroed. Night and extra minutes are always computed, even then.
         /// </summary>
         private bool CalcularMinutos()
         {
@@ -1202,9 +1200,8 @@ namespace CompartidosV9
       
                 // Offset of the computed entry from midnight of the date: 08:15 gives 495.
                 minutosEntrada = (int)(this.Horario.EntradaCalculada - this._fecha.Date).TotalMinutes;
-                // The search window is computed only when no mobile list is present.
-                if (this.TieneMarcasMobiles() == false)
-                    this.CalcularRangoMarcasMobiles();
+                // The search window, from the mobile punches when there are any.
+                this.CalcularRangoMarcasMobiles();
                 if (this._horario.EncadenarEntradaConSiguienteSalida == false)
                     this.CalcularMinutosDeEntrada(ref minutos, ref minutosEntrada);
 
