@@ -127,7 +127,7 @@ namespace Logica.Tests
 		[Fact]
 		public void SemanaDaTotalesPresentismoYFalta()
 		{
-			foreach (var v in new Dictionary<string, string> { { "FinesDeSemanaaTrabajar", "0" }, { "FechaFinAguinaldo", "2024-12-20" },
+			foreach (var v in new Dictionary<string, string> { { "FinesDeSemanaaTrabajar", "1" }, { "FechaFinAguinaldo", "2024-12-20" },
 				{ "MinutosJornadaLaboralDeLunesAViernes", "480" }, { "PorcentajePorFinDeSemTrabajado", "50" }, { "Horario", "Comun" },
 				{ "DiasATiempoSirvenPresentismo", "1" }, { "LiquidacionesIncluirSabadoDomingoFeriado", "1" } })
 				conf.SetVariable(v.Key, v.Value);
@@ -145,10 +145,11 @@ namespace Logica.Tests
 			periodo.calcularHoras();
 			periodo.calcularHoras();
 			// Common 9 + 9 + 7.5 + 9 = 34.5, extra 0.25 + 0.25 + 1.5 = 2; 1 absence, so presentismo "no" and the 4 qualifying days less 1 = 3;
-			// the COPES late sum 1.5 is discounted once however many times it runs.
-			Assert.Equal(new object[] { 34.5f, 2f, 8f, 1, "no", 3, 1.5f, "Falto |13/03| el dia: Wednesday" },
+			// the COPES late sum 1.5 is discounted once however many times it runs; the weekday absence
+			// leaves the one weekend to work worked, which pays 50%.
+			Assert.Equal(new object[] { 34.5f, 2f, 8f, 1, "no", 3, 1.5f, "Falto |13/03| el dia: Wednesday", 0.5f },
 				new object[] { periodo.CantHorasComunes, periodo.CantHorasExtras, periodo.CantHorasNoc, periodo.Inascistencias, periodo.Presentismo,
-					periodo.CantidadPresentismoTrabajado, periodo.ArregloDeHorasDescontadas, periodo.ArregloDePresentismo });
+					periodo.CantidadPresentismoTrabajado, periodo.ArregloDeHorasDescontadas, periodo.ArregloDePresentismo, periodo.Anda });
 			// Fewer than two days: every total back to zero.
 			periodo.Dias = new List<DiaDeTrabajo> { lunes };
 			periodo.calcularHoras();

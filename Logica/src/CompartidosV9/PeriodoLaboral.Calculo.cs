@@ -177,9 +177,10 @@ namespace CompartidosV9
                 {//Un Domingo o Sabado que no le tocaba trabajar pero lo obligaron
                     cantFinesDeSemanaATrabajar++;
                 }
-                // Any day that was neither mandatory nor worked or covered by leave counts as a
-                // missed weekend. The count is subtracted later from the expected weekends.
-                if (dia.findiaTrabajoObligatorio == false && dia.TrabajoElDiaOPermiso == false)
+                // A Saturday or Sunday that was neither mandatory nor worked or covered by leave
+                // counts as a missed weekend. The count is subtracted later from the expected weekends.
+                if (dia.findiaTrabajoObligatorio == false && dia.TrabajoElDiaOPermiso == false
+                    && (dia.Fecha.DayOfWeek == DayOfWeek.Saturday || dia.Fecha.DayOfWeek == DayOfWeek.Sunday))
                 {//Si es sabado o domingo
                     cantFinesSemFaltores++;//cantidad de veces que faltó un sabado o un domingo
                 } 
